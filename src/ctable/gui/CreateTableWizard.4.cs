@@ -1,0 +1,390 @@
+using System;
+using System.Collections;
+using System.Windows.Forms;
+using ActiproSoftware.Wizard;
+using IBM.Data.Tools.db2vcmui.nongui.utilities;
+using IBM.Data.Tools.Utilities.Common;
+
+namespace  IBM.Data.Tools.db2vwiz.ctable.gui
+{
+	public partial class CreateTableWizard : IBM.Data.Tools.db2vwiz.DB2WizardUIManager
+	{
+		private void RenameTable()
+		{
+			// With no current key yet, only the typed name is recorded; nothing is renamed.
+			if (currentKeyName == null || currentKeyName.Trim().Length == 0)
+			{
+				currentKeyName = NameUtilities.c(keyComboBox.SelectedText);
+				return;
+			}
+
+			string newName = NameUtilities.c(keyComboBox.Text);
+			isDirty = true;
+			KeyDefinition key;
+
+			if (ConstraintMap.Contains(newName))
+			{
+				// The name belongs to an existing key, so just select it.
+				keyComboBox.SelectedItem = newName;
+				currentKeyName = newName;
+				key = (KeyDefinition)ConstraintMap[currentKeyName];
+				LoadSelectedColumns(key);
+				isDirty = false;
+				// isDirty stays raised from here until the rename is done, so it brackets every
+				// change the code makes to the combo box and the map.
+				return;
+			}
+
+			// The key is looked up under its old name before that name leaves the map. Then it is
+			// stored again under the new name, so the map and the combo box keep one entry per
+			// key.
+			keyComboBox.Items.Remove(currentKeyName);
+			key = (KeyDefinition)ConstraintMap[currentKeyName];
+			keyComboBox.Items.Add(newName);
+			key.Name = newName;
+			ConstraintMap.Remove(currentKeyName);
+			ConstraintMap.Add(newName, key);
+			currentKeyName = newName;
+			keyComboBox.SelectedItem = newName;
+			isDirty = false;
+		}
+
+		private void OnTableNameChanged(object sender, System.EventArgs e)
+		{
+			if (keyComboBox.Text == null || keyComboBox.Text.Trim().Length == 0)
+			{
+				// An empty name is not allowed, restore the old one.
+				isDirty = true;
+				keyComboBox.Text = currentKeyName;
+				isDirty = false;
+				return;
+			}
+
+			keyComboBox.Text = NameUtilities.c(keyComboBox.Text);
+			// The names are compared after normalizing, so a change in spelling that normalizes to
+			// the same name does not trigger a rename.
+			if (currentKeyName.Equals(NameUtilities.c(keyComboBox.Text)))
+			{
+				return;
+			}
+			this.RenameTable();
+		}
+
+		private void OnTableSelected(object sender, System.EventArgs e)
+		{
+			SetEditingEnabled(true);
+
+			if (keyComboBox.Items.Count == 0)
+			{
+				AddTable();
+				return;
+			}
+
+			if (foreignKeyListBox.Items.Count == 0)
+			{
+				return;
+			}
+
+			// Reuse a key that has no columns yet.
+			for (int index = 0; index < ConstraintMap.Count; index++)
+			{
+				KeyDefinition key = (KeyDefinition)ConstraintMap.GetByIndex(index);
+				if (key.Columns == null || key.Columns.Count == 0)
+				{
+					keyComboBox.SelectedItem = key.Name;
+					currentKeyName = key.Name;
+					return;
+				}
+			}
+
+			AddTable();
+		}
+
+		private void AddTable()
+		{
+			isDirty = true;
+			SetEditingEnabled(true);
+
+			string name = keyComboBox.Text;
+			string suffix = null;
+
+			// An empty name or a name already in the map falls back to a name derived from the
+			// table name with the "_UK" suffix.
+			if (name == null || name.Trim().Length == 0 || ConstraintMap.Contains(NameUtilities.c(name)))
+			{
+				// Derive a default name from the table name.
+				name = NameUtilities.a(NameTextBox.Text);
+				suffix = "_UK";
+			}
+			else
+			{
+				name = NameUtilities.c(name);
+				suffix = null;
+			}
+
+			KeyDefinition key = new KeyDefinition(name, suffix, false, MaxIdentifierLength);
+			keyComboBox.Items.Add(key.Name);
+			keyComboBox.SelectedItem = key.Name;
+			ConstraintMap.Add(key.Name, key);
+			currentKeyName = key.Name;
+			foreignKeyListBox.Items.Clear();
+			isDirty = false;
+		}
+
+		protected override string GetGeneratedCode(out string XMLPropertyType, out string XMLValue)
+		{
+			XMLPropertyType = CNLS.loadString("GENERATED_CODE");
+			XMLValue = NameTextBox.Text;
+			return GetCode();
+		}
+
+		private void LoadColumnNames(KeyDefinition key)
+		{
+			SortedList columns = key.Columns;
+			for (int index = 0; index < columns.Count; index++)
+			{
+				availableColumns.Items.Add(columns.GetByIndex(index));
+			}
+		}
+
+		private void OnRemoveTable(object sender, System.EventArgs e)
+		{
+			if (keyComboBox.Text == null || keyComboBox.Text.Trim().Length == 0)
+			{
+				return;
+			}
+
+			if (keyComboBox.Items.Count == 0)
+			{
+				SetEditingEnabled(false);
+				return;
+			}
+
+			string name = keyComboBox.Text.Trim();
+
+			// A name that is not a known key, or text with nothing selected, only clears the combo
+			// box text and leaves the map unchanged.
+			if (ConstraintMap.Count == 0 || !ConstraintMap.Contains(name) || keyComboBox.SelectedIndex == -1)
+			{
+				isDirty = true;
+				currentKeyName = null;
+				if (ConstraintMap.Count == 0)
+				{
+					SetEditingEnabled(false);
+				}
+				keyComboBox.Text = currentKeyName;
+				isDirty = false;
+				return;
+			}
+
+			// Give the key's columns back to the available list.
+			addKeyButton.Enabled = true;
+			// The removed key's columns go back to the available list before the key is dropped.
+			LoadColumnNames((KeyDefinition)ConstraintMap[name]);
+			foreignKeyListBox.Items.Clear();
+			ConstraintMap.Remove(name);
+			keyComboBox.Items.Remove(name);
+
+			if (ConstraintMap.Count == 0)
+			{
+				// The key counter is reset once no keys remain.
+				KeyDefinition.keyCounter = 0;
+				LoadSelectedColumns(null);
+				SetEditingEnabled(false);
+				currentKeyName = null;
+				keyComboBox.Text = currentKeyName;
+				return;
+			}
+
+			// After a removal, the first remaining key by map order becomes current.
+			KeyDefinition first = (KeyDefinition)ConstraintMap.GetByIndex(0);
+			currentKeyName = first.Name;
+			keyComboBox.Text = first.Name;
+			LoadSelectedColumns(first);
+		}
+
+		private void LoadSelectedColumns(KeyDefinition key)
+		{
+			foreignKeyListBox.Items.Clear();
+
+			if (key == null)
+			{
+				return;
+			}
+
+			IEnumerator enumerator = key.Columns.Keys.GetEnumerator();
+			while (enumerator.MoveNext())
+			{
+				string column = (string)key.Columns[enumerator.Current];
+				foreignKeyListBox.Items.Add(column);
+			}
+		}
+
+		private void OnAddColumns(object sender, System.EventArgs e)
+		{
+			// The selected items are copied first because removing items from the list box also
+			// changes its SelectedItems collection, which would skip entries if it were walked
+			// directly.
+			SortedList keys = new SortedList();
+			for (int i = 0; i < availableColumns.SelectedItems.Count; i++)
+			{
+				string key = (string)availableColumns.SelectedItems[i];
+				keys.Add(i, key);
+			}
+
+			for (int i = 0; i < keys.Count; i++)
+			{
+				string column = (string)keys[i];
+				availableColumns.Items.Remove(column);
+				foreignKeyListBox.Items.Add(column);
+			}
+
+			if (ConstraintMap.Count == 0 || keyComboBox.SelectedIndex == -1)
+			{
+				return;
+			}
+
+			// The key's columns are rebuilt with keys 0..n-1 so the SortedList keeps the list box
+			// order. For example, a list of A, B, C is stored as 0→A, 1→B, 2→C.
+			KeyDefinition keyDefinition = (KeyDefinition)ConstraintMap[currentKeyName];
+			keyDefinition.Columns.Clear();
+			for (int i = 0; i < foreignKeyListBox.Items.Count; i++)
+			{
+				keyDefinition.Columns.Add(i, foreignKeyListBox.Items[i]);
+			}
+
+			if (availableColumns.Items.Count == 0)
+			{
+				addKeyButton.Enabled = false;
+				return;
+			}
+			addKeyButton.Enabled = true;
+		}
+
+		private void OnRemoveColumns(object sender, System.EventArgs e)
+		{
+			if (keyComboBox.SelectedIndex == -1)
+			{
+				return;
+			}
+
+			addKeyButton.Enabled = true;
+
+			// The selection is copied before removal for the same reason as when adding columns.
+			SortedList keys = new SortedList();
+			for (int i = 0; i < foreignKeyListBox.SelectedItems.Count; i++)
+			{
+				string key = (string)foreignKeyListBox.SelectedItems[i];
+				keys.Add(i, key);
+			}
+
+			for (int i = 0; i < keys.Count; i++)
+			{
+				string column = (string)keys[i];
+				foreignKeyListBox.Items.Remove(column);
+				availableColumns.Items.Add(column);
+			}
+
+			if (ConstraintMap.Count == 0)
+			{
+				foreignKeyListBox.Items.Clear();
+				return;
+			}
+
+			KeyDefinition keyDefinition = (KeyDefinition)ConstraintMap[currentKeyName];
+			keyDefinition.Columns.Clear();
+			for (int i = 0; i < foreignKeyListBox.Items.Count; i++)
+			{
+				keyDefinition.Columns.Add(i, foreignKeyListBox.Items[i]);
+			}
+		}
+
+		private void OnMoveColumnUp(object sender, System.EventArgs e)
+		{
+			if (foreignKeyListBox.SelectedIndex == 0)
+			{
+				return;
+			}
+
+			if (foreignKeyListBox.SelectedIndex == -1)
+			{
+				return;
+			}
+
+			// Moving a column requires only one column selected.
+			if (foreignKeyListBox.SelectedItems.Count > 1)
+			{
+				return;
+			}
+
+			int moveTo = foreignKeyListBox.SelectedIndex;
+			string move = (string)foreignKeyListBox.Items[moveTo];
+			// Remove takes the first equal entry, which is the selected one only while column
+			// names in the key are unique.
+			foreignKeyListBox.Items.Remove(move);
+			foreignKeyListBox.Items.Insert(moveTo - 1, move);
+			foreignKeyListBox.SelectedItem = move;
+
+			// After a move, the key's column order is stored again from the list box, so the
+			// generated definition follows the new order.
+			KeyDefinition keyDefinition = (KeyDefinition)ConstraintMap[currentKeyName];
+			keyDefinition.Columns.Clear();
+			for (int i = 0; i < foreignKeyListBox.Items.Count; i++)
+			{
+				keyDefinition.Columns.Add(i, foreignKeyListBox.Items[i]);
+			}
+		}
+
+		private void OnMoveColumnDown(object sender, System.EventArgs e)
+		{
+			// This also returns on an empty list, because -1 + 1 >= 0.
+			if (foreignKeyListBox.SelectedIndex + 1 >= foreignKeyListBox.Items.Count)
+			{
+				return;
+			}
+
+			if (foreignKeyListBox.SelectedIndex == -1)
+			{
+				return;
+			}
+
+			// Moving a column requires only one column selected.
+			if (foreignKeyListBox.SelectedItems.Count > 1)
+			{
+				return;
+			}
+
+			int moveTo = foreignKeyListBox.SelectedIndex;
+			string move = (string)foreignKeyListBox.Items[moveTo];
+			foreignKeyListBox.Items.Remove(move);
+			foreignKeyListBox.Items.Insert(moveTo + 1, move);
+			foreignKeyListBox.SelectedItem = move;
+
+			KeyDefinition keyDefinition = (KeyDefinition)ConstraintMap[currentKeyName];
+			keyDefinition.Columns.Clear();
+			for (int i = 0; i < foreignKeyListBox.Items.Count; i++)
+			{
+				keyDefinition.Columns.Add(i, foreignKeyListBox.Items[i]);
+			}
+		}
+
+		private void OnPageValidating(object sender, WizardPageCancelEventArgs e)
+		{
+		}
+
+		private void OnShowDetails(object sender, System.EventArgs e)
+		{
+			constraintsProvider.ShowDialog();
+		}
+
+		private void SetEditingEnabled(bool enabled)
+		{
+			foreignKeyListBox.Enabled = enabled;
+			moveAllRightButton.Enabled = enabled;
+			downButton2.Enabled = enabled;
+			moveLeftButton.Enabled = enabled;
+			addButton2.Enabled = enabled;
+			availableColumns.Enabled = enabled;
+		}
+	}
+}
