@@ -149,7 +149,7 @@ namespace IBM.Data.Tools.db2vwiz {
 			InitializeWizard(rootTag, title, widget, managerId, InDesignerMode, HideDB2ProjSelPage);
 		}
 
-		public override void Initialize2(string rootTag, string title, Control widget, string managerId, bool inDesignerMode)
+		public override void Initialize(string rootTag, string title, Control widget, string managerId, bool inDesignerMode)
 		{
 			// This overload always hides the selection page, unless designer mode later forces it
 			// to be shown.

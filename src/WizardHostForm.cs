@@ -9,9 +9,7 @@ using System.Diagnostics;
 using System.Xml;
 using ActiproSoftware.Wizard;
 using IBM.Data.Tools.GUI.Designers;
-using IBM.Data.Tools.Framework;
 using IBM.Data.Tools.Utilities.Common;
-using IBM.Data.Tools.Common;
 
 namespace IBM.Data.Tools.db2vwiz {
 	public class WizardHostForm : System.Windows.Forms.Form   {

@@ -13,8 +13,6 @@ using Designer = IBM.Data.Tools.GUI.Designers;
 using System.Drawing;
  
 using IBM.Data.Tools.Utilities.Common;
-using IBM.Data.Tools.GUI.Components;
-using IBM.Data.Tools.db2vcutl;
  
 using DB2 = IBM.Data.DB2;
 
@@ -521,7 +519,7 @@ namespace IBM.Data.Tools.db2vwiz.view.gui
    /// create the nodes that will contain the object properties
    /// </summary>
    /// <param name="xpath"></param>
-   protected override void CreateViewNodes(string xpath)
+   protected override void CreateXmlNodes(string xpath)
    {
       // These node names must match the names written in ToXML and read in FromXML.
       CreateAndAppendNode("VIEW_SCHEMA", null);
@@ -567,15 +565,15 @@ namespace IBM.Data.Tools.db2vwiz.view.gui
       {
          // A default name is only proposed when the localized base name is not blank. The counter
          // value is appended after the base name has been formatted.
-         viewNameTextBox.Text = NameUtilities.c(this.defaultViewName.Trim()) + s_viewstNameSuffixId;
+         viewNameTextBox.Text = NameUtilities.formatName(this.defaultViewName.Trim()) + s_viewstNameSuffixId;
       }
 
-      string connection = ConnectionModelFactory.a(GetXmlNodeRelative("DATACONNECTION"));
-      DbPlatformName platform = ConnectionModelFactory.a(connection);
+      string connection = ConnectionModelFactory.GetDatabaseType(GetXmlNodeRelative("DATACONNECTION"));
+      DbPlatformName platform = ConnectionModelFactory.GetPlatformName(connection);
 
       // The editor starts with a default script only when one is available for the connection's
       // platform; otherwise it stays empty.
-      if (ControlTheme.a(platform, "DefaultViewScript", out viewContentsFile))
+      if (ControlTheme.TryGetDefaultValue(platform, "DefaultViewScript", out viewContentsFile))
       {
          sqlStEditor.Text = viewContentsFile;
       }
@@ -592,7 +590,7 @@ namespace IBM.Data.Tools.db2vwiz.view.gui
       wizScriptOptionsPage.GrantPermStmnt.Checked = true;
 
       // help context for this wizard
-      AccessibilityHelper.a(this, "vs.ibmdb.view");
+      AccessibilityHelper.LoadHelpForControl(this, "vs.ibmdb.view");
 
       return;
    }
@@ -688,7 +686,7 @@ namespace IBM.Data.Tools.db2vwiz.view.gui
    /// fill the summary page with the values entered in the wizard
    /// </summary>
    /// <param name="currentUIMgr"></param>
-   public override void PopulateSummary(Designer.IBMVSWidgetCore currentUIMgr)
+   public override void UpdateSummary(Designer.IBMVSWidgetCore currentUIMgr)
    {
       summaryPageWidget.PopulateTheListView(schemaLabel.Text, this.dB2SchemaConnComboBox.DB2SchemaName);
       summaryPageWidget.PopulateTheListView(viewNameLabel.Text, this.viewNameTextBox.Text);
@@ -720,10 +718,10 @@ namespace IBM.Data.Tools.db2vwiz.view.gui
 				SetXmlNodeValueRelative("PROJECTSELECTION_PAGE", "YES");
 			}
 
-        SetXmlNodeValueRelative("VIEW_SCHEMA", NameUtilities.a(dB2SchemaConnComboBox.DB2SchemaName));
+        SetXmlNodeValueRelative("VIEW_SCHEMA", NameUtilities.replaceApostrophe(dB2SchemaConnComboBox.DB2SchemaName));
         // The schema and view name are stored after passing through NameUtilities, and FromXML
         // passes them through NameUtilities.b when it reads them back.
-        SetXmlNodeValueRelative("VIEW_NAME", NameUtilities.a(viewNameTextBox.Text));
+        SetXmlNodeValueRelative("VIEW_NAME", NameUtilities.replaceApostrophe(viewNameTextBox.Text));
         SetXmlNodeValueRelative("VIEW_COMMENT", this.commentTextBox.Text);
          SetXmlNodeValueRelative("VIEW_SQLST", this.sqlStEditor.Text);
          SetXmlNodeValueRelative("VIEW_CHECKOPTIONS", checkOptionscomboBox.Text);
@@ -738,7 +736,7 @@ namespace IBM.Data.Tools.db2vwiz.view.gui
       wizScriptOptionsPage.FromXML();
       ibmvsdB2SelectProjWidget.FromXML();
 
-         dB2SchemaConnComboBox.DB2SchemaName = NameUtilities.b(GetXmlNodeValueRelative("VIEW_SCHEMA"));
+         dB2SchemaConnComboBox.DB2SchemaName = NameUtilities.restoreReplacedApostrophe(GetXmlNodeValueRelative("VIEW_SCHEMA"));
 
       // A missing node is skipped. Only "YES", in any case, changes the flag, and any other value
       // leaves HideDB2ProjSelPage as it is.
@@ -747,7 +745,7 @@ namespace IBM.Data.Tools.db2vwiz.view.gui
 				HideDB2ProjSelPage = false;
 		}
 
-      viewNameTextBox.Text = NameUtilities.b(GetXmlNodeValueRelative("VIEW_NAME"));
+      viewNameTextBox.Text = NameUtilities.restoreReplacedApostrophe(GetXmlNodeValueRelative("VIEW_NAME"));
       this.commentTextBox.Text = GetXmlNodeValueRelative("VIEW_COMMENT");
       this.sqlStEditor.Text = GetXmlNodeValueRelative("VIEW_SQLST");
       // The stored value is the displayed, localized text. With a DropDownList it only selects an
@@ -775,7 +773,7 @@ namespace IBM.Data.Tools.db2vwiz.view.gui
       }
       // Formatting runs each time focus leaves the box, so it is applied to text that has already
       // been formatted.
-      viewNameTextBox.Text = NameUtilities.c(viewNameTextBox.Text);
+      viewNameTextBox.Text = NameUtilities.formatName(viewNameTextBox.Text);
    }
 
    /// <summary>

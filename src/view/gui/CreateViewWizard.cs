@@ -120,10 +120,8 @@ namespace IBM.Data.Tools.db2vwiz.view.gui
 		WizardWidget = ibmvsWizViewWidget; ;
 
 			InitialPage = null; 
-		// The object type argument is ObjectType.TABLE as a string, where the other wizards pass
-		// literal type names.
 		ibmvsWizViewWidget.InitializeWizard("VIEW_WIZ_DESC", widgetKey, (System.Windows.Forms.Control) this, 
-			((ObjectType.TABLE).ToString()), false, designMode);
+			((ObjectType.VIEW).ToString()), false, designMode);
 		BaseTitle = CNLS.loadString("VIEW_WIZ_TITLE");
 		}
 		#endregion

@@ -64,8 +64,8 @@ namespace IBM.Data.Tools.db2vwiz.view.gui {
   
     /*---- CreateFullViewName --------------------------------------------------*/
 		private void CreateFullViewName(){
-			String sSchemaName=NameUtilities.b(GetValueRelativePath("VIEW_SCHEMA"));
-			String szViewName=NameUtilities.b(GetValueRelativePath("VIEW_NAME"));
+			String sSchemaName=NameUtilities.restoreReplacedApostrophe(GetValueRelativePath("VIEW_SCHEMA"));
+			String szViewName=NameUtilities.restoreReplacedApostrophe(GetValueRelativePath("VIEW_NAME"));
 			// With a blank or whitespace-only schema the view name is used unqualified; otherwise
 			// it becomes schema.name.
 			if (sSchemaName != null && sSchemaName.Trim() != "")

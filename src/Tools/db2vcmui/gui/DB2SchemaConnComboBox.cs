@@ -1,0 +1,131 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Windows.Forms;
+using IBM.Data.DB2;
+using IBM.Data.Tools.db2vcxml;
+using IBM.Data.Tools.db2vcmui.nongui;
+
+namespace IBM.Data.Tools.db2vcmui.gui {
+	/// <summary>
+	/// A combo box of the schemas of a connection. The user may pick one or type a new one;
+	/// the tables and views of the chosen schema are kept in SchemaTables and SchemaViews.
+	/// </summary>
+	public class DB2SchemaConnComboBox : System.Windows.Forms.UserControl {
+		private ComboBox schemaBox;
+		private string currentConnXML;
+		private string schemaName;
+		private string defaultSchemaName;
+		private SortedList schemaTables = new SortedList();
+		private SortedList schemaViews = new SortedList();
+
+		public delegate void DB2SchemaChangedDelegate(object sender, string schemaName);
+
+		/// <summary>Raised when another schema is chosen or typed.</summary>
+		public event DB2SchemaChangedDelegate OnDB2SchemaChanged;
+
+		public DB2SchemaConnComboBox() {
+			schemaBox = new ComboBox();
+			schemaBox.Dock = DockStyle.Fill;
+			schemaBox.DropDownStyle = ComboBoxStyle.DropDown;
+			schemaBox.SelectedIndexChanged += new EventHandler(OnSchemaBoxChanged);
+			schemaBox.Leave += new EventHandler(OnSchemaBoxChanged);
+			Controls.Add(schemaBox);
+		}
+
+		public ComboBox SchemaBoxComboBox {
+			get { return schemaBox; }
+		}
+
+		/// <summary>The connection XML the schemas were read from.</summary>
+		public string CurrentConnXML {
+			get { return currentConnXML; }
+			set { currentConnXML = value; }
+		}
+
+		/// <summary>The connection's current schema, or its first one.</summary>
+		public string DefaultSchemaName {
+			get { return defaultSchemaName; }
+		}
+
+		public string DB2SchemaName {
+			get { return schemaBox.Text.Trim(); }
+			set {
+				schemaBox.Text = value;
+				OnSchemaBoxChanged(this, EventArgs.Empty);
+			}
+		}
+
+		/// <summary>Tables (and nicknames) of the chosen schema, by name.</summary>
+		public SortedList SchemaTables {
+			get { return schemaTables; }
+		}
+
+		/// <summary>Views of the chosen schema, by name.</summary>
+		public SortedList SchemaViews {
+			get { return schemaViews; }
+		}
+
+		public void AddSchema(string name) {
+			if (!schemaBox.Items.Contains(name)) {
+				schemaBox.Items.Add(name);
+			}
+		}
+
+		/// <summary>Lists the schemas of the connection and selects the default one.</summary>
+		public void PopulateTheSchemaComboBox(string connXml) {
+			CurrentConnXML = connXml;
+			schemaBox.Items.Clear();
+			ConnectionObject connection = ConnectionModelFactory.GetConnectionObject(connXml);
+			using (DB2Connection db = connection.GetConnection()) {
+				db.Open();
+				foreach (DataRow row in db.GetSchema("Schemas").Rows) {
+					AddSchema((string)row["TABLE_SCHEMA"]);
+				}
+			}
+			defaultSchemaName = connection.CurrentSchema;
+			if (defaultSchemaName == null && schemaBox.Items.Count > 0) {
+				defaultSchemaName = (string)schemaBox.Items[0];
+			}
+			DB2SchemaName = defaultSchemaName;
+		}
+
+		private void OnSchemaBoxChanged(object sender, EventArgs e) {
+			string name = schemaBox.Text.Trim();
+			if (name == schemaName) {
+				return;
+			}
+			schemaName = name;
+			LoadSchemaObjects(name);
+			if (OnDB2SchemaChanged != null) {
+				OnDB2SchemaChanged(this, name);
+			}
+		}
+
+		private void LoadSchemaObjects(string schema) {
+			schemaTables.Clear();
+			schemaViews.Clear();
+			if (CurrentConnXML == null || schema.Length == 0) {
+				return;
+			}
+			using (DB2Connection db = ConnectionModelFactory.GetConnectionObject(CurrentConnXML).GetConnection()) {
+				db.Open();
+				foreach (DataRow row in db.GetSchema("Tables", new string[] {schema}).Rows) {
+					string name = (string)row["TABLE_NAME"];
+					string type = (string)row["TABLE_TYPE"];
+					TableObject table = new TableObject(name);
+					table.NickName = type == "NICKNAME";
+					foreach (DataRow col in db.GetSchema("Columns", new string[] {schema, name}).Rows) {
+						table.Columns.Add(table.Columns.Count, col["COLUMN_NAME"]);
+						table.ColDB2DataTypes[col["COLUMN_NAME"]] = col["DATA_TYPE_NAME"];
+					}
+					if (type == "VIEW") {
+						schemaViews[name] = table;
+					} else {
+						schemaTables[name] = table;
+					}
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace IBM.Data.Tools.db2vcmui.gutilities {
+	public class GUtilities {
+		/// <summary>A label's text without its mnemonic: "&amp;Name" gives "Name", "&amp;&amp;" gives "&amp;".</summary>
+		public static string replaceAmpersand(string text) {
+			if (text == null) {
+				return null;
+			}
+			return text.Replace("&&", "\u0001").Replace("&", "").Replace("\u0001", "&");
+		}
+	}
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Text.RegularExpressions;
+
+namespace IBM.Data.Tools.db2vcmui.nongui.utilities {
+	/// <summary>
+	/// Rules for the SQL names the user types and for keeping them in the model XML.
+	/// </summary>
+	public class NameUtilities {
+		private static Regex ordinaryName = new Regex("^[A-Za-z@#$][A-Za-z0-9_@#$]*$");
+
+		/// <summary>
+		/// The name as DB2 stores it: an ordinary identifier in upper case, a name that is
+		/// already delimited as it is, and any other name delimited with its quotes doubled.
+		/// </summary>
+		public static string formatName(string name) {
+			if (name == null) {
+				return null;
+			}
+			name = name.Trim();
+			if (name.Length == 0) {
+				return name;
+			}
+			if (name.Length > 1 && name.StartsWith("\"") && name.EndsWith("\"")) {
+				return name;
+			}
+			if (ordinaryName.IsMatch(name)) {
+				return name.ToUpper();
+			}
+			return "\"" + name.Replace("\"", "\"\"") + "\"";
+		}
+
+		/// <summary>Replaces each apostrophe of a name with its XML entity, for the model.</summary>
+		public static string replaceApostrophe(string name) {
+			if (name == null) {
+				return null;
+			}
+			return name.Replace("'", "&apos;");
+		}
+
+		/// <summary>Undoes replaceApostrophe.</summary>
+		public static string restoreReplacedApostrophe(string name) {
+			if (name == null) {
+				return null;
+			}
+			return name.Replace("&apos;", "'");
+		}
+
+		public static bool IsOfType(Type type, Type ofType) {
+			return ofType.IsAssignableFrom(type);
+		}
+	}
+}
