@@ -404,7 +404,9 @@ namespace IBM.Data.Tools.db2vwiz {
 		{
 			if (WizardButtonsClickEvent != null) {
 				// A listener's answer replaces the built-in exit check entirely; IsOkToExit runs
-				// only when nobody listens.
+				// only when nobody listens. The listener closes the form before it answers, so a
+				// refusal from an earlier click must not veto that close.
+				OkToShutDown = true;
 				OkToShutDown = WizardButtonsClickEvent(this, this.ibmActiproWiz.SelectedPage, WizardButton.Finish);
 				return;
 			}
@@ -416,6 +418,7 @@ namespace IBM.Data.Tools.db2vwiz {
 			if (WizardButtonsClickEvent != null) {
 				// As with Finish, a listener decides alone whether shutdown may proceed; otherwise
 				// IsOkToCancel does.
+				OkToShutDown = true;
 				OkToShutDown = WizardButtonsClickEvent(this, this.ibmActiproWiz.SelectedPage, WizardButton.Cancel);
 				return;
 			}
@@ -451,16 +454,8 @@ namespace IBM.Data.Tools.db2vwiz {
 				this.ibmActiproWiz.FinishButtonClick += new EventHandler(OnFinishButtonClick);
 				this.ibmActiproWiz.BackButtonClick += new WizardPageCancelEventHandler(OnBackButtonClick);
 				this.ibmActiproWiz.NextButtonClick += new WizardPageCancelEventHandler(OnNextButtonClick);
-				// Only pages present now get handlers; pages added later are not wired. Button
-				// events raised by both the wizard and a page reach these handlers once per
-				// source.
-				foreach (WizardPage page in this.ibmActiproWiz.Pages) {
-					page.NextButtonClick += new WizardPageCancelEventHandler(OnNextButtonClick);
-					page.BackButtonClick += new WizardPageCancelEventHandler(OnBackButtonClick);
-					page.HelpButtonClick += new EventHandler(OnHelpButtonClick);
-					page.CancelButtonClick += new EventHandler(OnCancelButtonClick);
-					page.FinishButtonClick += new EventHandler(OnFinishButtonClick);
-				}
+				// The wizard raises each button event after the selected page's, so the wizard-level
+				// events alone reach these handlers once per click.
 			}
 		}
 		#endregion

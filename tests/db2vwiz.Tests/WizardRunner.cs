@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using IBM.Data.Tools.db2vwiz;
+
+namespace db2vwiz.Tests {
+	/// <summary>
+	/// Shows a wizard's host form as the IDE does and plays steps on it while it is open. Message
+	/// boxes that come up are closed, and their texts kept in Messages.
+	/// </summary>
+	class WizardRunner {
+		public readonly List<string> Messages = new List<string>();
+
+		public static string ConnectionXml {
+			get {
+				string catalog = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "test-catalog.xml");
+				return "<DATACONNECTION><DATABASE_TYPE>DB2</DATABASE_TYPE><CONNECTION_STRING>Database=TESTDB;Catalog=\""
+					+ catalog + "\";CurrentSchema=APP</CONNECTION_STRING></DATACONNECTION>";
+			}
+		}
+
+		/// <summary>Runs show (ShowWizard or ShowWizardWithXml) and plays steps once the form is up.</summary>
+		public DialogResult Run(WizardHostForm host, Func<DialogResult> show, params Action[] steps) {
+			// Two timers: a step that brings up a message box waits in it, and its own timer's
+			// ticks wait with it.
+			Timer ticks = new Timer(), boxes = new Timer();
+			ticks.Interval = boxes.Interval = 50;
+			int next = 0, idle = 0;
+			boxes.Tick += delegate {
+				foreach (Form form in Application.OpenForms) {
+					if (form.GetType().Name == "MessageBoxForm") {
+						Messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+						form.Close();
+						return;
+					}
+				}
+			};
+			ticks.Tick += delegate {
+				if (!host.Visible) {
+					return;
+				}
+				if (next < steps.Length) {
+					steps[next++]();
+				} else if (++idle > 20) {
+					// The steps should have closed the wizard; end it so a failing test can't hang.
+					host.WizardWidget.OkToShutDown = true;
+					host.DialogResult = DialogResult.Abort;
+				}
+			};
+			ticks.Start();
+			boxes.Start();
+			try {
+				return show();
+			} finally {
+				ticks.Stop();
+				boxes.Stop();
+			}
+		}
+
+		public static Control Find(Control root, string name) {
+			foreach (Control control in root.Controls) {
+				if (control.Name == name) {
+					return control;
+				}
+				Control found = Find(control, name);
+				if (found != null) {
+					return found;
+				}
+			}
+			return null;
+		}
+	}
+}
