@@ -8,6 +8,12 @@ namespace IBM.Data.Tools.db2vcnui {
 	public class AccessibilityHelper {
 		private static HelpProvider helpProvider = new HelpProvider();
 
+		static AccessibilityHelper() {
+			// The wizards' help file, which is installed with the IDE's help.
+			helpProvider.HelpNamespace = "db2vwiz.chm";
+		}
+
+		/// <summary>The provider that holds the help keywords of the controls.</summary>
 		public static HelpProvider Provider {
 			get { return helpProvider; }
 		}

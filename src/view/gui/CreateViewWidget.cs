@@ -495,7 +495,6 @@ namespace IBM.Data.Tools.db2vwiz.view.gui
                 this.summaryPage});
       this.mainPage.Size = new System.Drawing.Size(632, 416);
       this.mainPage.TabIndex = 1;
-      this.mainPage.HelpButtonClick += new System.EventHandler(this.OnWizardHelpButtonClick);
       // 
       // CreateViewWidget
       // 
@@ -591,6 +590,7 @@ namespace IBM.Data.Tools.db2vwiz.view.gui
 
       // help context for this wizard
       AccessibilityHelper.LoadHelpForControl(this, "vs.ibmdb.view");
+      helpProvider = AccessibilityHelper.Provider;
 
       return;
    }

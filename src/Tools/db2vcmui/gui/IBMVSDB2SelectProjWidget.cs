@@ -16,6 +16,7 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			addToProject = new CheckBox();
 			addToProject.SetBounds(0, 16, 590, 22);
 			addToProject.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+			Size = new System.Drawing.Size(598, 240);
 			Controls.Add(addToProject);
 			NLSize();
 		}

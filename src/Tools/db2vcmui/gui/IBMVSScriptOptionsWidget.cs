@@ -49,9 +49,9 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			headerBrowseButton.Click += new EventHandler(OnBrowseClick);
 			trailerBrowseButton.Click += new EventHandler(OnBrowseClick);
 			ibmvsShowGenCodeButton1.Click += new EventHandler(OnShowGenCodeClick);
+			Size = new Size(598, 190);
 			Controls.AddRange(new Control[] {GenDropStmnt, GrantPermStmnt, ScriptHeaderLabel, ScriptHeaderField, headerBrowseButton,
 				ScriptTrailerLabel, ScriptTrailerField, trailerBrowseButton, ibmvsShowGenCodeButton1});
-			Size = new Size(598, 190);
 			XMLManagerRootTagName = "SCRIPT_DDL_USER_OPTIONS";
 			NLSize();
 		}
