@@ -3,7 +3,6 @@ using System.Xml;
 
 using IBM.Data.Tools.db2vcmui.nongui.utilities;
 using IBM.Data.Tools.db2vcnui;
-using IBM.Data.Tools.db2vwiz.nongui;
 using IBM.Data.Tools.GUI.Designers;
 using IBM.Data.Tools.Utilities.Common;
 using IBM.Data.Tools.Utilities;
@@ -25,7 +24,7 @@ namespace IBM.Data.Tools.db2vwiz.gui
 
         }
 
-        public override String generateDropStatement()
+        public override String GetDropScript()
         {
             resolveNames();
             String sql = "--" + IBM.Data.Tools.Utilities.Common.CNLS.loadString("TRIGGER_WIZ_DROPTRIGGER_COMMENT") + "\r\n";
@@ -41,8 +40,8 @@ namespace IBM.Data.Tools.db2vwiz.gui
         {
             String triggerSchema = "";
             String triggerNameOnly = "";
-            triggerSchema = NameUtilities.UnQuote(GetValueRelativePath("TRIGGER_SCHEMA"));
-            triggerNameOnly = NameUtilities.UnQuote(GetValueRelativePath("TRIGGER_NAME"));
+            triggerSchema = NameUtilities.restoreReplacedApostrophe(GetValueRelativePath("TRIGGER_SCHEMA"));
+            triggerNameOnly = NameUtilities.restoreReplacedApostrophe(GetValueRelativePath("TRIGGER_NAME"));
 
             if (triggerSchema != null && triggerSchema.Trim() != "")
             {
@@ -97,7 +96,7 @@ namespace IBM.Data.Tools.db2vwiz.gui
                             // script, and the caller gets null instead of a partial statement.
                             return null;
                         }
-                        name1 = NameUtilities.UnQuote(att.Value);
+                        name1 = NameUtilities.restoreReplacedApostrophe(att.Value);
 
                         sql += name1 + ", ";
                     }
@@ -113,11 +112,11 @@ namespace IBM.Data.Tools.db2vwiz.gui
             sql += " ON ";
             if (GetValueRelativePath("SCHEMA_NAME") != null && GetValueRelativePath("SCHEMA_NAME") != "")
             {
-                sql += NameUtilities.UnQuote(GetValueRelativePath("SCHEMA_NAME")) + "." + NameUtilities.UnQuote(GetValueRelativePath("TABLE_NAME")) + "\r\n";
+                sql += NameUtilities.restoreReplacedApostrophe(GetValueRelativePath("SCHEMA_NAME")) + "." + NameUtilities.restoreReplacedApostrophe(GetValueRelativePath("TABLE_NAME")) + "\r\n";
             }
             else
             {
-                sql += NameUtilities.UnQuote(GetValueRelativePath("TABLE_NAME")) + "\r\n";
+                sql += NameUtilities.restoreReplacedApostrophe(GetValueRelativePath("TABLE_NAME")) + "\r\n";
             }
 
             // The REFERENCING clause is written only when the event has a usable correlation name.
@@ -126,7 +125,7 @@ namespace IBM.Data.Tools.db2vwiz.gui
             {
                 sql += "REFERENCING ";
                 Boolean forEachRow = GetValueRelativePath("FREQUENCY_TO_TRIGGER_ACTION").Trim().ToUpper().Equals("FOR EACH ROW");
-                Boolean isOS390 = tMan.db2vPlatformName.Equals("OS390");
+                Boolean isOS390 = tMan.dbType.Equals("OS390");
                 if (GetValueRelativePath("EVENT_TO_TRIGGER_ACTION").Trim().ToUpper().Equals("UPDATE"))
                 {
                     if (GetValueRelativePath("OLD_REFERENCE") != null && GetValueRelativePath("OLD_REFERENCE").Trim().Length != 0)

@@ -262,7 +262,6 @@ namespace IBM.Data.Tools.db2vwiz.gui
 			
 			((System.Windows.Forms.Control)(this.wecome)).Size = new System.Drawing.Size(624, 440);
 			((System.Windows.Forms.Control)(this.wecome)).TabIndex = 1;
-			wecome.HelpButtonClick							+= new System.EventHandler(OnHelpButtonClick);
 			// 
 			// welcomepage
 			// 
@@ -339,7 +338,7 @@ namespace IBM.Data.Tools.db2vwiz.gui
 			// sourceSchemaNameComboBox
 			// 
 			this.sourceSchemaNameComboBox.CurrentConnXML			= null;
-			this.sourceSchemaNameComboBox.CurrentValue				= "";
+			this.sourceSchemaNameComboBox.DB2SchemaName				= "";
 			this.sourceSchemaNameComboBox.DB2SchemaName	= "";
 			this.sourceSchemaNameComboBox.Location					= new System.Drawing.Point(0, 80);
 			this.sourceSchemaNameComboBox.Name						= "sourceSchemaNameComboBox";
@@ -350,7 +349,7 @@ namespace IBM.Data.Tools.db2vwiz.gui
 			// schemaConnComboBox
 			// 
 			this.triggerShemaConnComboBox.CurrentConnXML			= null;
-			this.triggerShemaConnComboBox.CurrentValue				= "";
+			this.triggerShemaConnComboBox.DB2SchemaName				= "";
 			this.triggerShemaConnComboBox.DB2SchemaName	= "";
 			this.triggerShemaConnComboBox.Location					= new System.Drawing.Point(0, 24);
 			this.triggerShemaConnComboBox.Name						= "triggerShemaConnComboBox";
@@ -961,7 +960,7 @@ namespace IBM.Data.Tools.db2vwiz.gui
 		}
 		#endregion
 
-		protected override void LoadDataFromXML(string strXmlParameter)
+		protected override void CreateXmlNodes(string strXmlParameter)
 		{
 			// These nodes are the fields that ToXML writes and FromXML reads. Each name must match
 			// those methods exactly.
@@ -982,7 +981,7 @@ namespace IBM.Data.Tools.db2vwiz.gui
 			this.CreateAndAppendNode("TRIGGER_PROJECTSELECTION_PAGE", null);
 		}
 
-		protected override void OnUIManagerInitializationCompleted(IBMVSWidgetManager uiManager, string strXmlParameters)
+		protected override void InitializeWidget(IBMVSWidgetManager uiManager, string strXmlParameters)
 		{
 			triggerActionTextBox.Initialize(this.DataConnectionXML);
 			// The condition editor reuses the analyzer created by initializing the action editor,
@@ -1086,6 +1085,7 @@ namespace IBM.Data.Tools.db2vwiz.gui
 
 			ibmvsdB2SelectProjWidget1.UserProjectSelection = IBMVSSelectProjWidget.UserSelection.INSERTED_PROCEDURES;
 			AccessibilityHelper.LoadHelpForControl(this, "vs.ibmdb.trigger");
+			m_helpProvider = AccessibilityHelper.Provider;
 			findCmdPropsWidget.HideGrantPermStmntCheckBox = true;
 			// DB2SQL is selected last, overriding the designer default of DB2ROW. This also holds
 			// on AS400, where DB2ROW is enabled.
@@ -1093,7 +1093,7 @@ namespace IBM.Data.Tools.db2vwiz.gui
 			findCmdPropsWidget.GenDropStmnt.Checked = true;
 		}
 
-		public override void setControlsText()
+		public override void ApplyLocalizedText()
 		{
 			triggeringinfo.Text = CNLS.loadString("TRIGGER_WELCOMEPAGE_TITLE"); triggeringinfo.AccessibleName = triggeringinfo.Text;
 			triggerdescription.Text	= CNLS.loadString("TRIGGER_WELCOMEPAGE_DESC"); triggerdescription.AccessibleName = triggerdescription.Text;
@@ -1184,7 +1184,7 @@ namespace IBM.Data.Tools.db2vwiz.gui
 			ibmvsdB2SelectProjWidget1.NLSize();
 		}
 
-		public override void PopulateSummary(IBMVSWidgetCore summaryWidget)
+		public override void UpdateSummary(IBMVSWidgetCore summaryWidget)
 		{
 			this.SummaryWidget.PopulateTheListView(label3.Text, triggerShemaConnComboBox.DB2SchemaName);
 			this.SummaryWidget.PopulateTheListView(label6.Text, triggerNameTextBox.Text);
@@ -1688,7 +1688,7 @@ namespace IBM.Data.Tools.db2vwiz.gui
 		}
 		#endregion
 
-		protected override string GetDDl(out string strDdlSummaryTitle, out string strDdlXmlTagName)
+		protected override string GetGeneratedCode(out string strDdlSummaryTitle, out string strDdlXmlTagName)
 		{
 			strDdlSummaryTitle 	= 	CNLS.loadString("GENERATED_CODE");
 			// The trigger name serves as the XML tag for the generated DDL.

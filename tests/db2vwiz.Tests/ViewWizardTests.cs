@@ -27,11 +27,6 @@ namespace db2vwiz.Tests {
 			return host.WizardWidget.ActiproWizardObject;
 		}
 
-		/// <summary>Goes to the summary page and clicks Finish there.</summary>
-		static void Finish(CreateViewWizard host) {
-			Pages(host).SelectedPage = Pages(host).Pages[Pages(host).Pages.Count - 1];
-			Pages(host).PerformFinish();
-		}
 
 		[Fact]
 		public void SavedViewGivesItsScriptAndSavesTheSameModel() {
@@ -81,11 +76,11 @@ namespace db2vwiz.Tests {
 			WizardRunner runner = new WizardRunner();
 			WizardPage shown = null;
 			DialogResult result = runner.Run(host, () => host.ShowWizardWithXml(Saved(" ", "SELECT 1 FROM APP.ITEMS", "", "None"), true),
-				() => Finish(host),
+				() => WizardRunner.Finish(host),
 				delegate {
 					shown = Pages(host).SelectedPage;
 					WizardRunner.Find(host, "viewNameTextBox").Text = "V2";
-					Finish(host);
+					WizardRunner.Finish(host);
 				});
 			Assert.Equal(DialogResult.OK, result);
 			Assert.Equal(new string[] {"Please enter values for the following required fields:\r\n*View name\r\n"}, runner.Messages.ToArray());
@@ -99,11 +94,11 @@ namespace db2vwiz.Tests {
 			WizardRunner runner = new WizardRunner();
 			string[] shown = new string[2];
 			DialogResult result = runner.Run(host, () => host.ShowWizardWithXml(Saved("V1", "", "", "None", header: "/no/such/header.sql"), true),
-				() => Finish(host),
+				() => WizardRunner.Finish(host),
 				delegate {
 					shown[0] = Pages(host).SelectedPage.Name;
 					WizardRunner.Find(host, "sqlStEditor").Text = "SELECT 1 FROM APP.ITEMS";
-					Finish(host);
+					WizardRunner.Finish(host);
 				},
 				delegate {
 					shown[1] = Pages(host).SelectedPage.Name;

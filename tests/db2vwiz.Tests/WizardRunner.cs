@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using ActiproSoftware.Wizard;
 using IBM.Data.Tools.db2vwiz;
 
 namespace db2vwiz.Tests {
@@ -21,6 +22,17 @@ namespace db2vwiz.Tests {
 			}
 		}
 
+		/// <summary>Goes to the last page and clicks Finish there, as the user does.</summary>
+		public static void Finish(WizardHostForm host) {
+			Wizard wizard = host.WizardWidget.ActiproWizardObject;
+			wizard.SelectedPage = wizard.Pages[wizard.Pages.Count - 1];
+			wizard.PerformFinish();
+		}
+
+		public static void Next(WizardHostForm host) {
+			host.WizardWidget.ActiproWizardObject.PerformNext();
+		}
+
 		/// <summary>Runs show (ShowWizard or ShowWizardWithXml) and plays steps once the form is up.</summary>
 		public DialogResult Run(WizardHostForm host, Func<DialogResult> show, params Action[] steps) {
 			// Two timers: a step that brings up a message box waits in it, and its own timer's
@@ -32,7 +44,8 @@ namespace db2vwiz.Tests {
 				foreach (Form form in Application.OpenForms) {
 					if (form.GetType().Name == "MessageBoxForm") {
 						Messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
-						form.Close();
+						// As the user's click on OK does.
+						form.DialogResult = DialogResult.OK;
 						return;
 					}
 				}

@@ -11,7 +11,7 @@ namespace IBM.Data.Tools.db2vcnui {
 	/// the DROP, CREATE and GRANT statements the script options ask for, and the trailer file;
 	/// each generator overrides the statements it knows.
 	/// </summary>
-	public class IBMVSBaseCodeGenerator {
+	public class IBMVSBaseCodeGenerator : IBMVSCodeGenerator {
 		private IBMVSWidgetManager manager;
 		private StringBuilder written = new StringBuilder();
 

@@ -61,6 +61,11 @@ namespace IBM.Data.Tools.db2vcxml {
 			this.connectionString.ConnectionString = connectionString;
 		}
 
+		/// <summary>The DATABASE_TYPE, such as DB2, OS390 or AS400.</summary>
+		public string DatabaseType {
+			get { return databaseType; }
+		}
+
 		public DbPlatformName GetDatabasePlatformName() {
 			return ConnectionModelFactory.GetPlatformName(databaseType);
 		}

@@ -131,8 +131,8 @@ namespace IBM.Data.Tools.db2vwiz.trigger.gui
 				// Other lengths leave both unset.
 				if(valueArr.Length == 2)
 				{
-				this.TriggerWidget.tableName = (string)valueArr[0];
-				this.TriggerWidget.Schema = (string)valueArr[1];
+				this.TriggerWidget.activeTableView = (string)valueArr[0];
+				this.TriggerWidget.activeSchema = (string)valueArr[1];
 				}
 		
 			}

@@ -15,6 +15,9 @@ namespace IBM.Data.Tools.GUI.Designers {
 		private object widgetValue;
 		private object userData;
 		private bool inDesignerMode;
+		private bool sectionlize;
+		private Control collapseExpandButton;
+		private bool expandInitially;
 
 		public XmlDocument MasterModelDOM {
 			get { return masterModelDOM; }
@@ -44,6 +47,24 @@ namespace IBM.Data.Tools.GUI.Designers {
 		public bool InDesignerMode {
 			get { return inDesignerMode; }
 			set { inDesignerMode = value; }
+		}
+
+		/// <summary>Shows the widget as a section that CollapseExpandButton opens and closes.</summary>
+		public bool Sectionlize {
+			get { return sectionlize; }
+			set { sectionlize = value; }
+		}
+
+		/// <summary>The button that opens and closes the section, when there is one.</summary>
+		public Control CollapseExpandButton {
+			get { return collapseExpandButton; }
+			set { collapseExpandButton = value; }
+		}
+
+		/// <summary>Whether the section starts open.</summary>
+		public bool ExpandInitially {
+			get { return expandInitially; }
+			set { expandInitially = value; }
 		}
 
 		/// <summary>
@@ -129,19 +150,12 @@ namespace IBM.Data.Tools.GUI.Designers {
 			return node;
 		}
 
-		/// <summary>
-		/// Appends a new element under parent, or under this widget's node when parent is null,
-		/// unless one of that name is already there.
-		/// </summary>
+		/// <summary>Appends a new element under parent, or under this widget's node when parent is null.</summary>
 		public XmlNode CreateAndAppendNode(string name, XmlNode parent) {
 			if (parent == null) {
 				parent = GetXMLNodeAbsolute();
 			}
-			XmlNode node = parent.SelectSingleNode(name);
-			if (node == null) {
-				node = parent.AppendChild(MasterModelDOM.CreateElement(name));
-			}
-			return node;
+			return parent.AppendChild(MasterModelDOM.CreateElement(name));
 		}
 
 		protected XmlNode GetXmlNodeRelative(string relPath) {

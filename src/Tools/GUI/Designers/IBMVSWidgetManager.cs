@@ -1,4 +1,5 @@
 using System;
+using System.Xml;
 using IBM.Data.Tools.db2vcnui;
 
 namespace IBM.Data.Tools.GUI.Designers {
@@ -10,6 +11,9 @@ namespace IBM.Data.Tools.GUI.Designers {
 		private IBMVSBaseCodeGenerator codeGenerator;
 		private string dataConnectionXML;
 		private string rootTagName = "IBM_VS_WIDGET_MANAGER";
+		private bool includeConnectionXML;
+		private IBMVSCodeGenerator.CodeGeneratorMode mode;
+		private XmlDocument originalMasterModelDOM;
 
 		public IBMVSBaseCodeGenerator CodeGenerator {
 			get { return codeGenerator; }
@@ -25,6 +29,23 @@ namespace IBM.Data.Tools.GUI.Designers {
 		public string XMLManagerRootTagName {
 			get { return rootTagName; }
 			set { rootTagName = value; }
+		}
+
+		/// <summary>Whether the widget's XML carries the connection XML too.</summary>
+		public bool IncludeConnectionXML {
+			get { return includeConnectionXML; }
+			set { includeConnectionXML = value; }
+		}
+
+		public IBMVSCodeGenerator.CodeGeneratorMode Mode {
+			get { return mode; }
+			set { mode = value; }
+		}
+
+		/// <summary>The model as it was before the user changed it.</summary>
+		public XmlDocument OriginalMasterModelDOM {
+			get { return originalMasterModelDOM; }
+			set { originalMasterModelDOM = value; }
 		}
 
 		/// <summary>

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using IBM.Data.DB2;
 using IBM.Data.Tools.db2vcxml;
 using IBM.Data.Tools.db2vcmui.nongui;
+using IBM.Data.Tools.Provider.Common;
 
 namespace IBM.Data.Tools.db2vcmui.gui {
 	/// <summary>
@@ -18,6 +19,8 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 		private string defaultSchemaName;
 		private SortedList schemaTables = new SortedList();
 		private SortedList schemaViews = new SortedList();
+		/// <summary>True when the connection is to DB2 on AS/400 or on OS/390.</summary>
+		public bool m_AS400, m_OS390;
 
 		public delegate void DB2SchemaChangedDelegate(object sender, string schemaName);
 
@@ -83,11 +86,21 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 					AddSchema((string)row["TABLE_SCHEMA"]);
 				}
 			}
+			m_AS400 = connection.DatabaseType.ToUpper() == "AS400";
+			m_OS390 = connection.DatabaseType.ToUpper() == "OS390";
 			defaultSchemaName = connection.CurrentSchema;
 			if (defaultSchemaName == null && schemaBox.Items.Count > 0) {
 				defaultSchemaName = (string)schemaBox.Items[0];
 			}
 			DB2SchemaName = defaultSchemaName;
+		}
+
+		/// <summary>The tables of the chosen schema, read through the IDE's connection.</summary>
+		public SortedList GetVSSchemaTables(VSConnection connection) {
+			SortedList tables = new SortedList();
+			SortedList views = new SortedList();
+			LoadSchemaObjects(connection.ConnectionXml, DB2SchemaName, tables, views);
+			return tables;
 		}
 
 		private void OnSchemaBoxChanged(object sender, EventArgs e) {
@@ -96,19 +109,19 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 				return;
 			}
 			schemaName = name;
-			LoadSchemaObjects(name);
+			schemaTables.Clear();
+			schemaViews.Clear();
+			LoadSchemaObjects(CurrentConnXML, name, schemaTables, schemaViews);
 			if (OnDB2SchemaChanged != null) {
 				OnDB2SchemaChanged(this, name);
 			}
 		}
 
-		private void LoadSchemaObjects(string schema) {
-			schemaTables.Clear();
-			schemaViews.Clear();
-			if (CurrentConnXML == null || schema.Length == 0) {
+		private static void LoadSchemaObjects(string connXml, string schema, SortedList schemaTables, SortedList schemaViews) {
+			if (connXml == null || schema.Length == 0) {
 				return;
 			}
-			using (DB2Connection db = ConnectionModelFactory.GetConnectionObject(CurrentConnXML).GetConnection()) {
+			using (DB2Connection db = ConnectionModelFactory.GetConnectionObject(connXml).GetConnection()) {
 				db.Open();
 				foreach (DataRow row in db.GetSchema("Tables", new string[] {schema}).Rows) {
 					string name = (string)row["TABLE_NAME"];
