@@ -11,7 +11,7 @@ namespace ActiproSoftware.Wizard {
 	/// One page of a Wizard: a panel holding the page's controls, the texts the wizard shows in
 	/// its header, the button settings for this page and the button events of this page.
 	/// </summary>
-	public class WizardPage : Panel {
+	public class WizardPage : ContainerControl {
 		private string pageCaption = "";
 		private string pageDescription = "";
 		private string pageTitleBarText = "";

@@ -12,8 +12,7 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 	/// A combo box of the schemas of a connection. The user may pick one or type a new one;
 	/// the tables and views of the chosen schema are kept in SchemaTables and SchemaViews.
 	/// </summary>
-	public class DB2SchemaConnComboBox : System.Windows.Forms.UserControl {
-		private ComboBox schemaBox;
+	public class DB2SchemaConnComboBox : System.Windows.Forms.ComboBox {
 		private string currentConnXML;
 		private string schemaName;
 		private string defaultSchemaName;
@@ -28,16 +27,13 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 		public event DB2SchemaChangedDelegate OnDB2SchemaChanged;
 
 		public DB2SchemaConnComboBox() {
-			schemaBox = new ComboBox();
-			schemaBox.Dock = DockStyle.Fill;
-			schemaBox.DropDownStyle = ComboBoxStyle.DropDown;
-			schemaBox.SelectedIndexChanged += new EventHandler(OnSchemaBoxChanged);
-			schemaBox.Leave += new EventHandler(OnSchemaBoxChanged);
-			Controls.Add(schemaBox);
+			DropDownStyle = ComboBoxStyle.DropDown;
+			SelectedIndexChanged += new EventHandler(OnSchemaBoxChanged);
+			Leave += new EventHandler(OnSchemaBoxChanged);
 		}
 
 		public ComboBox SchemaBoxComboBox {
-			get { return schemaBox; }
+			get { return this; }
 		}
 
 		/// <summary>The connection XML the schemas were read from.</summary>
@@ -52,9 +48,9 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 		}
 
 		public string DB2SchemaName {
-			get { return schemaBox.Text.Trim(); }
+			get { return Text.Trim(); }
 			set {
-				schemaBox.Text = value;
+				Text = value;
 				OnSchemaBoxChanged(this, EventArgs.Empty);
 			}
 		}
@@ -70,15 +66,15 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 		}
 
 		public void AddSchema(string name) {
-			if (!schemaBox.Items.Contains(name)) {
-				schemaBox.Items.Add(name);
+			if (!Items.Contains(name)) {
+				Items.Add(name);
 			}
 		}
 
 		/// <summary>Lists the schemas of the connection and selects the default one.</summary>
 		public void PopulateTheSchemaComboBox(string connXml) {
 			CurrentConnXML = connXml;
-			schemaBox.Items.Clear();
+			Items.Clear();
 			ConnectionObject connection = ConnectionModelFactory.GetConnectionObject(connXml);
 			using (DB2Connection db = connection.GetConnection()) {
 				db.Open();
@@ -89,8 +85,8 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			m_AS400 = connection.DatabaseType.ToUpper() == "AS400";
 			m_OS390 = connection.DatabaseType.ToUpper() == "OS390";
 			defaultSchemaName = connection.CurrentSchema;
-			if (defaultSchemaName == null && schemaBox.Items.Count > 0) {
-				defaultSchemaName = (string)schemaBox.Items[0];
+			if (defaultSchemaName == null && Items.Count > 0) {
+				defaultSchemaName = (string)Items[0];
 			}
 			DB2SchemaName = defaultSchemaName;
 		}
@@ -104,7 +100,7 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 		}
 
 		private void OnSchemaBoxChanged(object sender, EventArgs e) {
-			string name = schemaBox.Text.Trim();
+			string name = Text.Trim();
 			if (name == schemaName) {
 				return;
 			}
