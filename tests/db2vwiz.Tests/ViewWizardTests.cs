@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using ActiproSoftware.Wizard;
 using IBM.Data.Tools.db2vcmui.gui;
 using IBM.Data.Tools.db2vmdlx;
+using IBM.Data.Tools.db2vcmui.nongui.utilities;
 using IBM.Data.Tools.db2vwiz.view.gui;
 using Xunit;
 
@@ -121,9 +122,27 @@ namespace db2vwiz.Tests {
 			Assert.Null(error);
 			Assert.Equal(host.GetCode(), File.ReadAllText(Path.Combine(project, "Script1.sql")));
 
+			Assert.True(host.WizardWidget.TryGetGeneratedCode(out error));
+			Assert.True(File.Exists(Path.Combine(project, "Script2.sql")));
+
+			CreateViewWizard kept = Regenerated(Saved("V1", "SELECT 1 FROM APP.ITEMS", "", "None").Replace("<ADD_TO_PROJECT>YES", "<ADD_TO_PROJECT>NO"));
+			Assert.False(kept.WizardWidget.TryGetGeneratedCode(out error));
+			Assert.Null(error);
+			Assert.Equal(2, Directory.GetFiles(project).Length);
+
 			ModelXmlHelper.GetInstance(null).ProjectFolder = project + "-missing";
 			Assert.False(host.WizardWidget.TryGetGeneratedCode(out error));
 			Assert.Equal("The DB2 project folder \"" + project + "-missing\" does not exist.", error);
+		}
+	}
+
+	public class NameRuleTests {
+		[Fact]
+		public void FormatNameUpperCasesOrdinaryNamesAndDelimitsTheOthers() {
+			Assert.Equal("MY_VIEW1", NameUtilities.formatName(" my_View1 "));
+			Assert.Equal("\"Mixed Case\"", NameUtilities.formatName("\"Mixed Case\""));
+			Assert.Equal("\"my \"\"v\"\"\"", NameUtilities.formatName("my \"v\""));
+			Assert.Equal("O'Neil", NameUtilities.restoreReplacedApostrophe(NameUtilities.replaceApostrophe("O'Neil")));
 		}
 	}
 
