@@ -338,7 +338,6 @@ namespace IBM.Data.Tools.db2vwiz.gui
 			// sourceSchemaNameComboBox
 			// 
 			this.sourceSchemaNameComboBox.CurrentConnXML			= null;
-			this.sourceSchemaNameComboBox.DB2SchemaName				= "";
 			this.sourceSchemaNameComboBox.DB2SchemaName	= "";
 			this.sourceSchemaNameComboBox.Location					= new System.Drawing.Point(0, 80);
 			this.sourceSchemaNameComboBox.Name						= "sourceSchemaNameComboBox";
@@ -349,7 +348,6 @@ namespace IBM.Data.Tools.db2vwiz.gui
 			// schemaConnComboBox
 			// 
 			this.triggerShemaConnComboBox.CurrentConnXML			= null;
-			this.triggerShemaConnComboBox.DB2SchemaName				= "";
 			this.triggerShemaConnComboBox.DB2SchemaName	= "";
 			this.triggerShemaConnComboBox.Location					= new System.Drawing.Point(0, 24);
 			this.triggerShemaConnComboBox.Name						= "triggerShemaConnComboBox";
