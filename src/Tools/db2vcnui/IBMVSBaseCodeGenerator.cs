@@ -13,7 +13,6 @@ namespace IBM.Data.Tools.db2vcnui {
 	/// </summary>
 	public class IBMVSBaseCodeGenerator : IBMVSCodeGenerator {
 		private IBMVSWidgetManager manager;
-		private StringBuilder written = new StringBuilder();
 
 		public IBMVSBaseCodeGenerator() {
 		}
@@ -48,11 +47,6 @@ namespace IBM.Data.Tools.db2vcnui {
 			return null;
 		}
 
-		/// <summary>Writes a line ahead of what the running statement method returns.</summary>
-		protected void WriteCode(string code) {
-			written.Append(code).Append("\r\n");
-		}
-
 		/// <summary>The text of a node under the manager's root, or null when there is none.</summary>
 		public string GetValueRelativePath(string nodeName) {
 			XmlNode node = manager.MasterModelDOM.SelectSingleNode(manager.ModelDOMXpath + "/" + nodeName);
@@ -85,8 +79,6 @@ namespace IBM.Data.Tools.db2vcnui {
 		}
 
 		private void AppendStatement(StringBuilder code, string statement) {
-			code.Append(written.ToString());
-			written.Length = 0;
 			if (statement != null && statement.Trim().Length != 0) {
 				code.Append(statement).Append("\r\n").Append(StatementSeparator).Append("\r\n");
 			}
