@@ -13,6 +13,7 @@ namespace IBM.Data.Tools.db2vcnui {
 	/// </summary>
 	public class IBMVSBaseCodeGenerator : IBMVSCodeGenerator {
 		private IBMVSWidgetManager manager;
+		private StringBuilder written = new StringBuilder();
 
 		public IBMVSBaseCodeGenerator() {
 		}
@@ -47,6 +48,11 @@ namespace IBM.Data.Tools.db2vcnui {
 			return null;
 		}
 
+		/// <summary>Writes a line ahead of what the running statement method returns.</summary>
+		protected void WriteCode(string code) {
+			written.Append(code).Append("\r\n");
+		}
+
 		/// <summary>The text of a node under the manager's root, or null when there is none.</summary>
 		public string GetValueRelativePath(string nodeName) {
 			XmlNode node = manager.MasterModelDOM.SelectSingleNode(manager.ModelDOMXpath + "/" + nodeName);
@@ -78,10 +84,18 @@ namespace IBM.Data.Tools.db2vcnui {
 			return code.ToString();
 		}
 
+		/// <summary>
+		/// Adds what the statement method wrote and the statement it returned; what was written
+		/// ends with a separator too when nothing is returned.
+		/// </summary>
 		private void AppendStatement(StringBuilder code, string statement) {
+			code.Append(written.ToString());
 			if (statement != null && statement.Trim().Length != 0) {
 				code.Append(statement).Append("\r\n").Append(StatementSeparator).Append("\r\n");
+			} else if (written.Length != 0) {
+				code.Append(StatementSeparator).Append("\r\n");
 			}
+			written.Length = 0;
 		}
 
 		private static void AppendFile(StringBuilder code, string fileName) {

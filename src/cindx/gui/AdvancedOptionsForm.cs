@@ -47,9 +47,9 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
 
 		private void InitializeCNLS()
 		{
-			IBM.Data.Tools.db2vutlx.ControlDefaults.a ( this );
-			IBM.Data.Tools.db2vcxml.ControlTheme.a ( this );
-			IBM.Data.Tools.db2vcnui.AccessibilityHelper.a( this, "vs.ibmdb.index.advancedoptions" );
+			IBM.Data.Tools.db2vutlx.ControlDefaults.ApplyDefaults ( this );
+			IBM.Data.Tools.db2vcxml.ControlTheme.ApplyTheme ( this );
+			IBM.Data.Tools.db2vcnui.AccessibilityHelper.LoadHelpForControl( this, "vs.ibmdb.index.advancedoptions" );
 			this.Text = IBM.Data.Tools.Utilities.Common.CNLS.loadString ( "ADV_OPTIONS_TITLEBAR" );
 			IBM.Data.Tools.Utilities.Common.CNLS.loadStringControlText ( "ADV_OPTIONS_SPECIFY_INDEX_OPTIONS", IndexOptionsLabel );
 			IBM.Data.Tools.Utilities.Common.CNLS.loadStringControlText ( "ADV_OPTIONS_CLUSTER", ClusterCheckBox );

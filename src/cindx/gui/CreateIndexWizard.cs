@@ -4,11 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using IBM.Data.Tools.Utilities.Common;
-using IBM.Data.Tools.DB2Objects;
 
 namespace IBM.Data.Tools.db2vwiz.cindx.gui
 {
-	public class CreateIndexWizard : WizardBase
+	public class CreateIndexWizard : WizardHostForm
 	{
 		public CreateIndexWizardWidget		ContentWidget = null;
 		/// <summary>
@@ -24,7 +23,7 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
 		{
 			InitializeComponent();
 			// Packs table and schema in the same order Initialize reads them from its args.
-			db	=	new	object[2] {tableName,	schemaName};
+			ExtraArgs	=	new	object[2] {tableName,	schemaName};
 		}
 
 		public CreateIndexWizard(String name) : base(name)
@@ -86,7 +85,7 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
 			this.ResumeLayout(false);
 		}
 		
-		protected override void	Initialize(String name,	bool designerMode,	object[] args)
+		protected override void	ConfigureWidget(String name,	bool designerMode,	object[] args)
 		{
 			// The widget must be assigned before the wizard starts so the base class drives this
 			// page.
@@ -99,10 +98,10 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
 				ContentWidget.SchemaName = (string)args[1];
 			}
 
-			cz = null;
+			InitialPage = null;
 			ContentWidget.Initialize("INDX_WIZ_DESC", name, this, "INDEX");
 			// The window title comes from the localized string table, not from the designer text.
-			cx = CNLS.loadString("INDX_WIZ_TITLEBAR");
+			BaseTitle = CNLS.loadString("INDX_WIZ_TITLEBAR");
 		}
 	}
 }

@@ -1078,7 +1078,7 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
         }
 
         /// <summary>
-        /// Creates the child nodes that ToXML and FromXML2 read and write. The names must match
+        /// Creates the child nodes that ToXML and FromXML read and write. The names must match
         /// those used there.
         /// </summary>
         protected override void CreateXmlNodes(string nodeName)
@@ -1117,15 +1117,15 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
         /// Sets up the help keywords, length limits, code generator, default values and schema
         /// lists before any page is shown.
         /// </summary>
-        protected override void InitializeWidgets(IBMVSWidgetManager uiManager, string modelXPath)
+        protected override void InitializeWidget(IBMVSWidgetManager uiManager, string modelXPath)
         {
-            AccessibilityHelper.SetHelpKeyword(this, "vs.ibmdb.index");
-            AccessibilityHelper.SetHelpKeyword(this.welcomePage, "vs.ibmdb.index");
-            AccessibilityHelper.SetHelpKeyword(this.IndexNamePage, "vs.ibmdb.index");
-            AccessibilityHelper.SetHelpKeyword(this.keyColumnsPage, "vs.ibmdb.index");
-            AccessibilityHelper.SetHelpKeyword(this.scriptOptionsPage, "vs.ibmdb.index");
-            AccessibilityHelper.SetHelpKeyword(this.ProjectSelectionPage, "vs.ibmdb.index");
-            AccessibilityHelper.SetHelpKeyword(this.SummaryPage, "vs.ibmdb.index");
+            AccessibilityHelper.LoadHelpForControl(this, "vs.ibmdb.index");
+            AccessibilityHelper.LoadHelpForControl(this.welcomePage, "vs.ibmdb.index");
+            AccessibilityHelper.LoadHelpForControl(this.IndexNamePage, "vs.ibmdb.index");
+            AccessibilityHelper.LoadHelpForControl(this.keyColumnsPage, "vs.ibmdb.index");
+            AccessibilityHelper.LoadHelpForControl(this.scriptOptionsPage, "vs.ibmdb.index");
+            AccessibilityHelper.LoadHelpForControl(this.ProjectSelectionPage, "vs.ibmdb.index");
+            AccessibilityHelper.LoadHelpForControl(this.SummaryPage, "vs.ibmdb.index");
             // Without a UI manager the identifier limit stays at 128.
             if (uiManager != null)
             {
@@ -1185,7 +1185,7 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
             }
             if ((this.TableName != null) && (this.TableName.Trim().Length != 0))
             {
-                string tableName = NameUtilities.FormatName(this.TableName);
+                string tableName = NameUtilities.formatName(this.TableName);
                 this.TableNameComboBox.SelectedItem = tableName;
             }
         }
@@ -1326,7 +1326,7 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
         /// for the restored table first, so each restored key can be taken out of the available
         /// list before the grid is filled.
         /// </summary>
-        public override void FromXML2()
+        public override void FromXML()
         {
             IndexNameTextBox.Text = NameUtilities.Undelimit(base.GetXmlNodeValueRelative("INDX_NAME"));
             IndexSchemaComboBox.DB2SchemaName = NameUtilities.Undelimit(base.GetXmlNodeValueRelative("INDX_SCHEMA"));
@@ -1342,7 +1342,7 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
             this.ClusterIndex = (base.GetXmlNodeValueRelative("CLUSTER").ToUpper().Equals("TRUE"));
             this.ReverseScans = (base.GetXmlNodeValueRelative("REVERSE_SCANS").ToUpper().Equals("TRUE"));
             // If reading either value throws, the values already held are kept. On a first load
-            // these are the defaults of 10 set in InitializeWidgets. If only USED_SPACE fails,
+            // these are the defaults of 10 set in InitializeWidget. If only USED_SPACE fails,
             // FREE_SPACE has already been updated.
             try
             {
@@ -1375,7 +1375,7 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
             {
                 // The name is undelimited and formatted the same way as the available-column
                 // items, so the lookup in columnItems can match.
-                string columnName = NameUtilities.FormatName(NameUtilities.Undelimit(NameUtilities.GetChildText(columnNode, "NAME")));
+                string columnName = NameUtilities.formatName(NameUtilities.Undelimit(NameUtilities.GetChildText(columnNode, "NAME")));
                 string order = NameUtilities.GetChildText(columnNode, "ORDER");
                 string sequence = NameUtilities.GetChildValue(columnNode, "SEQ");
                 this.KeyColumnEntries.Add(columnName);
@@ -1387,7 +1387,6 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
                     this.availableColumnsListView.Items.Remove(item);
                 }
                 this.KeyColumnEntries.Add(order);
-                this.KeyColumnEntries.Add(int.Parse(sequence));
                 columnNames.Add(index, columnName);
                 // The stored order is ASC or DESC. Only DESC, in any case, maps to the localized
                 // Descending label, and every other value shows as Ascending.
@@ -1402,6 +1401,14 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
                 columnOrders.Add(index++, order);
             }
             this.KeysListWidget.SetTheGridColumnValues(columnNames, columnOrders);
+            // The clauses the script and the summary read are made from the restored keys.
+            if (this.KeysListWidget.Count != 0)
+            {
+                this.ValidateKeyColumns();
+            }
+            // Loading the columns turned Next and Finish off; they follow the table again, as
+            // when the wizard starts.
+            this.UpdateNavigationButtons();
         }
 
         public override bool IsOkToExit()
@@ -1416,7 +1423,7 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
             return true;
         }
 
-        public override void RefreshSummary(IBMVSWidgetCore widget)
+        public override void UpdateSummary(IBMVSWidgetCore widget)
         {
             this.summaryWidget.Clear();
             this.summaryWidget.PopulateTheListView(CNLS.loadString("INDX_WIZ_KEY_NAME"), this.IndexNameTextBox.Text);
@@ -1659,7 +1666,7 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
         {
         }
 
-        protected override string GenerateCode(out string title, out string objectName)
+        protected override string GetGeneratedCode(out string title, out string objectName)
         {
             title = CNLS.loadString("INDX_WIZ_GENERATE_CODE");
             objectName = IndexNameTextBox.Text;
@@ -1676,7 +1683,7 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
             {
                 this.IndexNameTextBox.Text = this.initialIndexName;
             }
-            this.IndexNameTextBox.Text = NameUtilities.FormatName(this.IndexNameTextBox.Text);
+            this.IndexNameTextBox.Text = NameUtilities.formatName(this.IndexNameTextBox.Text);
         }
 
         private void EnableKeyColumnControls(bool enabled)
@@ -1700,6 +1707,9 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
             this.UpdateNavigationButtons();
             this.TableNameComboBox.Text = null;
             this.KeysListWidget.Clear();
+            // The cleared keys go back to the column list on the next load, even for a table of
+            // the same name.
+            this.PreviousTableName = null;
             this.tables.Clear();
             SortedList schemaTables = this.TableSchemaComboBox.SchemaTables;
             if (this.vsConnection != null)
@@ -1723,6 +1733,8 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
             // Selecting the first table raises SelectedIndexChanged, which sets the
             // specification-only box for that table.
             this.TableNameComboBox.SelectedIndex = 0;
+            // Mono raises no TextChanged when a drop-down list selects an item.
+            this.UpdateNavigationButtons();
         }
 
         /// <summary>
@@ -1784,15 +1796,15 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
         /// </summary>
         private void advancedOptionsButton_Click(object sender, EventArgs e)
         {
-            IndexAdvancedOptionsDialog dialog = new IndexAdvancedOptionsDialog();
+            AdvancedOptionsForm dialog = new AdvancedOptionsForm();
             dialog.ClusterCheckBox.Checked = this.ClusterIndex;
             dialog.ReverseScansCheckBox.Checked = this.ReverseScans;
-            dialog.FreeSpaceUpDown.Text = this.FreeSpace;
-            dialog.UsedSpaceUpDown.Text = this.UsedSpace;
+            dialog.FreeSpaceNumericUpDown.Text = this.FreeSpace;
+            dialog.UsedSpaceNumericUpDown.Text = this.UsedSpace;
             try
             {
-                dialog.FreeSpaceUpDown.Value = decimal.Parse(this.FreeSpace.Trim());
-                dialog.UsedSpaceUpDown.Value = decimal.Parse(this.UsedSpace.Trim());
+                dialog.FreeSpaceNumericUpDown.Value = decimal.Parse(this.FreeSpace.Trim());
+                dialog.UsedSpaceNumericUpDown.Value = decimal.Parse(this.UsedSpace.Trim());
             }
             catch (Exception)
             {
@@ -1804,11 +1816,11 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
             }
             this.ClusterIndex = dialog.ClusterCheckBox.Checked;
             this.ReverseScans = dialog.ReverseScansCheckBox.Checked;
-            this.FreeSpace = dialog.FreeSpaceUpDown.Text;
-            this.UsedSpace = dialog.UsedSpaceUpDown.Text;
+            this.FreeSpace = dialog.FreeSpaceNumericUpDown.Text;
+            this.UsedSpace = dialog.UsedSpaceNumericUpDown.Text;
         }
 
-        protected override void GetHelpDescriptionDataBase(out string helpKey, out string objectType)
+        protected override void ConstructSelf(out string helpKey, out string objectType)
         {
             helpKey = "INDX_WIZ_DESC";
             objectType = "INDEX";

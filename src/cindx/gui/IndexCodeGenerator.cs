@@ -7,7 +7,6 @@ using IBM.Data.Tools.db2vcmui.nongui.utilities;
 using tgui=IBM.Data.Tools.Utilities;
 using tcmn=IBM.Data.Tools.Utilities.Common;
 using tcxml=IBM.Data.Tools.db2vcxml;
-using tmdl=IBM.Data.Tools.Model;
 namespace IBM.Data.Tools.db2vwiz.cindx.gui{
 /// <summary>
 /// Code generator for Create Index Wizard.
@@ -32,7 +31,7 @@ public override void ApplyManager(IBMVSWidgetManager tmanager){
 /// To return DROP statement.
 /// </summary>
 /// <returns></returns>
-public override string BuildDROPCode(){
+public override string GetDropScript(){
 
 	return  "DROP INDEX " +  this.m_sSchemaIndexName;
 
@@ -42,7 +41,7 @@ public override string BuildDROPCode(){
 /// Generate CREATE STATEMENT code
 /// </summary>
 /// <returns></returns>
-public override string CreateStatement(){
+public override string GetCreateScript(){
 
 	tcxml.ConnectionObject oConnection;
 	tcxml.DbPlatformName tePlatform;
@@ -112,7 +111,7 @@ return strCodeB;
 /// Return GRANT code
 /// </summary>
 /// <returns></returns>
-public override string GrantStatement(){
+public override string GetGrantScript(){
 
 	tcxml.DbPlatformName tePlatform;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Drawing;
 using System.Windows.Forms;
 using IBM.Data.DB2;
 using IBM.Data.Tools.db2vcxml;
@@ -20,16 +21,45 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 		private SortedList schemaViews = new SortedList();
 		/// <summary>True when the connection is to DB2 on AS/400 or on OS/390.</summary>
 		public bool m_AS400, m_OS390;
+		private bool autoScroll;
+		private Size autoScrollMargin, autoScrollMinSize;
 
 		public delegate void DB2SchemaChangedDelegate(object sender, string schemaName);
 
 		/// <summary>Raised when another schema is chosen or typed.</summary>
 		public event DB2SchemaChangedDelegate OnDB2SchemaChanged;
 
+		/// <summary>Raised when the box loses the focus, after OnDB2SchemaChanged.</summary>
+		public event DB2SchemaChangedDelegate OnDB2SchemaBoxLostFocus;
+
 		public DB2SchemaConnComboBox() {
 			DropDownStyle = ComboBoxStyle.DropDown;
 			SelectedIndexChanged += new EventHandler(OnSchemaBoxChanged);
 			Leave += new EventHandler(OnSchemaBoxChanged);
+			Leave += delegate {
+				if (OnDB2SchemaBoxLostFocus != null) {
+					OnDB2SchemaBoxLostFocus(this, DB2SchemaName);
+				}
+			};
+		}
+
+		/// <summary>
+		/// Designer settings of the box as a container; a combo box has nothing to scroll, so
+		/// they are only kept.
+		/// </summary>
+		public bool AutoScroll {
+			get { return autoScroll; }
+			set { autoScroll = value; }
+		}
+
+		public Size AutoScrollMargin {
+			get { return autoScrollMargin; }
+			set { autoScrollMargin = value; }
+		}
+
+		public Size AutoScrollMinSize {
+			get { return autoScrollMinSize; }
+			set { autoScrollMinSize = value; }
 		}
 
 		public ComboBox SchemaBoxComboBox {
@@ -125,8 +155,11 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 					TableObject table = new TableObject(name);
 					table.NickName = type == "NICKNAME";
 					foreach (DataRow col in db.GetSchema("Columns", new string[] {schema, name}).Rows) {
+						DataType dataType = DataType.FromTypeName((string)col["DATA_TYPE_NAME"]);
+						dataType.SetLength((int)col["COLUMN_SIZE"]);
+						dataType.SetScale((int)col["DECIMAL_DIGITS"]);
+						table.ColDB2DataTypes.Add(table.Columns.Count, dataType);
 						table.Columns.Add(table.Columns.Count, col["COLUMN_NAME"]);
-						table.ColDB2DataTypes[col["COLUMN_NAME"]] = col["DATA_TYPE_NAME"];
 					}
 					if (type == "VIEW") {
 						schemaViews[name] = table;

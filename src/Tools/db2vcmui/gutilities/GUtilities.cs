@@ -9,5 +9,10 @@ namespace IBM.Data.Tools.db2vcmui.gutilities {
 			}
 			return text.Replace("&&", "\u0001").Replace("&", "").Replace("\u0001", "&");
 		}
+
+		/// <summary>The longest SQL name the connection takes; DB2 takes 128 characters.</summary>
+		public static int GetTheDefaultSQLIdentifierLength(string connXml) {
+			return 128;
+		}
 	}
 }

@@ -8,7 +8,7 @@ namespace IBM.Data.Tools.db2vcmui.nongui {
 		public bool NickName;
 		/// <summary>Column names by position, from 0.</summary>
 		public SortedList Columns = new SortedList();
-		/// <summary>Column data types by column name.</summary>
+		/// <summary>Column data types (DataType) by position, as in Columns.</summary>
 		public SortedList ColDB2DataTypes = new SortedList();
 
 		public TableObject(string name) {
