@@ -1,5 +1,6 @@
 // Stand-in for the DB2 server and its ADO.NET provider (IBM.Data.DB2): no server is contacted,
-// every answer comes from a catalog file. This stand-in serves the catalog only: no SQL is run.
+// every answer comes from a catalog file. This stand-in serves the catalog and the server routines of
+// DB2Routines.cs (through DB2Command): no SQL is run.
 //
 // Connection string: ';'-separated key=value pairs, keywords case-insensitive, values may be quoted
 // (use quotes for a path containing ';'). Other keywords (Server, UID, PWD, ...) are accepted and ignored.
@@ -76,6 +77,9 @@ namespace IBM.Data.DB2 {
 
 		/// <summary>The VERSION attribute of the catalog file; empty when absent or while the connection is closed.</summary>
 		public override string ServerVersion => catalog?.Version ?? string.Empty;
+
+		/// <summary>The catalog read by Open(); null while the connection is closed.</summary>
+		internal DB2Catalog Catalog => catalog;
 
 		public override ConnectionState State => catalog != null ? ConnectionState.Open : ConnectionState.Closed;
 

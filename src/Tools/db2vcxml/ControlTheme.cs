@@ -17,6 +17,11 @@ namespace IBM.Data.Tools.db2vcxml {
 			control.ForeColor = SystemColors.ControlText;
 		}
 
+		/// <summary>Gives control the product's font at the size it has.</summary>
+		public static void setProductFont(Control control) {
+			control.Font = new Font(FontName, control.Font.Size, control.Font.Style);
+		}
+
 		public static void GetFontName(out string fontName) {
 			fontName = FontName;
 		}

@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Text.RegularExpressions;
+using System.Windows.Forms;
 
 namespace IBM.Data.Tools.db2vcmui.nongui.utilities {
 	/// <summary>
@@ -43,6 +45,20 @@ namespace IBM.Data.Tools.db2vcmui.nongui.utilities {
 				return null;
 			}
 			return name.Replace("&apos;", "'");
+		}
+
+		/// <summary>The file the user picks in an open-file dialog, or null when none is picked.</summary>
+		public static string getOpenFileName(string filter, string title, Control owner) {
+			using (OpenFileDialog dialog = new OpenFileDialog()) {
+				dialog.Filter = filter;
+				dialog.Title = title;
+				return dialog.ShowDialog(owner) == DialogResult.OK ? dialog.FileName : null;
+			}
+		}
+
+		/// <summary>A file's name without the folder path before it.</summary>
+		public static string noPrefix(string fileName) {
+			return fileName == null ? null : Path.GetFileName(fileName);
 		}
 
 		public static bool IsOfType(Type type, Type ofType) {
