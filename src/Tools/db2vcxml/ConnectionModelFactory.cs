@@ -70,6 +70,14 @@ namespace IBM.Data.Tools.db2vcxml {
 			return ConnectionModelFactory.GetPlatformName(databaseType);
 		}
 
+		/// <summary>The server's version as the connection reports it; "08.02..." is DB2 V8.2.</summary>
+		public DbPlatformVersion GetDatabasePlatformVersion() {
+			using (DB2Connection db = GetConnection()) {
+				db.Open();
+				return db.ServerVersion.StartsWith("08.02") ? DbPlatformVersion.DB2_V82 : DbPlatformVersion.Unknown;
+			}
+		}
+
 		/// <summary>The schema the connection works in (CurrentSchema), or null.</summary>
 		public string CurrentSchema {
 			get {

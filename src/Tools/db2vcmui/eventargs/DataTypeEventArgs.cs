@@ -1,0 +1,22 @@
+using System;
+
+namespace IBM.Data.Tools.db2vcmui.eventargs {
+	/// <summary>An item of a list, or a data type, and its index: what the list and type widgets tell their listeners.</summary>
+	public class DataTypeEventArgs : EventArgs {
+		private object item;
+		private int index;
+
+		public DataTypeEventArgs(object item, int index) {
+			this.item = item;
+			this.index = index;
+		}
+
+		public object GetItem() {
+			return item;
+		}
+
+		public int GetIndex() {
+			return index;
+		}
+	}
+}

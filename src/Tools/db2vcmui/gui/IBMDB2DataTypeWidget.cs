@@ -1,0 +1,136 @@
+using System;
+using System.Windows.Forms;
+using IBM.Data.Tools.db2vcmui.eventargs;
+using IBM.Data.Tools.db2vcmui.nongui;
+using IBM.Data.Tools.Utilities.Common;
+
+namespace IBM.Data.Tools.db2vcmui.gui {
+	/// <summary>
+	/// Picks a DB2 data type: the built-in type, and its length (or precision) and scale where
+	/// the type takes them. Only the user's changes raise the events; setting the type from code
+	/// raises none.
+	/// </summary>
+	public class IBMDB2DataTypeWidget : UserControl {
+		/// <summary>Asks the owner for the type a newly chosen type name starts as; null lets the widget choose.</summary>
+		public delegate DataType NotifyOfDtypeChangedDelegate(object sender, string typeName);
+		/// <summary>Tells the owner that the length or scale of the type changed.</summary>
+		public delegate DataType NotifyOfDtypeAttrChangedDelegate(object sender, DataType dataType);
+
+		/// <summary>Raised after the user chose another type; IBMDB2DataTypeDBTypeObject holds it.</summary>
+		public event EventHandler OnSQLTypeChanged;
+		public event NotifyOfDtypeChangedDelegate OnDataTypeChange;
+		public event NotifyOfDtypeAttrChangedDelegate OnDataTypeAttributesChanged;
+
+		private Label typeLabel, lengthLabel, scaleLabel;
+		private ComboBox typeCombo;
+		private NumericUpDown lengthNumeric, scaleNumeric;
+		private DataType dataType;
+		private bool showing;
+		private bool as400, os390;
+		private decimal decimalPrecisionMaximumValue = -1;
+
+		public IBMDB2DataTypeWidget() {
+			typeLabel = new Label();
+			lengthLabel = new Label();
+			scaleLabel = new Label();
+			typeCombo = new ComboBox();
+			typeCombo.DropDownStyle = ComboBoxStyle.DropDownList;
+			foreach (DataType type in DataType.BuiltInTypes) {
+				typeCombo.Items.Add(type.Name);
+			}
+			lengthNumeric = new NumericUpDown();
+			scaleNumeric = new NumericUpDown();
+			CNLS.loadStringControlText("DATATYPE_WIDGET_TYPE", typeLabel);
+			CNLS.loadStringControlText("DATATYPE_WIDGET_LENGTH", lengthLabel);
+			CNLS.loadStringControlText("DATATYPE_WIDGET_SCALE", scaleLabel);
+			typeLabel.SetBounds(0, 0, 150, 16);
+			typeCombo.SetBounds(0, 18, 150, 21);
+			lengthLabel.SetBounds(160, 0, 100, 16);
+			lengthNumeric.SetBounds(160, 18, 100, 20);
+			scaleLabel.SetBounds(270, 0, 60, 16);
+			scaleNumeric.SetBounds(270, 18, 60, 20);
+			typeCombo.SelectionChangeCommitted += new EventHandler(OnTypeChosen);
+			lengthNumeric.ValueChanged += new EventHandler(OnAttributeChanged);
+			scaleNumeric.ValueChanged += new EventHandler(OnAttributeChanged);
+			Controls.AddRange(new Control[] {typeLabel, typeCombo, lengthLabel, lengthNumeric, scaleLabel, scaleNumeric});
+			ShowType();
+		}
+
+		public bool AS400 {
+			get { return as400; }
+			set { as400 = value; }
+		}
+
+		public bool OS390 {
+			get { return os390; }
+			set { os390 = value; }
+		}
+
+		/// <summary>The largest precision a DECIMAL may have here; -1 for the type's own.</summary>
+		public decimal DecimalPrecisionMaximumValue {
+			get { return decimalPrecisionMaximumValue; }
+			set { decimalPrecisionMaximumValue = value; }
+		}
+
+		/// <summary>The name of the chosen type; a name that is no type shown here clears the choice.</summary>
+		public string Type {
+			get { return typeCombo.SelectedIndex < 0 ? null : (string)typeCombo.SelectedItem; }
+			set {
+				showing = true;
+				typeCombo.SelectedIndex = value == null ? -1 : typeCombo.Items.IndexOf(value);
+				showing = false;
+			}
+		}
+
+		/// <summary>The type shown, which the widget changes as the user edits it.</summary>
+		public DataType IBMDB2DataTypeDBTypeObject {
+			get { return dataType; }
+			set {
+				dataType = value;
+				ShowType();
+			}
+		}
+
+		private void ShowType() {
+			showing = true;
+			typeCombo.SelectedIndex = dataType == null ? -1 : typeCombo.Items.IndexOf(dataType.Name);
+			bool hasLength = dataType != null && dataType.HasLength;
+			bool hasScale = dataType != null && dataType.HasScale;
+			lengthNumeric.Enabled = hasLength;
+			scaleNumeric.Enabled = hasScale;
+			if (hasLength) {
+				lengthNumeric.Minimum = 1;
+				lengthNumeric.Maximum = hasScale && decimalPrecisionMaximumValue > 0 ? decimalPrecisionMaximumValue : dataType.MaxLength;
+				lengthNumeric.Value = Math.Max(lengthNumeric.Minimum, Math.Min(lengthNumeric.Maximum, dataType.Length));
+			}
+			if (hasScale) {
+				scaleNumeric.Minimum = 0;
+				scaleNumeric.Maximum = lengthNumeric.Maximum;
+				scaleNumeric.Value = Math.Min(scaleNumeric.Maximum, dataType.Scale);
+			}
+			showing = false;
+		}
+
+		private void OnTypeChosen(object sender, EventArgs e) {
+			string name = (string)typeCombo.SelectedItem;
+			DataType chosen = OnDataTypeChange == null ? null : OnDataTypeChange(this, name);
+			IBMDB2DataTypeDBTypeObject = chosen != null ? chosen : DataType.FromTypeName(name);
+			if (OnSQLTypeChanged != null) {
+				OnSQLTypeChanged(this, new DataTypeEventArgs(dataType, typeCombo.SelectedIndex));
+			}
+		}
+
+		private void OnAttributeChanged(object sender, EventArgs e) {
+			if (showing || dataType == null) {
+				return;
+			}
+			dataType.SetLength((int)lengthNumeric.Value);
+			if (dataType.HasScale) {
+				dataType.SetScale((int)Math.Min(scaleNumeric.Value, lengthNumeric.Value));
+			}
+			if (OnDataTypeAttributesChanged != null) {
+				OnDataTypeAttributesChanged(this, dataType);
+			}
+		}
+	}
+}

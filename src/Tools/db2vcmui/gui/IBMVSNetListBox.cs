@@ -1,0 +1,275 @@
+using System;
+using System.Collections;
+using System.Windows.Forms;
+using IBM.Data.Tools.db2vcmui.eventargs;
+using IBM.Data.Tools.Utilities.Common;
+
+namespace IBM.Data.Tools.db2vcmui.gui {
+	/// <summary>
+	/// A labelled list of named items with Add, Remove, Up and Down buttons. Each entry shows an
+	/// item's name; ListBoxItemObjectCollection, which the owner hands in, keeps the items by
+	/// name. Add only tells the owner (OnAddClickButton), who adds the new item with
+	/// AddToTheListBox. Moving and removing keep the items in place and tell the owner each
+	/// item's new index (DataTypeEventArgs): on a move, the Before event is for the item that
+	/// makes room and the After event for the moved one; on a removal, OnRemoveShuffleUp comes
+	/// for each item that moves up, then the next item is selected, then OnRemoveListItemAfter.
+	/// </summary>
+	public class IBMVSNetListBox : UserControl {
+		public ListBox m_IBMVSListBox;
+		private Label label;
+		private Button addButton, removeButton, upButton, downButton;
+		// The items in list order; an entry's text may differ from its key while it is renamed.
+		private ArrayList items = new ArrayList();
+		private SortedList itemObjects;
+		private bool dontTouchTheEnability;
+		private bool duplicateNotAllowed;
+		private bool ignoreSelectedIndexChanged;
+		private bool changing;
+
+		public event EventHandler OnSelectedItemChanged;
+		public event EventHandler OnAddClickButton;
+		public event EventHandler OnMoveUpListItemBefore;
+		public event EventHandler OnMoveUpListItemAfter;
+		public event EventHandler OnMoveDownListItemBefore;
+		public event EventHandler OnMoveDownListItemAfter;
+		public event EventHandler OnRemoveShuffleUp;
+		public event EventHandler OnRemoveListItemAfter;
+
+		public IBMVSNetListBox() {
+			label = new Label();
+			m_IBMVSListBox = new ListBox();
+			m_IBMVSListBox.IntegralHeight = false;
+			addButton = new Button();
+			removeButton = new Button();
+			upButton = new Button();
+			downButton = new Button();
+			CNLS.loadStringControlText("CTL_UP_BTN_LBL_TEXT", upButton);
+			CNLS.loadStringControlText("CTL_DOWN_BTN_LBL_TEXT", downButton);
+			m_IBMVSListBox.SelectedIndexChanged += new EventHandler(OnListSelectionChanged);
+			addButton.Click += new EventHandler(OnAddClick);
+			removeButton.Click += new EventHandler(OnRemoveClick);
+			upButton.Click += new EventHandler(OnUpClick);
+			downButton.Click += new EventHandler(OnDownClick);
+			Controls.AddRange(new Control[] {label, m_IBMVSListBox, addButton, removeButton, upButton, downButton});
+			UpdateButtons();
+		}
+
+		public string ListBoxLabel {
+			get { return label.Text; }
+			set { label.Text = value; }
+		}
+
+		public string AddButtonText {
+			get { return addButton.Text; }
+			set { addButton.Text = value; }
+		}
+
+		public string RemoveButtonText {
+			get { return removeButton.Text; }
+			set { removeButton.Text = value; }
+		}
+
+		/// <summary>When set, the buttons keep the enabled state the owner gives them.</summary>
+		public bool DontTouchTheEnability {
+			get { return dontTouchTheEnability; }
+			set { dontTouchTheEnability = value; }
+		}
+
+		/// <summary>When set, no two entries may have the same name.</summary>
+		public bool DuplicateNotAllowed {
+			get { return duplicateNotAllowed; }
+			set { duplicateNotAllowed = value; }
+		}
+
+		/// <summary>When set, a change of selection does not raise OnSelectedItemChanged.</summary>
+		public bool IgnoreSelectedIndexChanged {
+			get { return ignoreSelectedIndexChanged; }
+			set { ignoreSelectedIndexChanged = value; }
+		}
+
+		/// <summary>The owner's items by name; the list adds, renames and removes them there.</summary>
+		public SortedList ListBoxItemObjectCollection {
+			get { return itemObjects; }
+			set { itemObjects = value; }
+		}
+
+		public int SelectedListBoxItemIndex {
+			get { return m_IBMVSListBox.SelectedIndex; }
+			set { m_IBMVSListBox.SelectedIndex = value; }
+		}
+
+		public int NumberOfItemsInTheListBox {
+			get { return items.Count; }
+		}
+
+		/// <summary>Adds item at the end under text and selects it; a name already there is not added twice.</summary>
+		public void AddToTheListBox(object item, string text) {
+			if (duplicateNotAllowed && itemObjects != null && itemObjects.Contains(text)) {
+				return;
+			}
+			items.Add(item);
+			if (itemObjects != null) {
+				itemObjects[text] = item;
+			}
+			changing = true;
+			m_IBMVSListBox.Items.Add(text);
+			changing = false;
+			m_IBMVSListBox.SelectedIndex = items.Count - 1;
+			UpdateButtons();
+		}
+
+		/// <summary>
+		/// Renames the entry named oldText, or the selected one when oldText is null. With
+		/// displayOnly only the shown text changes (while the user types); otherwise the item is
+		/// kept under newText, and false is returned, with the entry's name shown again, when
+		/// another entry already has that name.
+		/// </summary>
+		public bool ReplaceTheListBoxEntry(string newText, string oldText, bool displayOnly) {
+			int index = oldText != null && itemObjects != null && itemObjects.Contains(oldText)
+				? items.IndexOf(itemObjects[oldText]) : m_IBMVSListBox.SelectedIndex;
+			if (index < 0) {
+				return false;
+			}
+			object item = items[index];
+			if (!displayOnly && itemObjects != null) {
+				int key = itemObjects.IndexOfValue(item);
+				string name = key < 0 ? null : (string)itemObjects.GetKey(key);
+				if (duplicateNotAllowed && newText != name && itemObjects.Contains(newText)) {
+					SetText(index, name);
+					return false;
+				}
+				if (key >= 0) {
+					itemObjects.RemoveAt(key);
+				}
+				itemObjects[newText] = item;
+			}
+			SetText(index, newText);
+			return true;
+		}
+
+		public void Clear() {
+			changing = true;
+			m_IBMVSListBox.Items.Clear();
+			changing = false;
+			items.Clear();
+			if (itemObjects != null) {
+				itemObjects.Clear();
+			}
+			UpdateButtons();
+		}
+
+		private void SetText(int index, string text) {
+			if ((string)m_IBMVSListBox.Items[index] == text) {
+				return;
+			}
+			changing = true;
+			bool selected = m_IBMVSListBox.SelectedIndex == index;
+			m_IBMVSListBox.Items[index] = text;
+			if (selected) {
+				m_IBMVSListBox.SelectedIndex = index;
+			}
+			changing = false;
+		}
+
+		private void Raise(EventHandler handler, int index) {
+			if (handler != null) {
+				handler(this, new DataTypeEventArgs(index < 0 ? null : items[index], index));
+			}
+		}
+
+		private void OnListSelectionChanged(object sender, EventArgs e) {
+			UpdateButtons();
+			if (!changing && !ignoreSelectedIndexChanged) {
+				Raise(OnSelectedItemChanged, m_IBMVSListBox.SelectedIndex);
+			}
+		}
+
+		private void OnAddClick(object sender, EventArgs e) {
+			if (OnAddClickButton != null) {
+				OnAddClickButton(this, EventArgs.Empty);
+			}
+		}
+
+		private void OnRemoveClick(object sender, EventArgs e) {
+			int index = m_IBMVSListBox.SelectedIndex;
+			if (index < 0) {
+				return;
+			}
+			object item = items[index];
+			changing = true;
+			m_IBMVSListBox.Items.RemoveAt(index);
+			changing = false;
+			items.RemoveAt(index);
+			if (itemObjects != null && itemObjects.IndexOfValue(item) >= 0) {
+				itemObjects.RemoveAt(itemObjects.IndexOfValue(item));
+			}
+			for (int i = index; i < items.Count; i++) {
+				Raise(OnRemoveShuffleUp, i);
+			}
+			int next = Math.Min(index, items.Count - 1);
+			if (m_IBMVSListBox.SelectedIndex != next) {
+				m_IBMVSListBox.SelectedIndex = next;
+			} else {
+				Raise(OnSelectedItemChanged, next);
+			}
+			Raise(OnRemoveListItemAfter, next);
+			UpdateButtons();
+		}
+
+		private void OnUpClick(object sender, EventArgs e) {
+			int index = m_IBMVSListBox.SelectedIndex;
+			if (index > 0) {
+				Swap(index - 1);
+				Raise(OnMoveUpListItemBefore, index);
+				Raise(OnMoveUpListItemAfter, index - 1);
+			}
+		}
+
+		private void OnDownClick(object sender, EventArgs e) {
+			int index = m_IBMVSListBox.SelectedIndex;
+			if (index >= 0 && index < items.Count - 1) {
+				Swap(index);
+				Raise(OnMoveDownListItemBefore, index);
+				Raise(OnMoveDownListItemAfter, index + 1);
+			}
+		}
+
+		// Swaps the entries at index and index + 1 and keeps the moved one selected.
+		private void Swap(int index) {
+			int selected = m_IBMVSListBox.SelectedIndex;
+			object item = items[index];
+			items[index] = items[index + 1];
+			items[index + 1] = item;
+			changing = true;
+			object text = m_IBMVSListBox.Items[index];
+			m_IBMVSListBox.Items[index] = m_IBMVSListBox.Items[index + 1];
+			m_IBMVSListBox.Items[index + 1] = text;
+			m_IBMVSListBox.SelectedIndex = selected == index ? index + 1 : index;
+			changing = false;
+			UpdateButtons();
+		}
+
+		private void UpdateButtons() {
+			if (dontTouchTheEnability) {
+				return;
+			}
+			int index = m_IBMVSListBox.SelectedIndex;
+			removeButton.Enabled = index >= 0;
+			upButton.Enabled = index > 0;
+			downButton.Enabled = index >= 0 && index < items.Count - 1;
+		}
+
+		protected override void OnLayout(LayoutEventArgs e) {
+			base.OnLayout(e);
+			int width = ClientSize.Width, height = ClientSize.Height;
+			int buttonWidth = (width - 9) / 4;
+			label.SetBounds(0, 0, width, 16);
+			m_IBMVSListBox.SetBounds(0, 18, width, Math.Max(height - 18 - 29, 0));
+			int x = 0;
+			foreach (Button button in new Button[] {addButton, removeButton, upButton, downButton}) {
+				button.SetBounds(x, height - 25, buttonWidth, 23);
+				x += buttonWidth + 3;
+			}
+		}
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace IBM.Data.Tools.db2vcxml {
+	/// <summary>The versions of a DB2 server that the wizards write their scripts differently for.</summary>
+	public enum DbPlatformVersion {
+		Unknown,
+		DB2_V82
+	}
+}
