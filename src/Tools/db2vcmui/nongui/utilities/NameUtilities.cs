@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using EnvDTE;
 
 namespace IBM.Data.Tools.db2vcmui.nongui.utilities {
 	/// <summary>
@@ -9,6 +10,7 @@ namespace IBM.Data.Tools.db2vcmui.nongui.utilities {
 	/// </summary>
 	public class NameUtilities {
 		private static Regex ordinaryName = new Regex("^[A-Za-z@#$][A-Za-z0-9_@#$]*$");
+		private static _DTE dte;
 
 		/// <summary>
 		/// The name as DB2 stores it: an ordinary identifier in upper case, a name that is
@@ -59,6 +61,17 @@ namespace IBM.Data.Tools.db2vcmui.nongui.utilities {
 		/// <summary>A file's name without the folder path before it.</summary>
 		public static string noPrefix(string fileName) {
 			return fileName == null ? null : Path.GetFileName(fileName);
+		}
+
+		/// <summary>The IDE the wizards run in, with its open solution, as the host handed it over
+		/// with SetDTE; null when it handed none.</summary>
+		public static _DTE GetDTE() {
+			return dte;
+		}
+
+		/// <summary>The host hands over its IDE here, before it shows a wizard that reads the open solution.</summary>
+		public static void SetDTE(_DTE ide) {
+			dte = ide;
 		}
 
 		public static bool IsOfType(Type type, Type ofType) {
