@@ -1,5 +1,9 @@
 using System;
+using System.Data;
 using System.IO;
+using System.Xml;
+using IBM.Data.DB2;
+using IBM.Data.Tools.db2vcxml;
 using IBM.Data.Tools.Utilities.Common;
 
 namespace IBM.Data.Tools.db2vmdlx {
@@ -20,6 +24,33 @@ namespace IBM.Data.Tools.db2vmdlx {
 		public string ProjectFolder {
 			get { return projectFolder; }
 			set { projectFolder = value; }
+		}
+
+		/// <summary>
+		/// The catalog's objects of a type as XML; for tablespaces
+		/// &lt;TABLESPACES&gt;&lt;TABLESPACE TBSPACE="USERSPACE1" /&gt;...&lt;/TABLESPACES&gt;, and null for a
+		/// type it can't list. The connection is opened first when openConnection is set, and
+		/// closed after unless keepOpen is set.
+		/// </summary>
+		public string GetObjectXml(ObjectType type, ModelXmlRequest request, DB2Connection connection, bool openConnection, bool keepOpen) {
+			if (type != ObjectType.Tablespace) {
+				return null;
+			}
+			try {
+				if (openConnection) {
+					connection.Open();
+				}
+				XmlDocument doc = new XmlDocument();
+				XmlElement root = (XmlElement)doc.AppendChild(doc.CreateElement("TABLESPACES"));
+				foreach (DataRow row in connection.GetSchema("Tablespaces").Rows) {
+					((XmlElement)root.AppendChild(doc.CreateElement("TABLESPACE"))).SetAttribute("TBSPACE", (string)row["TABLESPACE_NAME"]);
+				}
+				return doc.OuterXml;
+			} finally {
+				if (!keepOpen) {
+					connection.Close();
+				}
+			}
 		}
 
 		/// <summary>
@@ -46,5 +77,13 @@ namespace IBM.Data.Tools.db2vmdlx {
 				errMsg = CNLS.loadString("DB2PROJECT_WRITE_FAILED", new string[] {path, e.Message});
 			}
 		}
+	}
+
+	/// <summary>The owner of a model that asks ModelXmlHelper for catalog objects.</summary>
+	public class ModelXmlOwner {
+	}
+
+	/// <summary>What a request for catalog objects asks for beyond their type.</summary>
+	public class ModelXmlRequest {
 	}
 }

@@ -64,13 +64,13 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui {
 		/// </summary>
 		private void InitializeAdditionalComponents()
 		{
-            ControlDefaults.a(this);
-            ControlTheme.a(this);
+            ControlDefaults.ApplyDefaults(this);
+            ControlTheme.ApplyTheme(this);
 
 			//Set NLS information for controls on this dialog
 			ApplyNLS();
 
-            AccessibilityHelper.a(this, "vs.ibmdb.table.advancedoptions");
+            AccessibilityHelper.LoadHelpForControl(this, "vs.ibmdb.table.advancedoptions");
 
 			//This will make sure that the user can only pick
 			//From the user provided list of valid "OnDelete"

@@ -35,16 +35,16 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui {
         public CheckConstraintsForm() {
             this.InitializeComponent();
             this.EnableEditFields(false);
-            AccessibilityHelper.a(this, "vs.ibmdb.table.addcheckconstraints");
+            AccessibilityHelper.LoadHelpForControl(this, "vs.ibmdb.table.addcheckconstraints");
         }
         public CheckConstraintsForm(string dbTreePath) {
             InitializeComponent();
             Initialize(dbTreePath);
         }
         private void Initialize(string dbTreePath) {
-            ControlDefaults.a(this);
-            ControlTheme.a(this);
-            AccessibilityHelper.a(this, "vs.ibmdb.table.addcheckconstraints");
+            ControlDefaults.ApplyDefaults(this);
+            ControlTheme.ApplyTheme(this);
+            AccessibilityHelper.LoadHelpForControl(this, "vs.ibmdb.table.addcheckconstraints");
             this.sqlAnalyzer = new IBM.Data.Tools.db2vcmui.nongui.DB2SQLParserAnalyzer(dbTreePath);
             this.checkConditionEditor.DB2SQLAnalyzer = this.sqlAnalyzer;
             this.LoadLocalizedText();
@@ -519,10 +519,10 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui {
                 return;
             }
             IBM.Data.Tools.db2vcmui.eventargs.DataTypeEventArgs args = ((IBM.Data.Tools.db2vcmui.eventargs.DataTypeEventArgs)(e));
-            if ((args.a() == null)) {
+            if ((args.GetItem() == null)) {
                 return;
             }
-            this.currentConstraint = ((CheckConstraint)(args.a()));
+            this.currentConstraint = ((CheckConstraint)(args.GetItem()));
             this.ShowCurrentConstraint();
         }
         private void ConstraintNameTextBox_TextChanged(object sender, System.EventArgs e) {
@@ -538,7 +538,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui {
         }
         private void ConstraintNameTextBox_LostFocus(object sender, System.EventArgs e) {
             // The name is normalized when the field loses focus, not on each keystroke.
-            this.ConstraintNameTextBox.Text = IBM.Data.Tools.db2vcmui.nongui.utilities.NameUtilities.c(this.ConstraintNameTextBox.Text);
+            this.ConstraintNameTextBox.Text = IBM.Data.Tools.db2vcmui.nongui.utilities.NameUtilities.formatName(this.ConstraintNameTextBox.Text);
             // With no entries there is nothing in the list box to rename.
             if ((this.ConstraintListBox.NumberOfItemsInTheListBox == 0)) {
                 return;
@@ -551,23 +551,23 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui {
         }
         private void ConstraintListBox_MoveUpAfter(object sender, System.EventArgs e) {
             IBM.Data.Tools.db2vcmui.eventargs.DataTypeEventArgs args = ((IBM.Data.Tools.db2vcmui.eventargs.DataTypeEventArgs)(e));
-            CheckConstraint constraint = this.currentConstraint = ((CheckConstraint)(args.a()));
-            constraint.Ordinal = args.a();
+            CheckConstraint constraint = this.currentConstraint = ((CheckConstraint)(args.GetItem()));
+            constraint.Ordinal = args.GetIndex();
         }
         private void ConstraintListBox_MoveUpBefore(object sender, System.EventArgs e) {
             IBM.Data.Tools.db2vcmui.eventargs.DataTypeEventArgs args = ((IBM.Data.Tools.db2vcmui.eventargs.DataTypeEventArgs)(e));
-            CheckConstraint constraint = ((CheckConstraint)(args.a()));
-            constraint.Ordinal = args.a();
+            CheckConstraint constraint = ((CheckConstraint)(args.GetItem()));
+            constraint.Ordinal = args.GetIndex();
         }
         private void ConstraintListBox_MoveDownAfter(object sender, System.EventArgs e) {
             IBM.Data.Tools.db2vcmui.eventargs.DataTypeEventArgs args = ((IBM.Data.Tools.db2vcmui.eventargs.DataTypeEventArgs)(e));
-            CheckConstraint constraint = this.currentConstraint = ((CheckConstraint)(args.a()));
-            constraint.Ordinal = args.a();
+            CheckConstraint constraint = this.currentConstraint = ((CheckConstraint)(args.GetItem()));
+            constraint.Ordinal = args.GetIndex();
         }
         private void ConstraintListBox_MoveDownBefore(object sender, System.EventArgs e) {
             IBM.Data.Tools.db2vcmui.eventargs.DataTypeEventArgs args = ((IBM.Data.Tools.db2vcmui.eventargs.DataTypeEventArgs)(e));
-            CheckConstraint constraint = ((CheckConstraint)(args.a()));
-            constraint.Ordinal = args.a();
+            CheckConstraint constraint = ((CheckConstraint)(args.GetItem()));
+            constraint.Ordinal = args.GetIndex();
         }
         /// <summary>
         /// Condition edits are written to the shown constraint as they happen. Validation on OK
@@ -595,11 +595,11 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui {
         }
         private void ConstraintListBox_RemoveShuffleUp(object sender, System.EventArgs e) {
             IBM.Data.Tools.db2vcmui.eventargs.DataTypeEventArgs args = ((IBM.Data.Tools.db2vcmui.eventargs.DataTypeEventArgs)(e));
-            if ((args.a() == null)) {
+            if ((args.GetItem() == null)) {
                 return;
             }
-            CheckConstraint constraint = ((CheckConstraint)(args.a()));
-            constraint.Ordinal = args.a();
+            CheckConstraint constraint = ((CheckConstraint)(args.GetItem()));
+            constraint.Ordinal = args.GetIndex();
         }
         /// <summary>
         /// Tab is ignored so leaving the field does not trigger a live rename. Normalization is

@@ -63,12 +63,15 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			if (ColumnCache.Count == 0)
 			{
 				ColumnDefinition.InstanceCount = 0;
+				isDirty2 = true;
 				ShowColumnDetails(null);
 				wizard.NextButtonEnabled = false;
 				wizard.FinishButtonEnabled = false;
 				return;
 			}
 			currentColumn.Position = columnListBox.SelectedListBoxItemIndex;
+			// The key lists are rebuilt on leaving the page, without the removed column.
+			isDirty2 = true;
 			ShowColumnDetails(currentColumn);
 		}
 
@@ -268,6 +271,24 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			ForeignKeyWidget.GridTableColumns = sortedList;
 			if (isDirty2)
 			{
+				// A removed column leaves the primary and unique keys.
+				foreach (string name in new ArrayList(keyColumnsListBox.Items))
+				{
+					if (!ColumnCache.Contains(name))
+					{
+						keyColumnsListBox.Items.Remove(name);
+					}
+				}
+				foreach (KeyDefinition uniqueKey in ConstraintMap.Values)
+				{
+					foreach (string name in new ArrayList(uniqueKey.Columns.Values))
+					{
+						if (!ColumnCache.Contains(name))
+						{
+							uniqueKey.BuildColumns(name);
+						}
+					}
+				}
 				availableColumnsListBox.Items.Clear();
 				availableColumns.Items.Clear();
 				enumerator = ColumnCache.Keys.GetEnumerator();
@@ -442,7 +463,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 
 		private void AddColumnNameToCombo(object A_0, EventArgs A_1)
 		{
-			string text = NameUtilities.NormalizeName(TypeComboBox.Text);
+			string text = NameUtilities.formatName(TypeComboBox.Text);
 			// Empty names and duplicates are not added, but the combo text is still replaced with
 			// the normalized name.
 			if (text != null && text.Trim().Length != 0 && !TypeComboBox.Items.Contains(text))
@@ -535,7 +556,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			{
 				return;
 			}
-			SetCurrentPrimaryKey(NameUtilities.NormalizeName(keyComboBox.Text));
+			SetCurrentPrimaryKey(NameUtilities.formatName(keyComboBox.Text));
 		}
 	}
 }

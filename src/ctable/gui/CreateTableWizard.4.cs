@@ -14,11 +14,11 @@ namespace  IBM.Data.Tools.db2vwiz.ctable.gui
 			// With no current key yet, only the typed name is recorded; nothing is renamed.
 			if (currentKeyName == null || currentKeyName.Trim().Length == 0)
 			{
-				currentKeyName = NameUtilities.c(keyComboBox.SelectedText);
+				currentKeyName = NameUtilities.formatName(keyComboBox.Text);
 				return;
 			}
 
-			string newName = NameUtilities.c(keyComboBox.Text);
+			string newName = NameUtilities.formatName(keyComboBox.Text);
 			isDirty = true;
 			KeyDefinition key;
 
@@ -60,10 +60,10 @@ namespace  IBM.Data.Tools.db2vwiz.ctable.gui
 				return;
 			}
 
-			keyComboBox.Text = NameUtilities.c(keyComboBox.Text);
+			keyComboBox.Text = NameUtilities.formatName(keyComboBox.Text);
 			// The names are compared after normalizing, so a change in spelling that normalizes to
 			// the same name does not trigger a rename.
-			if (currentKeyName.Equals(NameUtilities.c(keyComboBox.Text)))
+			if (NameUtilities.formatName(keyComboBox.Text).Equals(currentKeyName))
 			{
 				return;
 			}
@@ -110,15 +110,15 @@ namespace  IBM.Data.Tools.db2vwiz.ctable.gui
 
 			// An empty name or a name already in the map falls back to a name derived from the
 			// table name with the "_UK" suffix.
-			if (name == null || name.Trim().Length == 0 || ConstraintMap.Contains(NameUtilities.c(name)))
+			if (name == null || name.Trim().Length == 0 || ConstraintMap.Contains(NameUtilities.formatName(name)))
 			{
 				// Derive a default name from the table name.
-				name = NameUtilities.a(NameTextBox.Text);
+				name = NameUtilities.StripDelimiters(NameTextBox.Text);
 				suffix = "_UK";
 			}
 			else
 			{
-				name = NameUtilities.c(name);
+				name = NameUtilities.formatName(name);
 				suffix = null;
 			}
 

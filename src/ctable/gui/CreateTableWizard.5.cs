@@ -28,7 +28,7 @@ public partial class CreateTableWizard : DB2WizardUIManager
   /// copy control and label texts that are set earlier in this method, so the order of the blocks
   /// matters.
   /// </summary>
-  public override void LocalizeControls ()
+  public override void ApplyLocalizedText ()
   {
     this.wizard.BackButtonText     = CNLS.loadString("WIZARD_BACK_BUTTON_TEXT");
     this.wizard.NextButtonText     = CNLS.loadString("WIZARD_NEXT_BUTTON_TEXT");        
@@ -218,20 +218,20 @@ public partial class CreateTableWizard : DB2WizardUIManager
     this.refreshButton.AccessibleName = CNLS.loadString("TABLE_IMPORTING");
   }
 
-  protected override void LoadWizardData (IBMVSWidgetManager theIBMVSWidgetManager, string DataConnectionXML)
+  protected override void InitializeWidget (IBMVSWidgetManager theIBMVSWidgetManager, string DataConnectionXML)
   {
-    AccessibilityHelper.InitializeWidgetAccessibility(this, "vs.ibmdb.table");
-    AccessibilityHelper.InitializeWidgetAccessibility(this.WelcomePage, "vs.ibmdb.table");
-    AccessibilityHelper.InitializeWidgetAccessibility(this.IntroPage, "vs.ibmdb.table");
-    AccessibilityHelper.InitializeWidgetAccessibility(this.columnsPage, "vs.ibmdb.table");
-    AccessibilityHelper.InitializeWidgetAccessibility(this.keysPage, "vs.ibmdb.table");
-    AccessibilityHelper.InitializeWidgetAccessibility(this.summaryPage2, "vs.ibmdb.table");
-    AccessibilityHelper.InitializeWidgetAccessibility(this.scriptPage, "vs.ibmdb.table");
-    AccessibilityHelper.InitializeWidgetAccessibility(this.optionsPage, "vs.ibmdb.table");
-    AccessibilityHelper.InitializeWidgetAccessibility(this.ProjectPage, "vs.ibmdb.table");
-    AccessibilityHelper.InitializeWidgetAccessibility(this.finishPage, "vs.ibmdb.table");
+    AccessibilityHelper.LoadHelpForControl(this, "vs.ibmdb.table");
+    AccessibilityHelper.LoadHelpForControl(this.WelcomePage, "vs.ibmdb.table");
+    AccessibilityHelper.LoadHelpForControl(this.IntroPage, "vs.ibmdb.table");
+    AccessibilityHelper.LoadHelpForControl(this.columnsPage, "vs.ibmdb.table");
+    AccessibilityHelper.LoadHelpForControl(this.keysPage, "vs.ibmdb.table");
+    AccessibilityHelper.LoadHelpForControl(this.summaryPage2, "vs.ibmdb.table");
+    AccessibilityHelper.LoadHelpForControl(this.scriptPage, "vs.ibmdb.table");
+    AccessibilityHelper.LoadHelpForControl(this.optionsPage, "vs.ibmdb.table");
+    AccessibilityHelper.LoadHelpForControl(this.ProjectPage, "vs.ibmdb.table");
+    AccessibilityHelper.LoadHelpForControl(this.finishPage, "vs.ibmdb.table");
 
-    ConnectionObject conn = ConnectionModelFactory.GetDB2ConnectionObject(base.DataConnectionXML);
+    ConnectionObject conn = ConnectionModelFactory.GetConnectionObject(base.DataConnectionXML);
 
     // MaxIdentifierLength is only looked up when a widget manager is passed. Otherwise it keeps
     // its existing value, and that value is still applied to the name boxes below.
@@ -260,7 +260,7 @@ public partial class CreateTableWizard : DB2WizardUIManager
 
     // The default table name is given to the foreign key widget straight away, so foreign keys can
     // be built before the name box is ever left.
-    ForeignKeyWidget.ParentTableName = NameUtilities.CreateCatalogObjectName(NameTextBox.Text);
+    ForeignKeyWidget.ParentTableName = NameUtilities.formatName(NameTextBox.Text);
     sqlAnalyzer = new DB2SQLParserAnalyzer(base.DataConnectionXML);
     //
     // Set up the event handlers
@@ -306,7 +306,7 @@ public partial class CreateTableWizard : DB2WizardUIManager
           {
             String tbsp_name;
 
-            tbsp_name = NameUtilities.PutDoubleQuotesInside(NameUtilities.GetAttributeOrChildTagValue(databaseNode, "TBSPACE"));
+            tbsp_name = NameUtilities.AddDelimiters(NameUtilities.GetAttributeOrChildTagValue(databaseNode, "TBSPACE"));
             // Names are quoted before the duplicate check, so the same tablespace returned twice
             // appears only once. Blank names are skipped.
             if ((tbsp_name != null) && (tbsp_name.Trim().Length > 0) && (!this.TypeComboBox.Items.Contains(tbsp_name)))
@@ -346,13 +346,13 @@ public partial class CreateTableWizard : DB2WizardUIManager
   /// </summary>
   private void OnTableNameLostFocus (Object sender, EventArgs e)
   {
-    NameTextBox.Text = NameUtilities.CreateCatalogObjectName(NameTextBox.Text);
-    ForeignKeyWidget.ParentTableName = NameUtilities.CorrectSQLIdentifier(NameTextBox.Text);   
+    NameTextBox.Text = NameUtilities.formatName(NameTextBox.Text);
+    ForeignKeyWidget.ParentTableName = NameUtilities.formatName(NameTextBox.Text);   
   }
 
   private void OnColumnNameLostFocus (Object sender, EventArgs e)
   {
-    expressionTextBox.Text = NameUtilities.CreateCatalogObjectName(expressionTextBox.Text);
+    expressionTextBox.Text = NameUtilities.formatName(expressionTextBox.Text);
   }
 
   private void OnShowOptionsDialog (Object sender, EventArgs e)
@@ -366,7 +366,7 @@ public partial class CreateTableWizard : DB2WizardUIManager
     // Runs when the column name box loses focus. The name is normalised first, so every comparison
     // below uses the catalog form. colName holds the old name until currentColumn.Name is
     // overwritten.
-    indexNameTextBox.Text = NameUtilities.CreateCatalogObjectName(indexNameTextBox.Text);
+    indexNameTextBox.Text = NameUtilities.formatName(indexNameTextBox.Text);
 
     // An empty name after normalisation is never accepted. The box is restored to the current
     // column name, and the list entry is refreshed with that name.

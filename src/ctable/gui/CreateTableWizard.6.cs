@@ -21,7 +21,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 		/// IDENTITY_* nodes sit under ADVANCED_VALUE_OPTIONS, where ToXML and LoadFromXml look them
 		/// up by name.
 		/// </summary>
-		override protected void BuildTemplateNodes(string xmlElementNode)
+		override protected void CreateXmlNodes(string xmlElementNode)
 		{
 			CreateAndAppendNode("TABLE_NAME", null);
 
@@ -66,6 +66,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 
 		override public void ToXML()
 		{
+			BuildPrimaryKey();
 			SetXmlNodeValueRelative("TABLE_NAME", NameUtilities.GetNonNullString(NameTextBox.Text));
 			SetXmlNodeValueRelative("SCHEMA_NAME", NameUtilities.GetNonNullString(ConnectionComboBox.DB2SchemaName));
 			SetXmlNodeValueRelative("TABLE_SPACE", NameUtilities.GetNonNullString(TypeComboBox.Text));
@@ -138,7 +139,21 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 					}
 				}
 			}
-			this.GetXmlNodeRelative("CHECK_CONSTRAINTS_OPTIONS");
+			XmlNode checkConstraints = this.GetXmlNodeRelative("CHECK_CONSTRAINTS_OPTIONS");
+			checkConstraints.RemoveAll();
+			// Written in their list order, which the Ordinal gives.
+			SortedList constraintsInOrder = new SortedList();
+			foreach (CheckConstraint constraint in GetConstraintList().Values)
+			{
+				constraintsInOrder[constraint.Ordinal] = constraint;
+			}
+			foreach (CheckConstraint constraint in constraintsInOrder.Values)
+			{
+				XmlNode constraintNode = NameUtilities.AppendElement(checkConstraints, "CHECK_CONSTRAINT", null);
+				NameUtilities.AppendElement(constraintNode, "NAME", constraint.ConstraintName);
+				NameUtilities.AppendElement(constraintNode, "CONDITION", constraint.CheckCondition);
+				NameUtilities.AppendElement(constraintNode, "COMMENT", constraint.ConstraintComment);
+			}
 		}
 
 		public SortedList GetConstraintList()
@@ -151,13 +166,13 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 		/// to match. The foreign key widget gets ParentTableName here but is only loaded near the
 		/// end, after columns and keys are restored.
 		/// </summary>
-		override public void LoadFromXml()
+		override public void FromXML()
 		{
 			ConnectionComboBox.PopulateTheSchemaComboBox(DataConnectionXML);
-			NameTextBox.Text = NameUtilities.getSourceString(GetXmlNodeValueRelative("TABLE_NAME"));
+			NameTextBox.Text = NameUtilities.GetNonNullString(GetXmlNodeValueRelative("TABLE_NAME"));
 			ForeignKeyWidget.ParentTableName = NameUtilities.GetNonNullString(NameTextBox.Text);
-			ConnectionComboBox.DB2SchemaName = NameUtilities.getSourceString(GetXmlNodeValueRelative("SCHEMA_NAME"));
-			TypeComboBox.Text = NameUtilities.getSourceString(GetXmlNodeValueRelative("TABLE_SPACE"));
+			ConnectionComboBox.DB2SchemaName = NameUtilities.GetNonNullString(GetXmlNodeValueRelative("SCHEMA_NAME"));
+			TypeComboBox.Text = NameUtilities.GetNonNullString(GetXmlNodeValueRelative("TABLE_SPACE"));
 			SchemaTextBox.Text = GetXmlNodeValueRelative("COMMENT");
 			((IBMVSWidgetCore)projectWidget).FromXML();
 			((IBMVSWidgetCore)scriptOptionsWidget).FromXML();
@@ -196,14 +211,19 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 				index++;
 			}
 			ShowColumnDetails(currentColumn);
+			isDirty2 = true;
 			primaryKey = null;
+			keyColumnsListBox.Items.Clear();
 			XmlNode primaryKeyNode = base.GetXmlNodeRelative("PRIMARY_KEY");
-			if (primaryKeyNode != null)
+			if (primaryKeyNode != null && primaryKeyNode.HasChildNodes)
 			{
 				primaryKeyRadio.Checked = true;
 				primaryKey = new KeyDefinition(MaxIdentifierLength);
 				primaryKey.IsPrimaryKey = true;
 				primaryKey.LoadFromXml(primaryKeyNode);
+				// The key page shows the loaded key, which BuildPrimaryKey takes up again.
+				expressionTextBox.Text = primaryKey.Name;
+				keyColumnsListBox.Items.AddRange(new ArrayList(primaryKey.Columns.Values).ToArray());
 			}
 			ConstraintMap.Clear();
 			XmlNode uniqueKeyNode = base.GetXmlNodeRelative("UNIQUE_KEYS");
@@ -239,6 +259,16 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 				keyComboBox.Text = currentKeyName;
 			}
 			((IBMVSWidgetCore)ForeignKeyWidget).FromXML();
+			constraintsProvider.ConstraintListBox.Clear();
+			foreach (XmlNode constraintNode in GetXmlNodeRelative("CHECK_CONSTRAINTS_OPTIONS").SelectNodes("CHECK_CONSTRAINT"))
+			{
+				CheckConstraint constraint = new CheckConstraint();
+				constraint.ConstraintName = NameUtilities.ReadValue(constraintNode, "NAME");
+				constraint.CheckCondition = NameUtilities.ReadValue(constraintNode, "CONDITION");
+				constraint.ConstraintComment = NameUtilities.ReadValue(constraintNode, "COMMENT");
+				constraint.Ordinal = constraintsProvider.ConstraintListBox.NumberOfItemsInTheListBox;
+				constraintsProvider.ConstraintListBox.AddToTheListBox(constraint, constraint.ConstraintName);
+			}
 			XmlNode advancedOptionsNode = this.GetXmlNodeRelative("ADVANCED_VALUE_OPTIONS");
 			XmlNode valueType = advancedOptionsNode.SelectSingleNode("TYPE");
 			XmlNode valueOptionNode = advancedOptionsNode.SelectSingleNode("VALUE");
@@ -258,16 +288,16 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 				// Any TYPE text other than NONE, DEFAULT or FORMULA is read as an identity column.
 				default:
 					optionsDialog.IdentityRadio.Checked = true;
-					optionsDialog.InitialValueNumeric.Text = NameUtilities.getNodeValue(advancedOptionsNode, "IDENTITY_INITIAL_VALUE");
-					optionsDialog.IncrementNumeric.Text = NameUtilities.getNodeValue(advancedOptionsNode, "IDENTITY_INCREMENT_VALUE");
+					optionsDialog.InitialValueNumeric.Text = NameUtilities.ReadValue(advancedOptionsNode, "IDENTITY_INITIAL_VALUE");
+					optionsDialog.IncrementNumeric.Text = NameUtilities.ReadValue(advancedOptionsNode, "IDENTITY_INCREMENT_VALUE");
 					// Boolean.Parse accepts only "True" or "False", ignoring case. ToXML writes
 					// bool.ToString(), which gives exactly those; anything else throws here.
-					optionsDialog.CacheCheckBox.Checked = System.Boolean.Parse(NameUtilities.getNodeSourceValue(advancedOptionsNode, "IDENTITY_MAINTAIN_CACHE"));
+					optionsDialog.CacheCheckBox.Checked = System.Boolean.Parse(NameUtilities.ReadBooleanValue(advancedOptionsNode, "IDENTITY_MAINTAIN_CACHE"));
 					break;
 			}
 		}
 
-		override protected void GetGeneratedCode(out string xmlTagRootName, out string xmlTagElementName)
+		override protected void ConstructSelf(out string xmlTagRootName, out string xmlTagElementName)
 		{
 			xmlTagRootName = "TABLE_WIZARD_XML_ROOT";
 			xmlTagElementName = "TABLE";
@@ -298,8 +328,9 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			return false;
 		}
 
-		override public void UpdateSummary2(IBMVSWidgetCore p_oObject)
+		override public void UpdateSummary(IBMVSWidgetCore p_oObject)
 		{
+			BuildPrimaryKey();
 			IBMVSSummaryPageWidget _SummaryPageWidget = (IBMVSSummaryPageWidget)p_oObject;
 			_SummaryPageWidget.PopulateTheListView(IBM.Data.Tools.Utilities.Common.CNLS.loadString("INDX_WIZ_TABLENAME"), NameTextBox.Text);
 			_SummaryPageWidget.PopulateTheListView(IBM.Data.Tools.Utilities.Common.CNLS.loadString("INDX_WIZ_SCHEMA_NAME"), ConnectionComboBox.DB2SchemaName);
@@ -429,6 +460,10 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			{
 				optionsDialog.IdentityRadio.Checked = true;
 				optionsDialog.SetCacheOptionsEnabled(true);
+				optionsDialog.InitialValueNumeric.Value = decimal.Parse(currentColumn.IDInitialValue);
+				optionsDialog.IncrementNumeric.Value = decimal.Parse(currentColumn.IdIncrementValue);
+				optionsDialog.CacheCheckBox.Checked = currentColumn.IdCache;
+				optionsDialog.CacheNumeric.Value = decimal.Parse(currentColumn.IdCacheValue);
 				optionsDialog.DefaultValueTextBox.Text = null;
 				optionsDialog.FormulaTextBox.Text = null;
 			}

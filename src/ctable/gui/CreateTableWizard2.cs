@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using IBM.Data.Tools.db2vcxml;
 using IBM.Data.Tools.Utilities.Common;
-using IBM.Data.Tools.db2vmodel;
 using IBM.Data.Tools.GUI.Designers;
 using IBM.Data.Tools.db2vmdlx;
 using IBM.Data.Tools.db2vcmui.gui;
@@ -14,7 +13,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 	/// Dialog hosting the create-table wizard widget, which fills the whole client area; the window
 	/// is fixed-size, centred and has no control box.
 	/// </summary>
-	public class CreateTableWizard2 : WizardFormBase
+	public class CreateTableWizard2 : WizardHostForm
 	{
 		private CreateTableWizard createTableWizard;
 		private System.ComponentModel.Container components;
@@ -29,14 +28,14 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			InitializeComponent();
 		}
 
-		protected override void InitializeWizard(string xml, bool option, object[] args) {
+		protected override void ConfigureWidget(string xml, bool option, object[] args) {
 			// WizardWidget must be assigned before the widget is initialised, since the widget
 			// receives this form as its host.
 			WizardWidget = createTableWizard;
-			cz = null;
+			InitialPage = null;
 			createTableWizard.InitializeWizard("TABLE_WIZARD_XML_ROOT", xml, this, CacheElem.NONE.ToString(), false, option);
 			// The title comes from the localized string table, not from the designer Text.
-			cx = CNLS.loadString("TABLE_WIZ_TITLEBAR");
+			BaseTitle = CNLS.loadString("TABLE_WIZ_TITLEBAR");
 		}
 
 		protected override void Dispose(bool disposing) {

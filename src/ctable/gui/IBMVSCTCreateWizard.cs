@@ -110,10 +110,9 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
             }
             foreignKeyDialog.OnDeleteCombo.Text=foreignKeyClass.OnDelete;
             foreignKeyDialog.OnUpdateCombo.Text=foreignKeyClass.OnUpdate;
-            foreignKeyDialog.ShowDialog();
-            // The dialog result is forced to OK here, so the following lines always copy the combo
-            // text back, even after a cancel.
-            foreignKeyDialog.DialogResult = DialogResult.OK;
+            // Only OK copies the combo text back; a cancel leaves the rules as they were.
+            if(foreignKeyDialog.ShowDialog()!=DialogResult.OK)
+                return;
             foreignKeyClass.OnUpdate=foreignKeyDialog.OnUpdateCombo.Text;
             foreignKeyClass.OnDelete=foreignKeyDialog.OnDeleteCombo.Text;
         }
@@ -405,9 +404,9 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 
         public string Name
         {
-            // Every assigned name goes through NameUtilities.zzsetProperName, including the
+            // Every assigned name goes through NameUtilities.formatName, including the
             // default and imported ones.
-            set{ strName = NameUtilities.zzsetProperName( value ); }
+            set{ strName = NameUtilities.formatName( value ); }
             get { return strName; }
         }
 
@@ -442,7 +441,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
         public void WriteXml(XmlTextWriter domStringToBuild )
         {
             domStringToBuild.WriteStartElement( "COLUMN" );
-            domStringToBuild.WriteElementString( "NAME", NameUtilities.xfrmXMLStrToWriteFromGUI(Name) );
+            domStringToBuild.WriteElementString( "NAME", NameUtilities.replaceApostrophe(Name) );
             domStringToBuild.WriteElementString( "NULLABLE", Null.ToString() );
             domStringToBuild.WriteElementString( "COMMENT", Comment );
             Type.DB2DataTypeToXML(domStringToBuild);
@@ -452,7 +451,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
         public void AppendXml(XmlNode column)
         {
             XmlNode newNode = column.OwnerDocument.CreateNode( XmlNodeType.Element, "NAME", "" );
-            newNode.InnerText=NameUtilities.xfrmXMLStrToWriteFromGUI(Name);
+            newNode.InnerText=NameUtilities.replaceApostrophe(Name);
             column.AppendChild(newNode);
 
             newNode = column.OwnerDocument.CreateNode( XmlNodeType.Element, "COMMENT", "" );
@@ -468,6 +467,14 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
             newNode.InnerText = Position.ToString();
             column.AppendChild(newNode);
             Type.DB2DataTypeToXML(column);
+
+            // The value options of the column: none, default, formula or identity.
+            NameUtilities.AppendElement(column, "VALUE_OPTION", ValueOption.ToString());
+            NameUtilities.AppendElement(column, "VALUE", TypeValue);
+            NameUtilities.AppendElement(column, "IDENTITY_INITIAL_VALUE", IDInitialValue);
+            NameUtilities.AppendElement(column, "IDENTITY_INCREMENT_VALUE", IdIncrementValue);
+            NameUtilities.AppendElement(column, "IDENTITY_MAINTAIN_CACHE", IdCache.ToString());
+            NameUtilities.AppendElement(column, "IDENTITY_CACHE_VALUE", IdCacheValue);
         }
 
         /// <summary>
@@ -475,7 +482,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
         /// </summary>
         public void ReadXml( XmlNode column )
         {
-            Name = NameUtilities.xfrmXMLStrToReadIntoGUI(NameUtilities.ReadValue(column, "NAME"));
+            Name = NameUtilities.restoreReplacedApostrophe(NameUtilities.ReadValue(column, "NAME"));
             Null = bool.Parse(NameUtilities.ReadBooleanValue(column, "NULLABLE"));
             Comment = NameUtilities.ReadValue(column, "COMMENT");
             Position = int.Parse(NameUtilities.ReadIntegerValue(column, "COLNO"));
@@ -484,6 +491,13 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
             // call's result.
             Type = new DataType();
             Type = Type.DB2XMLToDataType(column.SelectSingleNode("DB2_DATA_TYPE_SPECIFICS"));
+
+            ValueOption = (IdentityOption)Enum.Parse(typeof(IdentityOption), NameUtilities.ReadValue(column, "VALUE_OPTION"));
+            TypeValue = NameUtilities.ReadValue(column, "VALUE");
+            IDInitialValue = NameUtilities.ReadValue(column, "IDENTITY_INITIAL_VALUE");
+            IdIncrementValue = NameUtilities.ReadValue(column, "IDENTITY_INCREMENT_VALUE");
+            IdCache = bool.Parse(NameUtilities.ReadBooleanValue(column, "IDENTITY_MAINTAIN_CACHE"));
+            IdCacheValue = NameUtilities.ReadValue(column, "IDENTITY_CACHE_VALUE");
         }
     }
 }

@@ -142,9 +142,9 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
             }else if (suffix != null){
                 keyCounter++;
                 // The counter is appended to the suffix, so base "T" with suffix "_UK" and a
-                // counter of 3 gives "T_UK3" before the name is passed to NameUtilities.b.
+                // counter of 3 gives "T_UK3" before the name is passed to NameUtilities.AddDelimiters.
                 suffix = suffix + keyCounter;
-                this.Name = NameUtilities.b(keyName + suffix);
+                this.Name = NameUtilities.AddDelimiters(keyName + suffix);
             } else{
                 this.Name = keyName;
             }
@@ -169,9 +169,9 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
             }
             set
             {
-                // Every assignment goes through NameUtilities.c, so the stored name can differ
+                // Every assignment goes through NameUtilities.formatName, so the stored name can differ
                 // from the value assigned.
-                name = NameUtilities.c(value);
+                name = NameUtilities.formatName(value);
             }
         }
 
@@ -215,11 +215,11 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
                 bool useConstraintName = true;
                 if (connectionName != null && connectionName.Trim().Length != 0)
                 {
-                    ConnectionObject connection = ConnectionModelFactory.a(connectionName);
+                    ConnectionObject connection = ConnectionModelFactory.GetConnectionObject(connectionName);
                     // The constraint name is left out only when both checks pass for this
                     // connection. In every other case, including a null or blank connection name,
                     // the clause is named.
-                    if (connection.a().Equals(DbPlatformName.DB2) && connection.a().Equals(DbPlatformVersion.DB2_V82))
+                    if (connection.GetDatabasePlatformName().Equals(DbPlatformName.DB2) && connection.GetDatabasePlatformVersion().Equals(DbPlatformVersion.DB2_V82))
                     {
                         useConstraintName = false;
                     }
@@ -249,10 +249,10 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
                 bool useConstraintName = true;
                 if (connectionName != null && connectionName.Trim().Length != 0)
                 {
-                    ConnectionObject connection = ConnectionModelFactory.a(connectionName);
+                    ConnectionObject connection = ConnectionModelFactory.GetConnectionObject(connectionName);
                     // Uses the same platform and version test as GetPrimaryKeyClause, and the two
                     // must stay in step so both clauses follow the same naming rule.
-                    if (connection.a().Equals(DbPlatformName.DB2) && connection.a().Equals(DbPlatformVersion.DB2_V82))
+                    if (connection.GetDatabasePlatformName().Equals(DbPlatformName.DB2) && connection.GetDatabasePlatformVersion().Equals(DbPlatformVersion.DB2_V82))
                     {
                         useConstraintName = false;
                     }
@@ -314,7 +314,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
         /// <param name="parentNode">Node that receives the key elements</param>
         public void AppendXml(XmlNode parentNode) {
             XmlNode z = parentNode.OwnerDocument.CreateNode(System.Xml.XmlNodeType.Element, "NAME", "");
-            z.InnerText = NameUtilities.a(this.Name);
+            z.InnerText = NameUtilities.StripDelimiters(this.Name);
             parentNode.AppendChild(z);
             IEnumerator column = Columns.Keys.GetEnumerator();
 
@@ -322,18 +322,16 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
             {
                 int i = (int)column.Current;
                 String szColumnValueName = (string)columns[i];
-                XmlNode column2 = NameUtilities.a(parentNode, "COLUMN", "");
-                NameUtilities.a(column2, "NAME",
-                    NameUtilities.a(szColumnValueName));
-                // ORDER is written only when orders exist. When it is written, ColumnOrders must
-                // hold an entry for every key sequence in columns, or the indexer returns null and
-                // ToString throws.
-                if (ColumnOrders.Count != 0)
+                XmlNode column2 = NameUtilities.AppendElement(parentNode, "COLUMN", "");
+                NameUtilities.AppendElement(column2, "NAME",
+                    NameUtilities.StripDelimiters(szColumnValueName));
+                // ORDER is written only for the key sequences that have one.
+                if (ColumnOrders[i] != null)
                 {
-                    NameUtilities.a(column2, "ORDER",
+                    NameUtilities.AppendElement(column2, "ORDER",
                         ColumnOrders[i].ToString());
                 }
-                NameUtilities.a(column2, "KEYSEQ",
+                NameUtilities.AppendElement(column2, "KEYSEQ",
                     i.ToString());
             }
         }
@@ -344,17 +342,17 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
         /// <param name="keyNode">Node that holds the key elements</param>
         public void LoadFromXml(XmlNode keyNode)
         {
-            this.Name = NameUtilities.b(
-                NameUtilities.a(keyNode, "NAME"));
+            this.Name = NameUtilities.AddDelimiters(
+                NameUtilities.ReadValue(keyNode, "NAME"));
 
             XmlNodeList entryNodeList = keyNode.SelectNodes("COLUMN");
             foreach (XmlNode entryElement in entryNodeList)
             {
-                String szKeySequence = NameUtilities.c(entryElement, "KEYSEQ");
-                string colName = NameUtilities.b(
-                    NameUtilities.a(entryElement, "NAME"));
+                String szKeySequence = NameUtilities.ReadValue(entryElement, "KEYSEQ");
+                string colName = NameUtilities.AddDelimiters(
+                    NameUtilities.ReadValue(entryElement, "NAME"));
                 String order =
-                    NameUtilities.c(entryElement, "ORDER");
+                    NameUtilities.ReadValue(entryElement, "ORDER");
                 // Throws if KEYSEQ is missing or not numeric. A repeated KEYSEQ makes
                 // SortedList.Add throw ArgumentException.
                 int sKeySequence = Int32.Parse(szKeySequence);
@@ -387,7 +385,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
             // the element name back, so the caller has to set the key type.
             A_1.WriteStartElement(typeName);
             A_1.WriteElementString("NAME",
-                NameUtilities.a(this.Name));
+                NameUtilities.StripDelimiters(this.Name));
 
             IEnumerator keys = this.columns.Keys.GetEnumerator();
 
@@ -397,7 +395,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
                 string columnSequenceColumn = (string)this.columns[key];
                 A_1.WriteStartElement("COLUMN");
                 A_1.WriteElementString("NAME",
-                    NameUtilities.a(columnSequenceColumn));
+                    NameUtilities.StripDelimiters(columnSequenceColumn));
                 // Unlike AppendXml, this writes ORDER every time, so each key in columns needs a
                 // matching entry in ColumnOrders.
                 A_1.WriteElementString("ORDER",

@@ -85,15 +85,12 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
             spacelessconstraintname += "\r\n" + StatementSeparator;
             spacelessconstraintname += "\r\nCOMMENT ON CONSTRAINT " +
                  NameUtilities.PackageName(l_TableObject.ConnectionComboBox.DB2SchemaName, l_TableObject.NameTextBox.Text,
-                                           l_ColumnConstraint.ConstraintName) + " IS '" + l_ColumnConstraint.ConstraintComment.Replace("'", "''") + "', ";
+                                           l_ColumnConstraint.ConstraintName) + " IS '" + l_ColumnConstraint.ConstraintComment.Replace("'", "''") + "'";
           }
         }
       }
       if (spacelessconstraintname != null)
       {
-        // Removes the last two characters appended by the loop.
-        spacelessconstraintname = spacelessconstraintname.Substring(0,
-                                                                    spacelessconstraintname.Length - 2);
         r += spacelessconstraintname;
       }
 
@@ -103,7 +100,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
     /// Builds CREATE TABLE in a fixed order: columns, primary key, unique keys, foreign keys, named
     /// check constraints, then the tablespace.
     /// </summary>
-    public override string CreateScript()
+    public override string GetCreateScript()
     {
       string create;
       CreateTableWizard l_TableObject;
@@ -118,6 +115,8 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 
       // The primary key is rebuilt from the current wizard state before primaryKey is read.
       l_TableObject.BuildPrimaryKey();
+      // The column list is rebuilt from the column cache too, so a model just loaded has its columns.
+      l_TableObject.KeyColumns = l_TableObject.ColumnListByPosition;
       create = "CREATE TABLE " + NameUtilities.PackageName(l_TableObject.ConnectionComboBox.DB2SchemaName, l_TableObject.NameTextBox.Text, null) + " (";
       for (i = 0; i < l_TableObject.KeyColumns.Count; ++i)
       {
@@ -196,12 +195,12 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
       {
         // The tablespace clause follows the closing parenthesis and is added only when a type is
         // chosen.
-        create += "\r\n\tIN " + NameUtilities.GetTableSpace(l_TableObject.TypeComboBox.Text);
+        create += "\r\n\tIN " + NameUtilities.formatName(l_TableObject.TypeComboBox.Text);
       }
 
       return create;
     }
-    public override string DropScript()
+    public override string GetDropScript()
     {
       CreateTableWizard l_TableObject;
       l_TableObject = (CreateTableWizard)Manager;
@@ -209,7 +208,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
       string conat = "DROP TABLE " + NameUtilities.PackageName(l_TableObject.ConnectionComboBox.DB2SchemaName, l_TableObject.NameTextBox.Text, null);
       return conat;
     }
-    public override string GrantScript()
+    public override string GetGrantScript()
     {
       CreateTableWizard l_TableObject;
       l_TableObject = (CreateTableWizard)Manager;

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using EnvDTE;
 using System.Resources;
-using IBM.Data.Tools.Extension.Common;
 using System.Data;
 using IBM.Data.DB2;
 using IBM.Data.Tools.Utilities.Common;
@@ -47,6 +46,12 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
             /// Required for Windows Form Designer support
             ///
             this.InitializeComponent();
+            // The spin boxes take the whole numbers DB2 takes; a cache holds at least 2 values.
+            InitialValueNumeric.Minimum = IncrementNumeric.Minimum = int.MinValue;
+            InitialValueNumeric.Maximum = IncrementNumeric.Maximum = CacheNumeric.Maximum = int.MaxValue;
+            CacheNumeric.Minimum = 2;
+            InitialValueNumeric.Value = IncrementNumeric.Value = 1;
+            CacheNumeric.Value = 20;
             // Must run after InitializeComponent, because localization writes to the controls
             // created there.
             Util();
@@ -59,9 +64,9 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 
         private void localizeUI()
         {
-            ControlDefaults.a((Control) this);
-            ControlTheme.a((Control) this);
-            AccessibilityHelper.a((Control) this, "vs.ibmdb.table.valueoptions");
+            ControlDefaults.ApplyDefaults((Control) this);
+            ControlTheme.ApplyTheme((Control) this);
+            AccessibilityHelper.LoadHelpForControl((Control) this, "vs.ibmdb.table.valueoptions");
 
             this.Text = CNLS.loadString("VALUE_OPTIONS_TITLEBAR");    
             CNLS.loadStringControlText("VALUE_OPTIONS_LABEL", DescriptionLabel);

@@ -32,6 +32,11 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			Leave += new EventHandler(OnSchemaBoxChanged);
 		}
 
+		/// <summary>Scroll settings a designer gives the box; a combo box shows its list without them.</summary>
+		public bool AutoScroll { get; set; }
+		public System.Drawing.Size AutoScrollMargin { get; set; }
+		public System.Drawing.Size AutoScrollMinSize { get; set; }
+
 		public ComboBox SchemaBoxComboBox {
 			get { return this; }
 		}

@@ -10,7 +10,7 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 	/// An editor for SQL text, with an optional button that checks the text with the
 	/// connection's SQL analyzer.
 	/// </summary>
-	public class IBMVSSQLEditor : IBMVSWidgetManager {
+	public class IBMVSSQLEditor : IBMIntellisenseEditor {
 		private TextBox editor;
 		private Button validateButton;
 		private DB2SQLParserAnalyzer analyzer;
@@ -25,6 +25,7 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			editor.WordWrap = false;
 			editor.Dock = DockStyle.Fill;
 			editor.Font = new Font(FontFamily.GenericMonospace, 9f);
+			editor.TextChanged += delegate { RaiseEditorTextChanged(editor.Text); };
 			Controls.Add(editor);
 		}
 

@@ -1,5 +1,6 @@
 using System;
 using System.Text.RegularExpressions;
+using System.Xml;
 
 namespace IBM.Data.Tools.db2vcmui.nongui.utilities {
 	/// <summary>
@@ -43,6 +44,78 @@ namespace IBM.Data.Tools.db2vcmui.nongui.utilities {
 				return null;
 			}
 			return name.Replace("&apos;", "'");
+		}
+
+		/// <summary>The name as DB2 stores it: a delimited name without its quotes, whose doubled quotes are single again.</summary>
+		public static string StripDelimiters(string name) {
+			if (name == null || name.Length < 2 || !name.StartsWith("\"") || !name.EndsWith("\"")) {
+				return name;
+			}
+			return name.Substring(1, name.Length - 2).Replace("\"\"", "\"");
+		}
+
+		/// <summary>A stored name as SQL writes it: delimited unless it is an ordinary name in upper case.</summary>
+		public static string AddDelimiters(string name) {
+			if (name == null || name.Length == 0 || (ordinaryName.IsMatch(name) && name == name.ToUpper())) {
+				return name;
+			}
+			return "\"" + name.Replace("\"", "\"\"") + "\"";
+		}
+
+		/// <summary>
+		/// The name cut to maxLength characters (delimiters aside); a name that ends in suffix
+		/// loses characters before the suffix, so that the suffix stays.
+		/// </summary>
+		public static string FormatIdentifier(string name, string suffix, int maxLength) {
+			string stored = StripDelimiters(name);
+			if (stored == null || stored.Length <= maxLength) {
+				return name;
+			}
+			if (suffix != null && stored.EndsWith(suffix) && suffix.Length < maxLength) {
+				return AddDelimiters(stored.Substring(0, maxLength - suffix.Length) + suffix);
+			}
+			return AddDelimiters(stored.Substring(0, maxLength));
+		}
+
+		/// <summary>schema.name, or schema.name.member when a member is given; a blank schema is left out.</summary>
+		public static string PackageName(string schema, string name, string member) {
+			string qualified = schema == null || schema.Trim().Length == 0 ? name : schema.Trim() + "." + name;
+			return member == null ? qualified : qualified + "." + member;
+		}
+
+		public static string GetNonNullString(string text) {
+			return text == null ? "" : text;
+		}
+
+		/// <summary>Appends a child element holding value to parent, and returns it.</summary>
+		public static XmlNode AppendElement(XmlNode parent, string name, string value) {
+			XmlNode child = parent.AppendChild(parent.OwnerDocument.CreateElement(name));
+			child.InnerText = value;
+			return child;
+		}
+
+		/// <summary>The text of node's child element of that name, or null when there is none.</summary>
+		public static string ReadValue(XmlNode node, string name) {
+			XmlNode child = node.SelectSingleNode(name);
+			return child == null ? null : child.InnerText;
+		}
+
+		/// <summary>The child's text, or False when it is missing or empty.</summary>
+		public static string ReadBooleanValue(XmlNode node, string name) {
+			string value = ReadValue(node, name);
+			return value == null || value.Length == 0 ? Boolean.FalseString : value;
+		}
+
+		/// <summary>The child's text, or 0 when it is missing or empty.</summary>
+		public static string ReadIntegerValue(XmlNode node, string name) {
+			string value = ReadValue(node, name);
+			return value == null || value.Length == 0 ? "0" : value;
+		}
+
+		/// <summary>The node's attribute of that name, or else the text of its child element of that name.</summary>
+		public static string GetAttributeOrChildTagValue(XmlNode node, string name) {
+			XmlAttribute attribute = node.Attributes == null ? null : node.Attributes[name];
+			return attribute != null ? attribute.Value : ReadValue(node, name);
 		}
 
 		public static bool IsOfType(Type type, Type ofType) {
