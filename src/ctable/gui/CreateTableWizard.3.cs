@@ -181,6 +181,12 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 
 		private void OnCommentChanged(object A_0, EventArgs A_1)
 		{
+			// Clearing the details before any column exists raises this too (under Mono even from
+			// empty to null).
+			if (currentColumn == null)
+			{
+				return;
+			}
 			currentColumn.Comment = CommentTextBox.Text;
 		}
 
