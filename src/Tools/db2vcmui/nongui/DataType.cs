@@ -130,10 +130,6 @@ namespace IBM.Data.Tools.db2vcmui.nongui {
 			return ToDB2String(AS400, OS390);
 		}
 
-		public override string ToString() {
-			return ToDB2String(false, false);
-		}
-
 		/// <summary>Writes the DB2_DATA_TYPE_SPECIFICS element that DB2XMLToDataType reads.</summary>
 		public void DB2DataTypeToXML(XmlTextWriter writer) {
 			writer.WriteStartElement("DB2_DATA_TYPE_SPECIFICS");
