@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using ActiproSoftware.Wizard;
 using IBM.Data.Tools.db2vcmui.gui;
@@ -269,6 +270,14 @@ namespace db2vwiz.Tests {
 			Assert.Equal(DialogResult.OK, result);
 			Assert.Contains("\tITEM_ID INTEGER , \r\n\tCONSTRAINT ORDERS_PK PRIMARY KEY (ID))", host.GetCode());
 			Assert.DoesNotContain("LABEL", host.GetCode());
+		}
+			[Fact]
+		public void KeysOfADB2V82ServerAreLeftUnnamed() {
+			string catalog = Path.Combine(Path.GetTempPath(), "v82-catalog.xml");
+			File.WriteAllText(catalog, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "test-catalog.xml")).Replace("VERSION=\"11.05\"", "VERSION=\"08.02.0009\""));
+			CreateTableWizard2 host = new CreateTableWizard2(WizardRunner.ConnectionXml.Replace(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "test-catalog.xml"), catalog), true);
+			Assert.Equal(DialogResult.OK, host.ShowWizardWithXml(Saved("ORDERS", Id + Label, Keys), false));
+			Assert.Contains("WITH DEFAULT 'NEW', \r\n\tPRIMARY KEY (ID), \r\n\tUNIQUE (LABEL))", host.GetCode());
 		}
 	}
 }
