@@ -19,7 +19,7 @@ namespace IBM.Data.Tools.db2vwiz.sp.gui
 	/// Window hosting the stored procedure wizard panel. It also saves the panel's description XML
 	/// and generated script under the procedure's names.
 	/// </summary>
-	public class CreateSPWizard : WizardWidgetBase 
+	public class CreateSPWizard : WizardHostForm 
 	{ 
 
 		#region Variables, Constructors
@@ -157,7 +157,7 @@ namespace IBM.Data.Tools.db2vwiz.sp.gui
     
 		#region Overridden Methods
 
-		protected override void InitializeWizard(string widgetKey, bool designMode, object[] valueArr)
+		protected override void ConfigureWidget(string widgetKey, bool designMode, object[] valueArr)
 		{
 		WizardWidget = ibmvsdB2CreateSPWidget1;
 
@@ -182,7 +182,7 @@ namespace IBM.Data.Tools.db2vwiz.sp.gui
 		/// A null or blank procedure name skips the file but still returns the XML. A null return
 		/// means the write failed and the error was shown to the user.
 		/// </summary>
-		public override string SaveXmlToFile()
+		public override string GetXml()
 		{
 		string xml = ((IBMVSWidgetCore)ibmvsdB2CreateSPWidget1).GetXML();
 
@@ -210,7 +210,7 @@ namespace IBM.Data.Tools.db2vwiz.sp.gui
 		/// Unlike SaveXmlToFile, write errors are not caught here and reach the caller. A blank
 		/// specific name skips the file.
 		/// </summary>
-		public override string SaveCodeScript()
+		public override string GetCode()
 		{
 		string code = ibmvsdB2CreateSPWidget1.GetCode();
 

@@ -13,7 +13,6 @@ using IBM.Data.Tools.db2vcmui.eventargs;
 using IBM.Data.Tools.GUI.Designers;
 using IBM.Data.Tools.GUI.Designers.SP;
 using IBM.Data.Tools.Utilities.Common;
-using IBM.Data.Tools.Widgets;
 using IBM.Data.Tools.IBMObjects;
 using IBM.Data.Tools.db2vwiz;
 
@@ -22,7 +21,7 @@ namespace IBM.Data.Tools.db2vwiz.sp.gui
 	/// <summary>
 	/// Wizard for creating a stored procedure.
     /// It establishes the look and feel of the actipro wizard and initializes the various
-    /// display objects of the pages. New/Edit mode are handled in ToXML/FromXML4
+    /// display objects of the pages. New/Edit mode are handled in ToXML/FromXML
 	/// </summary>
 	public partial class DB2CreateSpWidget : DB2WizardUIManager
 	{
@@ -1252,7 +1251,7 @@ namespace IBM.Data.Tools.db2vwiz.sp.gui
         /// Creates the specific XML root node.
         /// </summary>
         /// <param name="callingRoutineName">Name of the calling routine.</param>
-        protected override void AppendRootNode(string callingRoutineName)
+        protected override void CreateXmlNodes(string callingRoutineName)
         {
             this.CreateAndAppendNode(this.SpecificXMLRootName, null);
         }
@@ -1278,6 +1277,7 @@ namespace IBM.Data.Tools.db2vwiz.sp.gui
             spModel.SetScriptTrailer(this.scriptOptionsWidget.ScriptTrailerField.Text);
             spModel.SetGrantPermission(this.scriptOptionsWidget.GrantPermStmnt.Checked);
             spModel.SetGenerateDrop(this.scriptOptionsWidget.GenDropStmnt.Checked);
+            this.scriptOptionsWidget.ToXML();
             // The project widget is read and written only when the project selection page is
             // shown.
             if (!base.HideDB2ProjSelPage)
@@ -1295,7 +1295,7 @@ namespace IBM.Data.Tools.db2vwiz.sp.gui
         /// <summary>
         /// Sets the controls of the wizard from the XML data of the model.
         /// </summary>
-        public override void FromXML4()
+        public override void FromXML()
         {
             System.Xml.XmlNode xmlsimpletypeNode;
             System.Xml.XmlNodeList columnNodeList;
@@ -1452,6 +1452,16 @@ namespace IBM.Data.Tools.db2vwiz.sp.gui
         protected override void InitializeWidget(IBMVSWidgetManager pUIManager, string argType)
         {
             spModel = CreateDescriptor(this.DataConnectionXML, ProcedureName, SpecificName, SchemaName, ReturnTypeName);
+            ConfigureVisibility();
+            // The preset names are shown, so leaving the name page keeps them.
+            this.NameTextField.Text = ProcedureName;
+            this.SpecificNameTextField.Text = SpecificName;
+            dB2SchemaConnComboBox1.PopulateTheSchemaComboBox(this.DataConnectionXML);
+            sqlStatementEditor.Initialize(this.DataConnectionXML);
+            sqlAnalyzer = sqlStatementEditor.DB2SQLAnalyzer;
+            sqlStatementEditor.SQLValidateButton = validateButton;
+            ParamListBox.ListBoxItemObjectCollection = spModel.GetParameters();
+            ParamListBox.RegisterNumericUpDownControl(ParamPositionField);
             InitializeListBoxes();
         }
 
@@ -1514,6 +1524,19 @@ namespace IBM.Data.Tools.db2vwiz.sp.gui
             InitializeScriptPage();
             InitializeProjectPage();
             InitializeSummaryPage();
+        }
+
+        /// <summary>
+        /// Sets the texts of the summary page.
+        /// </summary>
+        private void InitializeSummaryPage()
+        {
+            SummaryPage.PageCaption = CNLS.loadString("WIZ_SUMMARY_CAPTION");
+            SummaryPage.AccessibleName = SummaryPage.PageCaption;
+            SummaryPage.PageDescription = SummaryPageDescription;
+            SummaryPage.AccessibleDescription = SummaryPageDescription;
+            SummaryPage.PageTitleBarText = CNLS.loadString("WIZ_PAGE5_TITLE_BAR");
+            ibmvsSummaryPageWidget1.TitleForShowGeneratedCodeDlg = MessageBoxTitleText;
         }
 
         /// <summary>
@@ -1749,6 +1772,10 @@ namespace IBM.Data.Tools.db2vwiz.sp.gui
             clearSqlButton.AccessibleDescription        = CNLS.loadString("WIZ_CLEAR_SQL_FIELD_BTN");
             sqlStatementLabel.Text                      = CNLS.loadString("WIZ_SQL_STATEMENT");
             sqlStatementEditor.SetAccessiblity(CNLS.loadString("WIZ_SQL_STATEMENT"));
+            validateButton.Text                         = CNLS.loadString("WIZ_VALIDATE_SQL");
+            validateButton.AccessibleName               = validateButton.Text;
+            sqlReturnTypeCombo.Items.Add(CNLS.loadString("WIZ_SQL_RETURN_RESULT_SET"));
+            sqlReturnTypeCombo.Items.Add(CNLS.loadString("WIZ_SQL_RETURN_NONE"));
         }
 
         /// <summary>
@@ -1780,6 +1807,8 @@ namespace IBM.Data.Tools.db2vwiz.sp.gui
             sqlErrorsLabel.Text                                     = CNLS.loadString("WIZ_ERRORS")                         ;
             sqlErrorsCombo.AccessibleDescription = CNLS.loadString("WIZ_ERRORS");
             sqlErrorsCombo.AccessibleName = CNLS.loadString("WIZ_ERRORS");
+            sqlErrorsCombo.Items.Add(CNLS.loadString("WIZ_ERRORS_NONE"));
+            sqlErrorsCombo.Items.Add(CNLS.loadString("WIZ_ERRORS_RETURN_STATE"));
             advancedOptionsButton.Text                               = CNLS.loadString("WIZ_ADVANCED_OPTIONS")               ;
             advancedOptionsButton.AccessibleName = CNLS.loadString("WIZ_ADVANCED_OPTIONS");
             advancedOptionsButton.AccessibleDescription = CNLS.loadString("WIZ_ADVANCED_OPTIONS");
@@ -1920,7 +1949,7 @@ namespace IBM.Data.Tools.db2vwiz.sp.gui
         /// Populates the wizard summary page.
         /// </summary>
         /// <param name="funcObj">The func obj.</param>
-        public override void PopulateSummary(IBMVSWidgetCore funcObj)
+        public override void UpdateSummary(IBMVSWidgetCore funcObj)
         {
             string outputType;
 
@@ -2104,12 +2133,18 @@ namespace IBM.Data.Tools.db2vwiz.sp.gui
             if (spModel == null)
                 return;
             badParam = null;
-            // Parameters are parsed from the SQL statements through sqlAnalyzer; badParam is
-            // received but not used here.
+            // Parameters are parsed from the SQL statements through sqlAnalyzer; a host variable
+            // that can't be a parameter is named to the user, and Finish is refused until the
+            // statements no longer use it.
             parms = spModel.GetParameters(sqlAnalyzer, out badParam);
             if (ShowParametersPage(sender, e))
             {
                 AddParameters(parms);
+            }
+            m_bParamError = badParam != null;
+            if (m_bParamError)
+            {
+                MessageBox.Show(CNLS.loadString("ERR_HOST_VARIABLE_TOO_LONG", new string[] {badParam}), CNLS.loadString("ERR_TITLE_PARAM_NAME_LONG"));
             }
         }
 
@@ -2886,7 +2921,7 @@ namespace IBM.Data.Tools.db2vwiz.sp.gui
         /// <summary>
         /// Gets the generated code with the title of its dialog.
         /// </summary>
-        protected override string GetCodeWithTitle(out string title, out string routineName)
+        protected override string GetGeneratedCode(out string title, out string routineName)
         {
             title = MessageBoxTitleText;
             routineName = spModel.GetProcedureName();

@@ -25,11 +25,13 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 
 		/// <summary>Raised when another schema is chosen or typed.</summary>
 		public event DB2SchemaChangedDelegate OnDB2SchemaChanged;
+		/// <summary>Raised when the box loses the focus, after any change of schema is told.</summary>
+		public event DB2SchemaChangedDelegate OnDB2SchemaBoxLostFocus;
 
 		public DB2SchemaConnComboBox() {
 			DropDownStyle = ComboBoxStyle.DropDown;
 			SelectedIndexChanged += new EventHandler(OnSchemaBoxChanged);
-			Leave += new EventHandler(OnSchemaBoxChanged);
+			Leave += new EventHandler(OnSchemaBoxLeave);
 		}
 
 		public ComboBox SchemaBoxComboBox {
@@ -110,6 +112,13 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			LoadSchemaObjects(CurrentConnXML, name, schemaTables, schemaViews);
 			if (OnDB2SchemaChanged != null) {
 				OnDB2SchemaChanged(this, name);
+			}
+		}
+
+		private void OnSchemaBoxLeave(object sender, EventArgs e) {
+			OnSchemaBoxChanged(sender, e);
+			if (OnDB2SchemaBoxLostFocus != null) {
+				OnDB2SchemaBoxLostFocus(this, DB2SchemaName);
 			}
 		}
 

@@ -25,6 +25,7 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 		private ComboBox typeCombo;
 		private NumericUpDown lengthNumeric, scaleNumeric;
 		private DataType dataType;
+		private DataTypeChangeData changeData;
 		private bool showing;
 		private bool as400, os390;
 		private decimal decimalPrecisionMaximumValue = -1;
@@ -91,6 +92,32 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			}
 		}
 
+		/// <summary>
+		/// What holds the type shown: its DataType is shown, and the type the user chooses is put
+		/// back into it.
+		/// </summary>
+		public DataTypeChangeData IBMDB2DataTypeObject {
+			get { return changeData; }
+			set {
+				changeData = value;
+				IBMDB2DataTypeDBTypeObject = value == null ? null : value.DataType;
+			}
+		}
+
+		/// <summary>Shows the held type again, after it changed outside the widget; readOnly keeps the user from changing it.</summary>
+		public void SetTheParamTypeAttrs(bool readOnly) {
+			IBMDB2DataTypeDBTypeObject = changeData == null ? dataType : changeData.DataType;
+			typeCombo.Enabled = !readOnly;
+			lengthNumeric.ReadOnly = scaleNumeric.ReadOnly = readOnly;
+		}
+
+		/// <summary>
+		/// Fits the type list to DB2 for OS/390 when OS390 is set. The built-in types shown here
+		/// are there on OS/390 with the same limits, so none is taken out.
+		/// </summary>
+		public void AdjustForOS390() {
+		}
+
 		private void ShowType() {
 			showing = true;
 			typeCombo.SelectedIndex = dataType == null ? -1 : typeCombo.Items.IndexOf(dataType.Name);
@@ -115,6 +142,9 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			string name = (string)typeCombo.SelectedItem;
 			DataType chosen = OnDataTypeChange == null ? null : OnDataTypeChange(this, name);
 			IBMDB2DataTypeDBTypeObject = chosen != null ? chosen : DataType.FromTypeName(name);
+			if (changeData != null) {
+				changeData.DataType = dataType;
+			}
 			if (OnSQLTypeChanged != null) {
 				OnSQLTypeChanged(this, new DataTypeEventArgs(dataType, typeCombo.SelectedIndex));
 			}

@@ -13,6 +13,9 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 	/// item's new index (DataTypeEventArgs): on a move, the Before event is for the item that
 	/// makes room and the After event for the moved one; on a removal, OnRemoveShuffleUp comes
 	/// for each item that moves up, then the next item is selected, then OnRemoveListItemAfter.
+	/// Renaming an entry tells the owner the item and its new text before and after the change.
+	/// A registered NumericUpDown shows the selected entry's position, and moves the entry when
+	/// the user changes it.
 	/// </summary>
 	public class IBMVSNetListBox : UserControl {
 		public ListBox m_IBMVSListBox;
@@ -25,6 +28,12 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 		private bool duplicateNotAllowed;
 		private bool ignoreSelectedIndexChanged;
 		private bool changing;
+		private NumericUpDown positionControl;
+
+		/// <summary>Asked before the item of e is removed; false keeps it.</summary>
+		public delegate bool BoolReturnTypeEvent(object sender, DataTypeEventArgs e);
+		/// <summary>Told that an entry named itemName is already there; the new one is refused.</summary>
+		public delegate bool DuplcateItemEncountered(object sender, string itemName);
 
 		public event EventHandler OnSelectedItemChanged;
 		public event EventHandler OnAddClickButton;
@@ -34,6 +43,11 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 		public event EventHandler OnMoveDownListItemAfter;
 		public event EventHandler OnRemoveShuffleUp;
 		public event EventHandler OnRemoveListItemAfter;
+		public event EventHandler OnAddListItem;
+		public event EventHandler OnReplaceItemBefore;
+		public event EventHandler OnReplaceItemAfter;
+		public event BoolReturnTypeEvent OnRemoveListItemBefore;
+		public event DuplcateItemEncountered OnDuplcateItemEncountered;
 
 		public IBMVSNetListBox() {
 			label = new Label();
@@ -93,18 +107,43 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			set { itemObjects = value; }
 		}
 
+		/// <summary>Selecting the entry already selected tells the owner again, as the owner asked for it.</summary>
 		public int SelectedListBoxItemIndex {
 			get { return m_IBMVSListBox.SelectedIndex; }
-			set { m_IBMVSListBox.SelectedIndex = value; }
+			set {
+				if (value != m_IBMVSListBox.SelectedIndex) {
+					m_IBMVSListBox.SelectedIndex = value;
+				} else if (!ignoreSelectedIndexChanged) {
+					Raise(OnSelectedItemChanged, value);
+				}
+			}
 		}
 
 		public int NumberOfItemsInTheListBox {
 			get { return items.Count; }
 		}
 
-		/// <summary>Adds item at the end under text and selects it; a name already there is not added twice.</summary>
+		/// <summary>True when an entry has the name text.</summary>
+		public bool CheckForDuplicate(string text) {
+			return m_IBMVSListBox.Items.Contains(text);
+		}
+
+		/// <summary>Lets position show and change the place of the selected entry.</summary>
+		public void RegisterNumericUpDownControl(NumericUpDown position) {
+			positionControl = position;
+			positionControl.ValueChanged += new EventHandler(OnPositionChanged);
+			UpdateButtons();
+		}
+
+		/// <summary>
+		/// Adds item at the end under text, selects it and raises OnAddListItem; a name already
+		/// there is not added twice.
+		/// </summary>
 		public void AddToTheListBox(object item, string text) {
-			if (duplicateNotAllowed && itemObjects != null && itemObjects.Contains(text)) {
+			if (duplicateNotAllowed && CheckForDuplicate(text)) {
+				if (OnDuplcateItemEncountered != null) {
+					OnDuplcateItemEncountered(this, text);
+				}
 				return;
 			}
 			items.Add(item);
@@ -115,14 +154,15 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			m_IBMVSListBox.Items.Add(text);
 			changing = false;
 			m_IBMVSListBox.SelectedIndex = items.Count - 1;
+			Raise(OnAddListItem, items.Count - 1);
 			UpdateButtons();
 		}
 
 		/// <summary>
 		/// Renames the entry named oldText, or the selected one when oldText is null. With
 		/// displayOnly only the shown text changes (while the user types); otherwise the item is
-		/// kept under newText, and false is returned, with the entry's name shown again, when
-		/// another entry already has that name.
+		/// kept under newText. False is returned, the owner told (OnDuplcateItemEncountered) and
+		/// the entry's name shown again, when another entry already has that name.
 		/// </summary>
 		public bool ReplaceTheListBoxEntry(string newText, string oldText, bool displayOnly) {
 			int index = oldText != null && itemObjects != null && itemObjects.Contains(oldText)
@@ -131,19 +171,30 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 				return false;
 			}
 			object item = items[index];
+			if (newText == (string)m_IBMVSListBox.Items[index]) {
+				return true;
+			}
+			if (duplicateNotAllowed && CheckForDuplicate(newText)) {
+				if (OnDuplcateItemEncountered != null) {
+					OnDuplcateItemEncountered(this, newText);
+				}
+				return false;
+			}
+			if (OnReplaceItemBefore != null) {
+				OnReplaceItemBefore(this, new DataTypeEventArgs(item, index, newText));
+			}
 			if (!displayOnly && itemObjects != null) {
 				int key = itemObjects.IndexOfValue(item);
 				string name = key < 0 ? null : (string)itemObjects.GetKey(key);
-				if (duplicateNotAllowed && newText != name && itemObjects.Contains(newText)) {
-					SetText(index, name);
-					return false;
-				}
 				if (key >= 0) {
 					itemObjects.RemoveAt(key);
 				}
 				itemObjects[newText] = item;
 			}
 			SetText(index, newText);
+			if (OnReplaceItemAfter != null) {
+				OnReplaceItemAfter(this, new DataTypeEventArgs(item, index, newText));
+			}
 			return true;
 		}
 
@@ -196,6 +247,9 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 				return;
 			}
 			object item = items[index];
+			if (OnRemoveListItemBefore != null && !OnRemoveListItemBefore(this, new DataTypeEventArgs(item, index))) {
+				return;
+			}
 			changing = true;
 			m_IBMVSListBox.Items.RemoveAt(index);
 			changing = false;
@@ -249,11 +303,31 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			UpdateButtons();
 		}
 
+		// Moves the selected entry, one place at a time, to the position the user chose.
+		private void OnPositionChanged(object sender, EventArgs e) {
+			int target = (int)positionControl.Value - 1;
+			while (!changing && m_IBMVSListBox.SelectedIndex >= 0 && target != m_IBMVSListBox.SelectedIndex) {
+				if (target < m_IBMVSListBox.SelectedIndex) {
+					OnUpClick(this, EventArgs.Empty);
+				} else {
+					OnDownClick(this, EventArgs.Empty);
+				}
+			}
+		}
+
 		private void UpdateButtons() {
+			int index = m_IBMVSListBox.SelectedIndex;
+			if (positionControl != null) {
+				bool wasChanging = changing;
+				changing = true;
+				positionControl.Minimum = items.Count == 0 ? 0 : 1;
+				positionControl.Maximum = items.Count;
+				positionControl.Value = Math.Max(positionControl.Minimum, index + 1);
+				changing = wasChanging;
+			}
 			if (dontTouchTheEnability) {
 				return;
 			}
-			int index = m_IBMVSListBox.SelectedIndex;
 			removeButton.Enabled = index >= 0;
 			upButton.Enabled = index > 0;
 			downButton.Enabled = index >= 0 && index < items.Count - 1;

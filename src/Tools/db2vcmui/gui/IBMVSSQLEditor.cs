@@ -10,7 +10,7 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 	/// An editor for SQL text, with an optional button that checks the text with the
 	/// connection's SQL analyzer.
 	/// </summary>
-	public class IBMVSSQLEditor : IBMVSWidgetManager {
+	public class IBMVSSQLEditor : IBMIntellisenseEditor {
 		private TextBox editor;
 		private Button validateButton;
 		private DB2SQLParserAnalyzer analyzer;
@@ -25,6 +25,8 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			editor.WordWrap = false;
 			editor.Dock = DockStyle.Fill;
 			editor.Font = new Font(FontFamily.GenericMonospace, 9f);
+			editor.KeyUp += new KeyEventHandler(OnEditorKeyUp);
+			editor.TextChanged += new EventHandler(OnEditorTextChanged);
 			Controls.Add(editor);
 		}
 
@@ -84,6 +86,14 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 				MessageBox.Show(error, CNLS.loadString("SQL_VALIDATION_CAPTION"));
 			}
 			return false;
+		}
+
+		private void OnEditorKeyUp(object sender, KeyEventArgs e) {
+			RaiseKeyUp(e);
+		}
+
+		private void OnEditorTextChanged(object sender, EventArgs e) {
+			RaiseTextChanged(editor.Text);
 		}
 
 		private void OnValidateClick(object sender, EventArgs e) {

@@ -1,7 +1,13 @@
 using System;
+using IBM.Data.Tools.Utilities.Common;
 
 namespace IBM.Data.Tools.db2vcmui.gutilities {
 	public class GUtilities {
+		/// <summary>The string table's text for key without its mnemonic, as an accessible name shows it.</summary>
+		public static string GetTheMessageString(string key) {
+			return replaceAmpersand(CNLS.loadString(key));
+		}
+
 		/// <summary>A label's text without its mnemonic: "&amp;Name" gives "Name", "&amp;&amp;" gives "&amp;".</summary>
 		public static string replaceAmpersand(string text) {
 			if (text == null) {

@@ -1,10 +1,13 @@
 using System;
+using System.Collections;
+using System.Text;
 
 namespace IBM.Data.Tools.db2vcmui.nongui {
 	/// <summary>
 	/// Stand-in for the DB2 SQL parser and analyzer: a whole SQL grammar would outgrow every
 	/// caller here, so this one checks only what a plain reading of the text can show: that
-	/// there is a statement, and that its quotes and parentheses are closed.
+	/// there is a statement, and that its quotes and parentheses are closed; and the host
+	/// variables (:NAME) it uses outside quotes.
 	/// </summary>
 	public class DB2SQLParserAnalyzer {
 		private string connectionXml;
@@ -42,6 +45,49 @@ namespace IBM.Data.Tools.db2vcmui.nongui {
 				error = "A parenthesis is not closed.";
 			}
 			return error == null;
+		}
+
+		/// <summary>The names of the host variables sql uses, each once, in the order they first come.</summary>
+		public ArrayList GetHostVariables(string sql) {
+			ArrayList names = new ArrayList();
+			ScanHostVariables(sql, names);
+			return names;
+		}
+
+		/// <summary>sql with each host variable written as the SQL variable of that name (:NAME as NAME).</summary>
+		public static string RemoveHostVariableMarks(string sql) {
+			return ScanHostVariables(sql, new ArrayList());
+		}
+
+		private static string ScanHostVariables(string sql, ArrayList names) {
+			StringBuilder plain = new StringBuilder();
+			char quote = '\0';
+			for (int i = 0; sql != null && i < sql.Length; i++) {
+				char c = sql[i];
+				if (quote != '\0') {
+					if (c == quote) {
+						quote = '\0';
+					}
+				} else if (c == '\'' || c == '"') {
+					quote = c;
+				} else if (c == ':' && i + 1 < sql.Length && IsNameChar(sql[i + 1]) && !Char.IsDigit(sql[i + 1])) {
+					int end = i + 1;
+					while (end < sql.Length && IsNameChar(sql[end])) {
+						end++;
+					}
+					string name = sql.Substring(i + 1, end - i - 1);
+					if (!names.Contains(name)) {
+						names.Add(name);
+					}
+					continue;
+				}
+				plain.Append(c);
+			}
+			return plain.ToString();
+		}
+
+		private static bool IsNameChar(char c) {
+			return Char.IsLetterOrDigit(c) || c == '_' || c == '@' || c == '#' || c == '$';
 		}
 	}
 }

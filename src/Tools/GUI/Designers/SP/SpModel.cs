@@ -20,6 +20,26 @@ namespace IBM.Data.Tools.GUI.Designers.SP {
 			this.connection = connection;
 		}
 
+		/// <summary>Works on the connection that connectionXml names from now on.</summary>
+		public void SetConnection(string connectionXml) {
+			connection = ConnectionModelFactory.GetConnectionObject(connectionXml);
+		}
+
+		/// <summary>True when the connection is to DB2 for OS/390.</summary>
+		public bool IsOs390() {
+			return connection.DatabaseType.ToUpper() == "OS390";
+		}
+
+		/// <summary>The server's major version: 8 for "08.02.0000".</summary>
+		public int GetServerVersion() {
+			using (DB2Connection db = connection.GetConnection()) {
+				db.Open();
+				string version = db.ServerVersion;
+				int dot = version.IndexOf('.');
+				return int.Parse(dot < 0 ? version : version.Substring(0, dot));
+			}
+		}
+
 		ConnectionObject IObjectHost.GetConnection() {
 			return connection;
 		}
