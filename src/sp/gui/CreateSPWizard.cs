@@ -207,7 +207,7 @@ namespace IBM.Data.Tools.db2vwiz.sp.gui
 		#region extras
 
 		/// <summary>
-		/// Unlike SaveXmlToFile, write errors are not caught here and reach the caller. A blank
+		/// Unlike GetXml, write errors are not caught here and reach the caller. A blank
 		/// specific name skips the file.
 		/// </summary>
 		public override string GetCode()

@@ -171,10 +171,15 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 				return false;
 			}
 			object item = items[index];
-			if (newText == (string)m_IBMVSListBox.Items[index]) {
+			if (displayOnly && newText == (string)m_IBMVSListBox.Items[index]) {
 				return true;
 			}
-			if (duplicateNotAllowed && CheckForDuplicate(newText)) {
+			int key = itemObjects == null ? -1 : itemObjects.IndexOfValue(item);
+			int named = m_IBMVSListBox.Items.IndexOf(newText);
+			if (duplicateNotAllowed && named >= 0 && named != index) {
+				if (!displayOnly && key >= 0) {
+					SetText(index, (string)itemObjects.GetKey(key));
+				}
 				if (OnDuplcateItemEncountered != null) {
 					OnDuplcateItemEncountered(this, newText);
 				}
@@ -184,8 +189,7 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 				OnReplaceItemBefore(this, new DataTypeEventArgs(item, index, newText));
 			}
 			if (!displayOnly && itemObjects != null) {
-				int key = itemObjects.IndexOfValue(item);
-				string name = key < 0 ? null : (string)itemObjects.GetKey(key);
+				key = itemObjects.IndexOfValue(item);
 				if (key >= 0) {
 					itemObjects.RemoveAt(key);
 				}

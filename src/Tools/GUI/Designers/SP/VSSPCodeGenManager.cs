@@ -142,7 +142,8 @@ namespace IBM.Data.Tools.GUI.Designers.SP {
 				AddOption("WLM ENVIRONMENT ", os390Settings.GetWlmEnvironment());
 				AddOption("STAY RESIDENT ", os390Settings.GetStayResident() ? "YES" : "NO");
 				AddOption("EXTERNAL SECURITY ", os390Settings.GetExternalSecurity());
-				AddOption("RUN OPTIONS ", os390Settings.GetRuntimeOptions() == null ? null : "'" + os390Settings.GetRuntimeOptions().Replace("'", "''") + "'");
+				string runOptions = os390Settings.GetRuntimeOptions();
+				AddOption("RUN OPTIONS ", runOptions == null || runOptions.Trim().Length == 0 ? null : "'" + runOptions.Trim().Replace("'", "''") + "'");
 			}
 			BuildScriptBody();
 			AddStatement(Separator);
