@@ -1145,7 +1145,7 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
                 // The default name is built from the table name, as in ORDERS giving
                 // ORDERS_INDEX1, and passed through delimiting and back so that it takes the same
                 // form as a restored name.
-                this.initialIndexName = NameUtilities.Undelimit(NameUtilities.Delimit(this.TableName + "_INDEX1"));
+                this.initialIndexName = NameUtilities.StripDelimiters(NameUtilities.AddDelimiters(this.TableName + "_INDEX1"));
             }
             else
             {
@@ -1281,10 +1281,10 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
             }
             this.scriptOptionsWidget.ToXML();
             this.selectProjectWidget.ToXML();
-            base.SetXmlNodeValueRelative("INDX_NAME", NameUtilities.Delimit(IndexNameTextBox.Text));
-            base.SetXmlNodeValueRelative("INDX_SCHEMA", NameUtilities.Delimit(IndexSchemaComboBox.DB2SchemaName));
-            base.SetXmlNodeValueRelative("SCHEMA_NAME", NameUtilities.Delimit(TableSchemaComboBox.DB2SchemaName));
-            base.SetXmlNodeValueRelative("TABLE_NAME", NameUtilities.Delimit(TableNameComboBox.Text));
+            base.SetXmlNodeValueRelative("INDX_NAME", NameUtilities.AddDelimiters(IndexNameTextBox.Text));
+            base.SetXmlNodeValueRelative("INDX_SCHEMA", NameUtilities.AddDelimiters(IndexSchemaComboBox.DB2SchemaName));
+            base.SetXmlNodeValueRelative("SCHEMA_NAME", NameUtilities.AddDelimiters(TableSchemaComboBox.DB2SchemaName));
+            base.SetXmlNodeValueRelative("TABLE_NAME", NameUtilities.AddDelimiters(TableNameComboBox.Text));
             base.SetXmlNodeValueRelative("COMMENT", CommentTextBox.Text);
             string uniqueNodeName = "UNIQUE";
             bool isChecked = UniqueCheckBox.Checked;
@@ -1313,7 +1313,7 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
                 string sequenceText = sequence.ToString();
                 XmlNode columnNode = base.CreateAndAppendNode("COLUMN", columnsNode);
                 XmlNode valueNode = base.CreateAndAppendNode("NAME", columnNode);
-                valueNode.InnerText = NameUtilities.Delimit(columnName);
+                valueNode.InnerText = NameUtilities.AddDelimiters(columnName);
                 valueNode = base.CreateAndAppendNode("ORDER", columnNode);
                 valueNode.InnerText = order;
                 valueNode = base.CreateAndAppendNode("SEQ", columnNode);
@@ -1328,10 +1328,10 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
         /// </summary>
         public override void FromXML()
         {
-            IndexNameTextBox.Text = NameUtilities.Undelimit(base.GetXmlNodeValueRelative("INDX_NAME"));
-            IndexSchemaComboBox.DB2SchemaName = NameUtilities.Undelimit(base.GetXmlNodeValueRelative("INDX_SCHEMA"));
-            TableSchemaComboBox.DB2SchemaName = NameUtilities.Undelimit(base.GetXmlNodeValueRelative("SCHEMA_NAME"));
-            TableNameComboBox.Text = NameUtilities.Undelimit(base.GetXmlNodeValueRelative("TABLE_NAME"));
+            IndexNameTextBox.Text = NameUtilities.StripDelimiters(base.GetXmlNodeValueRelative("INDX_NAME"));
+            IndexSchemaComboBox.DB2SchemaName = NameUtilities.StripDelimiters(base.GetXmlNodeValueRelative("INDX_SCHEMA"));
+            TableSchemaComboBox.DB2SchemaName = NameUtilities.StripDelimiters(base.GetXmlNodeValueRelative("SCHEMA_NAME"));
+            TableNameComboBox.Text = NameUtilities.StripDelimiters(base.GetXmlNodeValueRelative("TABLE_NAME"));
             CommentTextBox.Text = base.GetXmlNodeValueRelative("COMMENT");
             string flag = base.GetXmlNodeValueRelative("UNIQUE");
             // Only the text TRUE, in any case and with surrounding spaces ignored, checks the box.
@@ -1375,9 +1375,9 @@ namespace IBM.Data.Tools.db2vwiz.cindx.gui
             {
                 // The name is undelimited and formatted the same way as the available-column
                 // items, so the lookup in columnItems can match.
-                string columnName = NameUtilities.formatName(NameUtilities.Undelimit(NameUtilities.GetChildText(columnNode, "NAME")));
-                string order = NameUtilities.GetChildText(columnNode, "ORDER");
-                string sequence = NameUtilities.GetChildValue(columnNode, "SEQ");
+                string columnName = NameUtilities.formatName(NameUtilities.StripDelimiters(NameUtilities.ReadValue(columnNode, "NAME")));
+                string order = NameUtilities.ReadValue(columnNode, "ORDER");
+                string sequence = NameUtilities.ReadValue(columnNode, "SEQ");
                 this.KeyColumnEntries.Add(columnName);
                 ListViewItem item = (ListViewItem) this.columnItems[columnName];
                 // A stored column that the table no longer has gives a null item, and Contains is

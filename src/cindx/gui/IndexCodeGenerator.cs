@@ -24,7 +24,7 @@ public override void ApplyManager(IBMVSWidgetManager tmanager){
 	CreateIndexWizardWidget tmgr = (CreateIndexWizardWidget)this.Manager;
 	// The qualified index name is fixed here once, so later edits to the schema or name boxes do
 	// not reach DROP, CREATE, COMMENT or GRANT text until this runs again.
-	this.m_sSchemaIndexName = NameUtilities.lockNullSchemaUsage(tmgr.IndexSchemaComboBox.DB2SchemaName,tmgr.IndexNameTextBox.Text,null);
+	this.m_sSchemaIndexName = NameUtilities.PackageName(tmgr.IndexSchemaComboBox.DB2SchemaName,tmgr.IndexNameTextBox.Text,null);
 }
 
 /// <summary>

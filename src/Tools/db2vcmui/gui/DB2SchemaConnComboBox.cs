@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using IBM.Data.DB2;
 using IBM.Data.Tools.db2vcxml;
@@ -21,46 +20,24 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 		private SortedList schemaViews = new SortedList();
 		/// <summary>True when the connection is to DB2 on AS/400 or on OS/390.</summary>
 		public bool m_AS400, m_OS390;
-		private bool autoScroll;
-		private Size autoScrollMargin, autoScrollMinSize;
 
 		public delegate void DB2SchemaChangedDelegate(object sender, string schemaName);
 
 		/// <summary>Raised when another schema is chosen or typed.</summary>
 		public event DB2SchemaChangedDelegate OnDB2SchemaChanged;
-
-		/// <summary>Raised when the box loses the focus, after OnDB2SchemaChanged.</summary>
+		/// <summary>Raised when the box loses the focus, after any change of schema is told.</summary>
 		public event DB2SchemaChangedDelegate OnDB2SchemaBoxLostFocus;
 
 		public DB2SchemaConnComboBox() {
 			DropDownStyle = ComboBoxStyle.DropDown;
 			SelectedIndexChanged += new EventHandler(OnSchemaBoxChanged);
-			Leave += new EventHandler(OnSchemaBoxChanged);
-			Leave += delegate {
-				if (OnDB2SchemaBoxLostFocus != null) {
-					OnDB2SchemaBoxLostFocus(this, DB2SchemaName);
-				}
-			};
+			Leave += new EventHandler(OnSchemaBoxLeave);
 		}
 
-		/// <summary>
-		/// Designer settings of the box as a container; a combo box has nothing to scroll, so
-		/// they are only kept.
-		/// </summary>
-		public bool AutoScroll {
-			get { return autoScroll; }
-			set { autoScroll = value; }
-		}
-
-		public Size AutoScrollMargin {
-			get { return autoScrollMargin; }
-			set { autoScrollMargin = value; }
-		}
-
-		public Size AutoScrollMinSize {
-			get { return autoScrollMinSize; }
-			set { autoScrollMinSize = value; }
-		}
+		/// <summary>Scroll settings a designer gives the box; a combo box shows its list without them.</summary>
+		public bool AutoScroll { get; set; }
+		public System.Drawing.Size AutoScrollMargin { get; set; }
+		public System.Drawing.Size AutoScrollMinSize { get; set; }
 
 		public ComboBox SchemaBoxComboBox {
 			get { return this; }
@@ -140,6 +117,13 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			LoadSchemaObjects(CurrentConnXML, name, schemaTables, schemaViews);
 			if (OnDB2SchemaChanged != null) {
 				OnDB2SchemaChanged(this, name);
+			}
+		}
+
+		private void OnSchemaBoxLeave(object sender, EventArgs e) {
+			OnSchemaBoxChanged(sender, e);
+			if (OnDB2SchemaBoxLostFocus != null) {
+				OnDB2SchemaBoxLostFocus(this, DB2SchemaName);
 			}
 		}
 

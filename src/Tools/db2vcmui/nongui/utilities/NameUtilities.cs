@@ -1,6 +1,9 @@
 using System;
+using System.IO;
 using System.Text.RegularExpressions;
+using System.Windows.Forms;
 using System.Xml;
+using EnvDTE;
 
 namespace IBM.Data.Tools.db2vcmui.nongui.utilities {
 	/// <summary>
@@ -8,6 +11,8 @@ namespace IBM.Data.Tools.db2vcmui.nongui.utilities {
 	/// </summary>
 	public class NameUtilities {
 		private static Regex ordinaryName = new Regex("^[A-Za-z@#$][A-Za-z0-9_@#$]*$");
+		private static _DTE dte;
+		private static Regex execSql = new Regex(@"^\s*EXEC\s+SQL\s+", RegexOptions.IgnoreCase);
 
 		/// <summary>
 		/// The name as DB2 stores it: an ordinary identifier in upper case, a name that is
@@ -46,47 +51,148 @@ namespace IBM.Data.Tools.db2vcmui.nongui.utilities {
 			return name.Replace("&apos;", "'");
 		}
 
-		/// <summary>
-		/// The name in double quotes, its own quotes doubled, as the model XML keeps it:
-		/// ORDERS gives "ORDERS". Undelimit gives the name back.
-		/// </summary>
-		public static string Delimit(string name) {
-			if (name == null) {
-				return null;
+		/// <summary>The file the user picks in an open-file dialog, or null when none is picked.</summary>
+		public static string getOpenFileName(string filter, string title, Control owner) {
+			using (OpenFileDialog dialog = new OpenFileDialog()) {
+				dialog.Filter = filter;
+				dialog.Title = title;
+				return dialog.ShowDialog(owner) == DialogResult.OK ? dialog.FileName : null;
 			}
-			return "\"" + name.Replace("\"", "\"\"") + "\"";
 		}
 
-		/// <summary>Undoes Delimit; a name without the outer quotes comes back as it is.</summary>
-		public static string Undelimit(string name) {
+		/// <summary>A file's name without the folder path before it.</summary>
+		public static string noPrefix(string fileName) {
+			return fileName == null ? null : Path.GetFileName(fileName);
+		}
+
+		/// <summary>The IDE the wizards run in, with its open solution, as the host handed it over
+		/// with SetDTE; null when it handed none.</summary>
+		public static _DTE GetDTE() {
+			return dte;
+		}
+
+		/// <summary>The host hands over its IDE here, before it shows a wizard that reads the open solution.</summary>
+		public static void SetDTE(_DTE ide) {
+			dte = ide;
+		}
+
+		/// <summary>The name as DB2 stores it: a delimited name without its quotes, whose doubled quotes are single again.</summary>
+		public static string StripDelimiters(string name) {
 			if (name == null || name.Length < 2 || !name.StartsWith("\"") || !name.EndsWith("\"")) {
 				return name;
 			}
 			return name.Substring(1, name.Length - 2).Replace("\"\"", "\"");
 		}
 
-		/// <summary>
-		/// The qualified name SCHEMA.NAME, or NAME alone when there is no schema; a member name,
-		/// when given, follows as SCHEMA.NAME.MEMBER.
-		/// </summary>
-		public static string lockNullSchemaUsage(string schema, string name, string member) {
-			string qualified = schema == null || schema.Trim().Length == 0 ? name : schema.Trim() + "." + name;
-			if (member != null && member.Trim().Length != 0) {
-				qualified = qualified + "." + member.Trim();
+		/// <summary>A stored name as SQL writes it: delimited unless it is an ordinary name in upper case.</summary>
+		public static string AddDelimiters(string name) {
+			if (name == null || name.Length == 0 || (ordinaryName.IsMatch(name) && name == name.ToUpper())) {
+				return name;
 			}
-			return qualified;
+			return "\"" + name.Replace("\"", "\"\"") + "\"";
 		}
 
-		/// <summary>The text of the child element of that name, or "" when there is none.</summary>
-		public static string GetChildText(XmlNode node, string childName) {
-			XmlNode child = node.SelectSingleNode(childName);
-			return child == null ? "" : child.InnerText;
+		/// <summary>
+		/// The name cut to maxLength characters (delimiters aside); a name that ends in suffix
+		/// loses characters before the suffix, so that the suffix stays.
+		/// </summary>
+		public static string FormatIdentifier(string name, string suffix, int maxLength) {
+			string stored = StripDelimiters(name);
+			if (stored == null || stored.Length <= maxLength) {
+				return name;
+			}
+			if (suffix != null && stored.EndsWith(suffix) && suffix.Length < maxLength) {
+				return AddDelimiters(stored.Substring(0, maxLength - suffix.Length) + suffix);
+			}
+			return AddDelimiters(stored.Substring(0, maxLength));
 		}
 
-		/// <summary>The trimmed text of the child element of that name, or null when there is none.</summary>
-		public static string GetChildValue(XmlNode node, string childName) {
-			XmlNode child = node.SelectSingleNode(childName);
-			return child == null ? null : child.InnerText.Trim();
+		/// <summary>schema.name, or schema.name.member when a member is given; a blank schema is left out.</summary>
+		public static string PackageName(string schema, string name, string member) {
+			string qualified = schema == null || schema.Trim().Length == 0 ? name : schema.Trim() + "." + name;
+			return member == null ? qualified : qualified + "." + member;
+		}
+
+		public static string GetNonNullString(string text) {
+			return text == null ? "" : text;
+		}
+
+		/// <summary>Appends a child element holding value to parent, and returns it.</summary>
+		public static XmlNode AppendElement(XmlNode parent, string name, string value) {
+			XmlNode child = parent.AppendChild(parent.OwnerDocument.CreateElement(name));
+			child.InnerText = value;
+			return child;
+		}
+
+		/// <summary>The text of node's child element of that name, or null when there is none.</summary>
+		public static string ReadValue(XmlNode node, string name) {
+			XmlNode child = node.SelectSingleNode(name);
+			return child == null ? null : child.InnerText;
+		}
+
+		/// <summary>The child's text, or False when it is missing or empty.</summary>
+		public static string ReadBooleanValue(XmlNode node, string name) {
+			string value = ReadValue(node, name);
+			return value == null || value.Length == 0 ? Boolean.FalseString : value;
+		}
+
+		/// <summary>The child's text, or 0 when it is missing or empty.</summary>
+		public static string ReadIntegerValue(XmlNode node, string name) {
+			string value = ReadValue(node, name);
+			return value == null || value.Length == 0 ? "0" : value;
+		}
+
+		/// <summary>The node's attribute of that name, or else the text of its child element of that name.</summary>
+		public static string GetAttributeOrChildTagValue(XmlNode node, string name) {
+			XmlAttribute attribute = node.Attributes == null ? null : node.Attributes[name];
+			return attribute != null ? attribute.Value : ReadValue(node, name);
+		}
+
+		/// <summary>Text pasted from embedded SQL without its leading EXEC SQL; null stays null.</summary>
+		public static string RemoveEXECSQL(string text) {
+			return text == null ? null : execSql.Replace(text, "");
+		}
+
+		/// <summary>The text without the delimiter at its start and end, when it has both.</summary>
+		public static string StripDelimiters(string text, char delimiter) {
+			if (text == null || text.Length < 2 || text[0] != delimiter || text[text.Length - 1] != delimiter) {
+				return text;
+			}
+			return text.Substring(1, text.Length - 2);
+		}
+
+		/// <summary>The text that the node at xpath under node holds, or null when there is none.</summary>
+		public static string getAttributeText(XmlNode node, string xpath) {
+			XmlNode found = node == null ? null : node.SelectSingleNode(xpath);
+			return found == null ? null : found.InnerText;
+		}
+
+		/// <summary>A name without the blanks around it; null gives "".</summary>
+		public static string TrimName(string name) {
+			return name == null ? "" : name.Trim();
+		}
+
+		/// <summary>The text without any of the character c.</summary>
+		public static string StripChar(string text, char c) {
+			return text == null ? null : text.Replace(c.ToString(), "");
+		}
+
+		/// <summary>Null when each file named exists (blank names are skipped); otherwise says which one does not.</summary>
+		public static string FilePathsValidation(string[] paths) {
+			foreach (string path in paths) {
+				if (path != null && path.Trim().Length != 0 && !File.Exists(path.Trim())) {
+					return IBM.Data.Tools.Utilities.Common.CNLS.loadString("ERR_FILE_NOT_FOUND", new string[] {path.Trim()});
+				}
+			}
+			return null;
+		}
+
+		public static void MessageBox(string message) {
+			System.Windows.Forms.MessageBox.Show(message);
+		}
+
+		public static void WriteToFile(string path, string text) {
+			File.WriteAllText(path, text);
 		}
 
 		public static bool IsOfType(Type type, Type ofType) {
