@@ -15,6 +15,9 @@ namespace IBM.Data.Tools.IBMObjects {
 		string GetMode();
 		void SetMode(string mode);
 
+		/// <summary>Sets the mode (IN, OUT or INOUT) as a CLR parameter's passing gives it.</summary>
+		void SetInOutType(string mode);
+
 		string GetComment();
 		void SetComment(string comment);
 

@@ -80,6 +80,10 @@ namespace IBM.Data.Tools.IBMObjects {
 			this.mode = mode;
 		}
 
+		void IParameterInfo.SetInOutType(string mode) {
+			this.mode = mode;
+		}
+
 		string IParameterInfo.GetComment() {
 			return comment;
 		}

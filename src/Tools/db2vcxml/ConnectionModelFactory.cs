@@ -70,11 +70,15 @@ namespace IBM.Data.Tools.db2vcxml {
 			return ConnectionModelFactory.GetPlatformName(databaseType);
 		}
 
-		/// <summary>The server's version as the connection reports it; "08.02..." is DB2 V8.2.</summary>
+		/// <summary>The server's version as the connection reports it; "08.02..." is DB2 V8.2, "09..." and later V9.</summary>
 		public DbPlatformVersion GetDatabasePlatformVersion() {
 			using (DB2Connection db = GetConnection()) {
 				db.Open();
-				return db.ServerVersion.StartsWith("08.02") ? DbPlatformVersion.DB2_V82 : DbPlatformVersion.Unknown;
+				int major;
+				if (db.ServerVersion.StartsWith("08.02")) {
+					return DbPlatformVersion.DB2_V82;
+				}
+				return int.TryParse(db.ServerVersion.Split('.')[0], out major) && major >= 9 ? DbPlatformVersion.V9 : DbPlatformVersion.Unknown;
 			}
 		}
 

@@ -623,7 +623,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
       for (int J = 0; J < SLParamTypes.Count;J ++)
       {
         DataType dtproc = (DataType)(SLParamTypes.GetByIndex(J));
-        DataTypeWidget.ParamSQLTypeComboBox.Items.Add(dtproc.GetName());
+        DataTypeWidget.ParamSQLTypeComboBox.Items.Add(dtproc.Name);
       }
       // UDTs are set after the built-in names are loaded so the attribute refresh sees both.
       DataTypeWidget.IBMDB2DataTypeObject.UDTList = DataTypeList.GetUdtList();
@@ -639,7 +639,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
       if (chgInternal)
         return;
       DataTypeEventArgs chg = (DataTypeEventArgs)e;
-      DataTypeChangeData changeData = (DataTypeChangeData)chg.GetChangeData();
+      DataTypeChangeData changeData = (DataTypeChangeData)chg.GetItem();
       DataType dataType = changeData.DataType;
       ClassMemberSource spparam = (ClassMemberSource)Object;
       // The model is updated before subscribers are told, so both events see the new type.
@@ -663,9 +663,9 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
       // Every field below is filled from the model, so change handlers must not push these values
       // back into it or notify subscribers.
       chgInternal = true;
-      DataTypeWidget.IBMDB2DataTypeDBTypeObject = spOverload.GetDbDataType();
+      DataTypeWidget.IBMDB2DataTypeDBTypeObject = spOverload.GetParamType();
       Db2NameTextBox.Text = spOverload.GetDb2ParamName();
-      Db2ModeTextBox.Text = spOverload.GetDb2ParamMode();
+      Db2ModeTextBox.Text = spOverload.GetParamModifier();
       ClrNameTextBox.Text = spOverload.GetClrParameter().Name;
       ClrModeTextBox.Text = spOverload.GetClrParamMode();
       ClrTypeTextBox.Text = spOverload.GetClrTypeName();
@@ -729,7 +729,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
         DataType spParam = (DataType)spOvload.GetDataTypes()[typeName];
         // A copy is returned so edits made in the widget do not change the shared entry in the
         // type list. An unknown name gives null.
-        return spParam.Copy();
+        return spParam.Clone();
       }
       return null;
     }

@@ -9,7 +9,6 @@ using IBM.Data.Tools.db2vcxml;
 using IBM.Data.Tools.db2vwiz.clrsp.nongui;
 using IBM.Data.Tools.db2vcmui.nongui;
 using IBM.Data.Tools.db2vcmui.nongui.utilities;
-using IBM.Data.Tools.db2vcnui.gui;
 using IBM.Data.Tools.GUI.Designers;
 using IBM.Data.Tools.GUI.Designers.SP;
 
@@ -777,10 +776,9 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
             CodeMemberInfo codeMember = (CodeMemberInfo) ((CodeModelNode) Model).Object;
             
             // set up the name lengths for the platform
-            if (Model.OSPlatformID.Equals(DB2SchemaConnComboBox.OSPlatformID.Win.ToString()) ||
-                Model.OSPlatformID.Equals(DB2SchemaConnComboBox.OSPlatformID.Unix.ToString()))
+            if (Model.OSPlatformID.Equals("LUW"))
             {
-                // Win and Unix use separate procedure and specific name limits. All other
+                // LUW (Win and Unix) uses separate procedure and specific name limits. All other
                 // platforms share one limit.
                 procNameTextBox.MaxLength     = SpDefaults.MaxProcNameLength;
                 specificNameTextBox.MaxLength = SpDefaults.MaxSpecificNameLength;
@@ -809,8 +807,8 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
             specificNameTextBox.Text = Model.SpecificName;
             // The module box shows the full path of the project item that owns the file containing
             // the CLR class.
-            moduleNameTextBox.Text   = (string) codeMember.GetClassInfo().GetFileInfo().GetFileCodeModel().Parent.Properties.Item ("FullPath").Value;
-            classNameTextBox.Text    = codeMember.GetClassInfo().GetTypeName();
+            moduleNameTextBox.Text   = (string) codeMember.GetContainingType().GetModule().GetFileCodeModel().Parent.Properties.Item ("FullPath").Value;
+            classNameTextBox.Text    = codeMember.GetContainingType().GetFullName();
 
             // The combo box is matched by label text. A usage value outside these four leaves the
             // current selection unchanged.
@@ -977,7 +975,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
 
             // Semicolons are stripped off after the fallback, so a CLR name is cleaned too. The
             // final text is stored explicitly even if a filter changed it.
-            specificNameTextBox.Text = NameUtilities.StripOffSemicolons(specificNameTextBox.Text);
+            specificNameTextBox.Text = NameUtilities.StripChar(specificNameTextBox.Text, ';');
             Model.SpecificName = specificNameTextBox.Text;
             Ads();
         }
@@ -1001,7 +999,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
 
             // This is the last word on the procedure name. The stripped text is stored in the
             // model regardless of what the TextChanged filter did.
-            procNameTextBox.Text = NameUtilities.StripOffSemicolons(procNameTextBox.Text);
+            procNameTextBox.Text = NameUtilities.StripChar(procNameTextBox.Text, ';');
             Model.SPName = procNameTextBox.Text;
             Ads();
         }

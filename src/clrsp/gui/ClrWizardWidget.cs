@@ -215,7 +215,6 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
 			this.wizard1.TabIndex = 0;
 			this.wizard1.AfterPageSelect += new System.EventHandler(this.wizard1_AfterPageSelect);
 			this.wizard1.BackButtonClick += new ActiproSoftware.Wizard.WizardPageCancelEventHandler(this.wizard1_BackButtonClick);
-			this.wizard1.HelpButtonClick += new System.EventHandler(this.HelpButtonClicked);
 			// 
 			// WelcomePage
 			// 
@@ -844,21 +843,21 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
 		}
 
 		#region widget overrides
-		protected override void AppendSpecificsNode(string name)
+		protected override void CreateXmlNodes(string name)
 		{
 			base.CreateAndAppendNode("DB2_CLR_SPECIFICS", null);
 		}
 
 		protected override void InitializeWidget(IBMVSWidgetManager manager, string xpath)
 		{
-			AccessibilityHelper.SetHelpKeyword(this, "vs.ibmdb.clrsp");
-			AccessibilityHelper.SetHelpKeyword(WelcomePage, "vs.ibmdb.clrsp");
-			AccessibilityHelper.SetHelpKeyword(ProjectSelectionPage, "vs.ibmdb.clrsp");
-			AccessibilityHelper.SetHelpKeyword(DB2ProjectSelectionPage, "vs.ibmdb.clrsp");
-			AccessibilityHelper.SetHelpKeyword(MethodPage, "vs.ibmdb.clrsp");
-			AccessibilityHelper.SetHelpKeyword(SPIdPage, "vs.ibmdb.clrsp");
-			AccessibilityHelper.SetHelpKeyword(ScriptOptionsPage, "vs.ibmdb.clrsp");
-			AccessibilityHelper.SetHelpKeyword(SumPage, "vs.ibmdb.clrsp");
+			AccessibilityHelper.LoadHelpForControl(this, "vs.ibmdb.clrsp");
+			AccessibilityHelper.LoadHelpForControl(WelcomePage, "vs.ibmdb.clrsp");
+			AccessibilityHelper.LoadHelpForControl(ProjectSelectionPage, "vs.ibmdb.clrsp");
+			AccessibilityHelper.LoadHelpForControl(DB2ProjectSelectionPage, "vs.ibmdb.clrsp");
+			AccessibilityHelper.LoadHelpForControl(MethodPage, "vs.ibmdb.clrsp");
+			AccessibilityHelper.LoadHelpForControl(SPIdPage, "vs.ibmdb.clrsp");
+			AccessibilityHelper.LoadHelpForControl(ScriptOptionsPage, "vs.ibmdb.clrsp");
+			AccessibilityHelper.LoadHelpForControl(SumPage, "vs.ibmdb.clrsp");
 			clrspIdentificationControl1.ConnectionXML = base.DataConnectionXML;
 			ibmvsdB2SelectProjWidget1.executeScriptCheckBox.Enabled = false;
 			ibmvsdB2SelectProjWidget1.executeScriptCheckBox.Checked = false;
@@ -1047,7 +1046,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
 			specifics.InnerXml = projectXml;
 		}
 
-		public override void FromXML3()
+		public override void FromXML()
 		{
 			if(!IsNoProjectMode)
 			{
@@ -1062,14 +1061,14 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
 			clrspIdentificationControl1.ConnectionXML = base.DataConnectionXML;
 			theClrsp.ConnectionXML = base.DataConnectionXML;
 			XmlNode specifics = base.GetXmlNodeRelative("DB2_CLR_SPECIFICS");
-			ScriptFileExtension = NameUtilities.GetNodeValue(specifics, "SCRIPT_FILE_EXTENSION");
+			ScriptFileExtension = NameUtilities.ReadValue(specifics, "SCRIPT_FILE_EXTENSION");
 			// An empty or missing extension in the saved model falls back to "db2p", matching
 			// InitializeWidget.
 			if(ScriptFileExtension == null || ScriptFileExtension.Trim().Length == 0)
 				ScriptFileExtension = "db2p";
-			SolutionName = NameUtilities.GetNodeValue(specifics, "VS_SOLUTION_NAME");
+			SolutionName = NameUtilities.ReadValue(specifics, "VS_SOLUTION_NAME");
 			theClrsp.CurrentSolutionName = SolutionName;
-			ProjectName = NameUtilities.GetNodeValue(specifics, "VS_PROJECT_NAME");
+			ProjectName = NameUtilities.ReadValue(specifics, "VS_PROJECT_NAME");
 			if(!selectSavedProject())
 				return;
 			this.populateListView(true);
@@ -1087,7 +1086,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
 			return true;
 		}
 
-		public override void PopulateSummary(IBMVSWidgetCore widget)
+		public override void UpdateSummary(IBMVSWidgetCore widget)
 		{
 			CLRSumListView.BeginUpdate();
 			CLRSumListView.Items.Clear();
@@ -1111,7 +1110,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
 			CLRSumListView.EndUpdate();
 		}
 
-		protected override string GetScriptTitles(out string title, out string scriptTitle)
+		protected override string GetGeneratedCode(out string title, out string scriptTitle)
 		{
 			title = IBM.Data.Tools.Utilities.Common.CNLS.loadString("CLR_DB2_GEBERATED_SCRIPT");
 			scriptTitle = IBM.Data.Tools.Utilities.Common.CNLS.loadString("CLR_SCRIPT");
@@ -1146,9 +1145,9 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
 			XmlNodeList procList = procs.SelectNodes("CLR_PROC");
 			foreach(XmlNode procNode in procList)
 			{
-				string clrName = NameUtilities.GetNodeValue(procNode, "CLR_NAME");
-				string clrModule = NameUtilities.GetNodeValue(procNode, "CLR_MODULE");
-				string clrClassName = NameUtilities.GetNodeValue(procNode, "CLR_CLASS_NAME");
+				string clrName = NameUtilities.ReadValue(procNode, "CLR_NAME");
+				string clrModule = NameUtilities.ReadValue(procNode, "CLR_MODULE");
+				string clrClassName = NameUtilities.ReadValue(procNode, "CLR_CLASS_NAME");
 				// Saved procedures are matched by module, class and method name together, so
 				// overloads in different classes or files are kept apart.
 				if(procedure.IsSameProcedure(clrModule, clrClassName, clrName))
@@ -1213,16 +1212,14 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
 				node = (ProjectNode)ProjectsHashTable[i];
 				project = (EnvDTE.Project)node.Object;
 				// A null file name matches the first CLR project, so callers with no saved project
-				// still get a current project. When nothing matches, the method returns the last
-				// CLR project it inspected (or null), and the caller cannot tell this from a
-				// match.
+				// still get a current project. When nothing matches, the method returns null.
 				if(projectFileName == null || project.FileName.Trim().ToLower().Equals(projectFileName.ToLower().Trim()))
 				{
 					theClrsp.CurrentProject = node;
 					return project;
 				}
 			}
-			return project;
+			return null;
 		}
 		#endregion
 
@@ -1412,8 +1409,8 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
 			int selectedMethod = this.MethodckListBox.SelectedIndices[0];
 			ClrProcedure bt = (ClrProcedure)Sprocs[selectedMethod];
 			CodeMemberInfo mn = (CodeMemberInfo)bt.Object;
-			CodeTypeInfo typeInfo = mn.GetTypeInfo();
-			CodeModelAnalyzer analyzer = typeInfo.GetAnalyzer();
+			CodeTypeInfo typeInfo = mn.GetContainingType();
+			CodeModelAnalyzer analyzer = typeInfo.GetModule();
 			EnvDTE.FileCodeModel fileCodeModel = analyzer.GetFileCodeModel();
 			EnvDTE.ProjectItem projectItem = fileCodeModel.Parent;
 			string fullPath = (string)projectItem.Properties.Item("FullPath").Value;
@@ -1706,18 +1703,18 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
 				u.ImagePanel = this.Panel6;
 				int tempselNDX = this.SPIDTree.Nodes.Add(u);
 
-				CodeMethodInfo methodInfo = member.GetMethodInfo();
+				CodeMethodInfo methodInfo = member.GetSPMethodSignature();
 				for(int k = 0; k < methodInfo.GetParameters().Count; k++)
 				{
 					ClassMemberSource parm = (ClassMemberSource)methodInfo.GetParameters().GetByIndex(k);
-					ParameterNode q = new ParameterNode(parm, parm.GetParameter().Name, this.clrdbTypeWidget1, this.clrspIdentificationControl1);
+					ParameterNode q = new ParameterNode(parm, parm.GetClrParameter().Name, this.clrdbTypeWidget1, this.clrspIdentificationControl1);
 					q.ImagePanel = Panel6;
 					if(q.NodeFont == null)
 						q.NodeFont = new Font(SPIDTree.Font, FontStyle.Regular);
 					this.SPIDTree.Nodes[tempselNDX].Nodes.Add(q);
 					// Parameters already mapped show their completed state straight away instead
 					// of waiting for the user to visit them.
-					bool mapped = parm.IsMapped();
+					bool mapped = parm.UIObjCustomized();
 					if(mapped)
 						q.SetPageState(mapped, false);
 				}

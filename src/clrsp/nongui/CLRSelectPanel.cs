@@ -13,21 +13,21 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
     {
       // A method qualifies only if it is static, returns void and is public; the parameter checks
       // run after these.
-      if(!m.a().IsShared)
+      if(!m.GetMethodInfo().IsShared)
       {
         return(false);
       }
-      if(m.a().Type.TypeKind != vsCMTypeRef.vsCMTypeRefVoid)
+      if(m.GetMethodInfo().Type.TypeKind != vsCMTypeRef.vsCMTypeRefVoid)
       {
         return(false);
       }
-      if(m.a().Access != vsCMAccess.vsCMAccessPublic)
+      if(m.GetMethodInfo().Access != vsCMAccess.vsCMAccessPublic)
       {
         return(false);
       }
 
-      CodeMethodInfo method = m.a();
-      System.Collections.SortedList arglist = method.b();
+      CodeMethodInfo method = m.GetMethodInfo();
+      System.Collections.SortedList arglist = method.GetParameters();
 
       // A method with fewer than four parameters cannot carry the four trailing strings and is
       // rejected.
@@ -48,11 +48,11 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
         ++position;
         // Position counts from 1 over the last four parameters, so only the first and fourth of
         // them must be passed by ref.
-        if((position == 1 || position == 4) && !arg.k().Equals("ref"))
+        if((position == 1 || position == 4) && !arg.GetClrParamMode().Equals("ref"))
         {
           return(false);
         }
-        if(!arg.j().Equals("System.String") && !arg.j().Equals("string"))
+        if(!arg.GetClrTypeName().Equals("System.String") && !arg.GetClrTypeName().Equals("string"))
         {
           return(false);
         }
@@ -62,13 +62,13 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
       for(int i = 1; i < numValueParams; i += 2)
       {
         ClassMemberSource indicator = (ClassMemberSource)arglist.GetByIndex(i);
-        if(!indicator.j().Equals("System.Int16") && !indicator.j().ToLower().Equals("int16"))
+        if(!indicator.GetClrTypeName().Equals("System.Int16") && !indicator.GetClrTypeName().ToLower().Equals("int16"))
         {
           return(false);
         }
 
         ClassMemberSource arg = (ClassMemberSource)arglist.GetByIndex(i - 1);
-        if(!DataType.a(arg.j()))
+        if(!DataType.IsSupportedClrType(arg.GetClrTypeName()))
         {
           return(false);
         }
@@ -315,7 +315,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
     {
       get
       {
-        return(FileCodeModelAnalyzer.GetParent().Parent.ContainingProject.FullName);
+        return(FileCodeModelAnalyzer.GetFileCodeModel().Parent.ContainingProject.FullName);
       }
     }
 
@@ -329,7 +329,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
       // Empty our list of children we will now construct a new list
       Children.Clear();
 
-      Project containingProject = FileCodeModelAnalyzer.GetParent().Parent.ContainingProject;
+      Project containingProject = FileCodeModelAnalyzer.GetFileCodeModel().Parent.ContainingProject;
 
       // walk the projects looking for .cs files
       foreach(ProjectItem pi2 in containingProject.ProjectItems)
@@ -340,7 +340,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
         Enum            eet;
         NamespaceNode    CLRSelectedFileRowT;
 
-        fcm = ProjectFileUtilities.b(pi, out eet);
+        fcm = ProjectFileUtilities.GetFileCodeModel(pi, out eet);
 
         if(fcm != null) // if this project item has a file code model
         {
@@ -402,11 +402,11 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
 
       EnvDTE.ProjectItem pi;
 
-      pi = this.FileCodeModelAnalyzer.GetParent().Parent;
+      pi = this.FileCodeModelAnalyzer.GetFileCodeModel().Parent;
       CodeModelAnalyzer    fca;
       // Types are read from the project item's own file code model, not from the one passed to the
       // constructor.
-      fca = CodeModelAnalyzer.a(pi.FileCodeModel);
+      fca = new CodeModelAnalyzer(pi.FileCodeModel);
 
       SortedList scl;
       scl = fca.GetCodeClasses();
@@ -455,7 +455,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
       {
         // The Id joins the project Id and the item name, so items with the same name in one
         // project collide.
-        return(this.Parent.Id + "." + FileCodeModelAnalyzer.GetParent().Parent.Name);
+        return(this.Parent.Id + "." + FileCodeModelAnalyzer.GetFileCodeModel().Parent.Name);
       }
     }
   }
@@ -519,7 +519,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
     {
       get
       {
-        return(((CodeTypeInfo)(this.Object)).c()); // return only object ID
+        return(((CodeTypeInfo)(this.Object)).GetFullName()); // return only object ID
       }
     }
   }

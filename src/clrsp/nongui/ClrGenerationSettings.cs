@@ -342,9 +342,6 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
                             return pScriptGenerator.GetScriptText();
                         }
 
-                        // The current procedure is reset before the grant is written and before
-                        // the next procedure is generated.
-                        pScriptGenerator.ResetCurrentProcedure();
                         // Grant statements are only written for OS/390 procedures or the V9
                         // platform version, and then only if the option is on.
                         if (pClrProc.IsOs390 || pClrProc.DBPlatVersion.Equals(DbPlatformVersion.V9))
@@ -352,6 +349,9 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
                             if (GenerateGrantPermissionStmnt)
                                 pScriptGenerator.WriteGrantPermStatements(true);
                         }
+                        // The current procedure is reset after its grant, before the next
+                        // procedure is generated.
+                        pScriptGenerator.ResetCurrentProcedure();
 
                         // The script text is appended after each procedure and again after the
                         // trailer below; if no procedure is selected, only the trailer text is

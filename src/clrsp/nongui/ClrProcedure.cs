@@ -67,6 +67,8 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
             SPName = memberInfo.GetName();
             SpecificName = memberInfo.GetName();
             SchemaName = null;
+            // Only a method DB2 can call as a procedure is listed.
+            IsClr = IsClrSupported(memberInfo);
         }
 
 
@@ -90,7 +92,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
         public  string DefaultSchemaName
         {
             get {return defaultSchemaName;}
-            set { defaultSchemaName = NameUtilities.Guard (value);}
+            set { defaultSchemaName = NameUtilities.formatName (value);}
         }
 
         public decimal NumDynamicResultSets
@@ -135,8 +137,8 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
 					ClassMemberSource aParm = 
 						(ClassMemberSource) ms.GetParameters()[i];
 					// generate a bit of db2 code for each parm that we put in the SP
-					tmpParmDecl = tmpParmDecl + aParm.GetParamName() + " "
-						+ aParm.GetParamType().GetDB2Decl(false,false) + " " + aParm.GetParamModifier() + ", ";
+					tmpParmDecl = tmpParmDecl + aParm.GetDb2ParamName() + " "
+						+ aParm.GetParamType().ToDB2String(false,false) + " " + aParm.GetParamModifier() + ", ";
 				}
 				// Drops the trailing ", " after the last parameter. For example, "A INTEGER IN, B
 				// INTEGER OUT, " becomes "A INTEGER IN, B INTEGER OUT". With no parameters the
@@ -165,9 +167,11 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
         {
             this.m_dbver = dbVersion;
 
-            // A null, blank or "LUW" platform only sets IsPlatformUnknown. OSPlatformID then
-            // reports "LUW", because neither the OS390 nor the AS400 flag is set.
-            if ((dB2Platform == null) || (dB2Platform.Trim().Length == 0) || dB2Platform.Equals("LUW"))
+            // A null, blank or "LUW" platform, or Win or Unix as the schema combo box names them,
+            // only sets IsPlatformUnknown. OSPlatformID then reports "LUW", because neither the
+            // OS390 nor the AS400 flag is set.
+            if ((dB2Platform == null) || (dB2Platform.Trim().Length == 0) || dB2Platform.Equals("LUW")
+                || dB2Platform.Equals("Win") || dB2Platform.Equals("Unix"))
             {
                 IsPlatformUnknown = true;
             }
@@ -230,7 +234,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
                 if ( specific_name.Trim().Length != 0 )
 	            {
                     if (specific_name.Length > fixleng)
-                        specific_name = NameUtilities.Guard(specific_name.Substring( 0, fixleng));
+                        specific_name = NameUtilities.formatName(specific_name.Substring( 0, fixleng));
                 } 
             } // end-if
             
@@ -243,7 +247,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
                     return;
                 } // end-if
                 if (sp_name.Length > maxLength)
-                    sp_name = NameUtilities.Guard(sp_name.Substring(0, maxLength));
+                    sp_name = NameUtilities.formatName(sp_name.Substring(0, maxLength));
             } // end-if
         } // end ClipIdentifiers
         
@@ -377,7 +381,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
                         
                 }
                
-                m_SPName = NameUtilities.Guard(value);
+                m_SPName = NameUtilities.formatName(value);
             }
         }
         
@@ -390,7 +394,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
             }
             set
             {
-                m_Schema = NameUtilities.Guard(value);
+                m_Schema = NameUtilities.formatName(value);
             }
         }
         
@@ -402,7 +406,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
             }
             set
             {
-               m_SpecificName = NameUtilities.Guard(value);
+               m_SpecificName = NameUtilities.formatName(value);
             }
         }
 		
@@ -437,14 +441,14 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
             return this.Children;
         }
 
-        public override string ID
+        public override string Id
         {
             get
             {
                 CodeMemberInfo sp = (CodeMemberInfo)this.Object;
                 // The signature is appended rather than the name alone, so overloads of one method
                 // get distinct IDs.
-                return this.Parent.ID + "." + sp.GetSignature();
+                return this.Parent.Id + "." + sp.GetSignature();
             }
         }
         public string SQLUsageString
@@ -552,15 +556,15 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
 
             writer.WriteElementString ( ClrGenerationSettings.CLRElements.CLR_DB2_PROC_SIGNATURE.ToString(), DB2ClRDecl);
             
-            // Names are normalized on write and passed through StripTag on read, so the two steps
+            // Names are normalized on write and passed through restoreReplacedApostrophe on read, so the two steps
             // must stay paired.
-            writer.WriteElementString( ClrGenerationSettings.CLRElements.DB2_PROCNAME.ToString(), NameUtilities.Normalize(SPName));
-            writer.WriteElementString( ClrGenerationSettings.CLRElements.DB2_SPECIFICIC_NAME.ToString(), NameUtilities.Normalize(SpecificName));
+            writer.WriteElementString( ClrGenerationSettings.CLRElements.DB2_PROCNAME.ToString(), NameUtilities.replaceApostrophe(SPName));
+            writer.WriteElementString( ClrGenerationSettings.CLRElements.DB2_SPECIFICIC_NAME.ToString(), NameUtilities.replaceApostrophe(SpecificName));
             // The SQL usage is stored as its SQL text rather than the enum number. The
             // SQLUsageString setter parses it back.
             writer.WriteElementString( ClrGenerationSettings.CLRElements.SQL_USAGE.ToString(), SQLUsageString);
             writer.WriteElementString(ClrGenerationSettings.CLRElements.NUM_RESULT_SETS.ToString(), this.NumDynamicResultSets.ToString());
-            writer.WriteElementString( ClrGenerationSettings.CLRElements.DB2_SCHEMA_NAME.ToString(), NameUtilities.Normalize(SchemaName));
+            writer.WriteElementString( ClrGenerationSettings.CLRElements.DB2_SCHEMA_NAME.ToString(), NameUtilities.replaceApostrophe(SchemaName));
             writer.WriteElementString( ClrGenerationSettings.CLRElements.DB2_PROC_COMMENTS.ToString(), Comments);
             writer.WriteElementString(ClrGenerationSettings.CLRElements.DB2_OS_PLATFORM.ToString(), this.OSPlatformID);
             writer.WriteElementString(ClrGenerationSettings.CLRElements.DB2_DBVERSION.ToString(), m_dbver.ToString());
@@ -590,26 +594,26 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
             if (folderNode.SelectSingleNode("DATACONNECTION") != null)
                 ConnectionXML = NameUtilities.GetElementsOuterXml(folderNode);
 
-			SPName  = NameUtilities.StripTag(NameUtilities.GetElementValue(folderNode, ClrGenerationSettings.CLRElements.DB2_PROCNAME.ToString()));
+			SPName  = NameUtilities.restoreReplacedApostrophe(NameUtilities.ReadValue(folderNode, ClrGenerationSettings.CLRElements.DB2_PROCNAME.ToString()));
 
             // Optional elements are read only when present, so settings saved without them keep
             // the constructor defaults.
             if (folderNode.SelectSingleNode(ClrGenerationSettings.CLRElements.DB2_SPECIFICIC_NAME.ToString()) != null)
-                SpecificName = NameUtilities.StripTag(NameUtilities.GetElementValue(folderNode, ClrGenerationSettings.CLRElements.DB2_SPECIFICIC_NAME.ToString()));
+                SpecificName = NameUtilities.restoreReplacedApostrophe(NameUtilities.ReadValue(folderNode, ClrGenerationSettings.CLRElements.DB2_SPECIFICIC_NAME.ToString()));
 
             if (folderNode.SelectSingleNode (ClrGenerationSettings.CLRElements.SQL_USAGE.ToString()) != null)
-                SQLUsageString = NameUtilities.GetElementValue(folderNode, ClrGenerationSettings.CLRElements.SQL_USAGE.ToString());
+                SQLUsageString = NameUtilities.ReadValue(folderNode, ClrGenerationSettings.CLRElements.SQL_USAGE.ToString());
 
             // Decimal.Parse uses the current culture and throws on text it cannot read. The stored
             // value is written with decimal ToString, also in the current culture.
             if (folderNode.SelectSingleNode(ClrGenerationSettings.CLRElements.NUM_RESULT_SETS.ToString()) != null)
-                NumDynamicResultSets = Decimal.Parse(NameUtilities.GetRawElementValue(folderNode, ClrGenerationSettings.CLRElements.NUM_RESULT_SETS.ToString())); 
+                NumDynamicResultSets = Decimal.Parse(NameUtilities.ReadValue(folderNode, ClrGenerationSettings.CLRElements.NUM_RESULT_SETS.ToString())); 
 
             if (folderNode.SelectSingleNode(ClrGenerationSettings.CLRElements.DB2_SCHEMA_NAME.ToString()) != null)
-                SchemaName = NameUtilities.StripTag(NameUtilities.GetElementValue(folderNode, ClrGenerationSettings.CLRElements.DB2_SCHEMA_NAME.ToString()));
+                SchemaName = NameUtilities.restoreReplacedApostrophe(NameUtilities.ReadValue(folderNode, ClrGenerationSettings.CLRElements.DB2_SCHEMA_NAME.ToString()));
 
-            this.Comments = NameUtilities.GetElementValue(folderNode, ClrGenerationSettings.CLRElements.DB2_PROC_COMMENTS.ToString());
-            string guid = NameUtilities.GetElementValue(folderNode, ClrGenerationSettings.CLRElements.CLR_PROC_GUID.ToString());
+            this.Comments = NameUtilities.ReadValue(folderNode, ClrGenerationSettings.CLRElements.DB2_PROC_COMMENTS.ToString());
+            string guid = NameUtilities.ReadValue(folderNode, ClrGenerationSettings.CLRElements.CLR_PROC_GUID.ToString());
 
             // The GUID is replaced only when one was stored. Otherwise the one generated in the
             // constructor stays.

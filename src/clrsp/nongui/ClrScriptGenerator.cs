@@ -42,14 +42,14 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
 
             //Get the Parameter list
             SortedList pParameterList = new SortedList();
-            for (int i = 0; i < pProcMetaData.GetSignature().GetParameters().Count; i++)
+            for (int i = 0; i < pProcMetaData.GetSPMethodSignature().GetParameters().Count; i++)
             {
-                ClassMemberSource pProcParam = (ClassMemberSource)pProcMetaData.GetSignature().GetParameters()[i];
+                ClassMemberSource pProcParam = (ClassMemberSource)pProcMetaData.GetSPMethodSignature().GetParameters()[i];
                 // ParameterFactory must have a handler attached before this call, as BuildScript
                 // does; with none attached the invoke throws.
-                RoutineParameter pDB2ProcParam = base.ParameterFactory.Invoke(pProcParam.GetParamName(), null);
+                RoutineParameter pDB2ProcParam = base.ParameterFactory.Invoke(pProcParam.GetDb2ParamName(), null);
                 ((DataTypeChangeData)pDB2ProcParam).DataType = pProcParam.GetParamType();
-                ((IParameterInfo)pDB2ProcParam).SetInOutType(pProcParam.GetInOutType());
+                ((IParameterInfo)pDB2ProcParam).SetInOutType(pProcParam.GetParamModifier());
                 // SortedList.Add throws on a duplicate key, so two parameters sharing a key stop
                 // generation; the list is ordered by key, not by signature position.
                 pParameterList.Add(pProcParam.GetKey(), pDB2ProcParam);
@@ -68,7 +68,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
             // The region start and end lines must carry the same display name, so both read
             // CurrentSPName, which GenerateScript sets via AddStoreProcedure.
             AddStatement("-- <ScriptOptions regionStart=\"CLR Procedure " +
-                        NameUtilities.GetDisplayName(base.CurrentSPName) +
+                        NameUtilities.StripDelimiters(base.CurrentSPName) +
                         "\" type=\"clr\"/>");
         }
 
@@ -105,7 +105,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
         public virtual void WriteRegionEnd(string iProcedureGuid)
         {
             AddStatement("-- <ScriptOptions regionEnd=\"CLR Procedure " +
-               NameUtilities.GetDisplayName(base.CurrentSPName) +
+               NameUtilities.StripDelimiters(base.CurrentSPName) +
                "\" type=\"clr\" />");
         }
 
@@ -129,8 +129,8 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
             FileInfo f = new FileInfo(mCLRProcedureData.AssemblyFileName);
             pLanguageSpecificDefStatement += AddStatement("\t" + "EXTERNAL NAME '" 
                 + "[!DB2CLRAssembly " + f.Name + "]" 
-                + ":" + pClrNameInfo.GetClassName()
-                + "!" + mProcMetaData.GetMemberName() 
+                + ":" + pClrNameInfo.GetFullName()
+                + "!" + mProcMetaData.GetName() 
                 + "'");
             
             return pLanguageSpecificDefStatement;

@@ -23,6 +23,28 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 
 		public delegate void DB2SchemaChangedDelegate(object sender, string schemaName);
 
+		/// <summary>
+		/// The systems a DB2 server runs on, as far as the names a routine may have depend on them.
+		/// A server for Linux, UNIX and Windows counts as Win, the one of these that runs CLR routines.
+		/// </summary>
+		public enum OSPlatformID {
+			Win,
+			Unix,
+			OS390,
+			AS400
+		}
+
+		public delegate void DB2PlatformIDDelegate(object sender, OSPlatformID id, DbPlatformVersion platformVersion);
+
+		/// <summary>Raised when the schemas of a connection are listed: the system and the version of its server.</summary>
+		public event DB2PlatformIDDelegate OnOSPlatformChanged;
+		private ConnectionObject currentModelConn;
+
+		/// <summary>The connection the schemas were listed from, or null.</summary>
+		public ConnectionObject CurrentModelConn {
+			get { return currentModelConn; }
+		}
+
 		/// <summary>Raised when another schema is chosen or typed.</summary>
 		public event DB2SchemaChangedDelegate OnDB2SchemaChanged;
 		/// <summary>Raised when the box loses the focus, after any change of schema is told.</summary>
@@ -78,10 +100,14 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			}
 		}
 
-		/// <summary>Lists the schemas of the connection and selects the default one.</summary>
+		/// <summary>Lists the schemas of the connection and selects the default one; no connection lists none.</summary>
 		public void PopulateTheSchemaComboBox(string connXml) {
 			CurrentConnXML = connXml;
 			Items.Clear();
+			currentModelConn = null;
+			if (connXml == null) {
+				return;
+			}
 			ConnectionObject connection = ConnectionModelFactory.GetConnectionObject(connXml);
 			using (DB2Connection db = connection.GetConnection()) {
 				db.Open();
@@ -91,11 +117,15 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			}
 			m_AS400 = connection.DatabaseType.ToUpper() == "AS400";
 			m_OS390 = connection.DatabaseType.ToUpper() == "OS390";
+			currentModelConn = connection;
 			defaultSchemaName = connection.CurrentSchema;
 			if (defaultSchemaName == null && Items.Count > 0) {
 				defaultSchemaName = (string)Items[0];
 			}
 			DB2SchemaName = defaultSchemaName;
+			if (OnOSPlatformChanged != null) {
+				OnOSPlatformChanged(this, m_OS390 ? OSPlatformID.OS390 : m_AS400 ? OSPlatformID.AS400 : OSPlatformID.Win, connection.GetDatabasePlatformVersion());
+			}
 		}
 
 		/// <summary>The tables of the chosen schema, read through the IDE's connection.</summary>

@@ -16,7 +16,7 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 		/// <summary>Tells the owner that the length or scale of the type changed.</summary>
 		public delegate DataType NotifyOfDtypeAttrChangedDelegate(object sender, DataType dataType);
 
-		/// <summary>Raised after the user chose another type; IBMDB2DataTypeDBTypeObject holds it.</summary>
+		/// <summary>Raised after the user chose another type; IBMDB2DataTypeDBTypeObject holds it, and the event's item is IBMDB2DataTypeObject.</summary>
 		public event EventHandler OnSQLTypeChanged;
 		public event NotifyOfDtypeChangedDelegate OnDataTypeChange;
 		public event NotifyOfDtypeAttrChangedDelegate OnDataTypeAttributesChanged;
@@ -25,7 +25,7 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 		private ComboBox typeCombo;
 		private NumericUpDown lengthNumeric, scaleNumeric;
 		private DataType dataType;
-		private DataTypeChangeData changeData;
+		private DataTypeChangeData changeData = new DataTypeChangeData();
 		private bool showing;
 		private bool as400, os390;
 		private decimal decimalPrecisionMaximumValue = -1;
@@ -71,6 +71,11 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 		public decimal DecimalPrecisionMaximumValue {
 			get { return decimalPrecisionMaximumValue; }
 			set { decimalPrecisionMaximumValue = value; }
+		}
+
+		/// <summary>The list of the types to choose from; its owner may put other type names in it.</summary>
+		public ComboBox ParamSQLTypeComboBox {
+			get { return typeCombo; }
 		}
 
 		/// <summary>The name of the chosen type; a name that is no type shown here clears the choice.</summary>
@@ -146,7 +151,7 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 				changeData.DataType = dataType;
 			}
 			if (OnSQLTypeChanged != null) {
-				OnSQLTypeChanged(this, new DataTypeEventArgs(dataType, typeCombo.SelectedIndex));
+				OnSQLTypeChanged(this, new DataTypeEventArgs(changeData, typeCombo.SelectedIndex));
 			}
 		}
 

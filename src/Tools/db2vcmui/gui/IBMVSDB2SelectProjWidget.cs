@@ -12,6 +12,14 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 		private CheckBox addToProject;
 		private object db2Project;
 
+		// The choices a wizard may preset beside: running the script once it is in the project,
+		// no project or an existing one, and which. The page shows only whether the script is
+		// added (the check box above).
+		public CheckBox executeScriptCheckBox = new CheckBox();
+		public RadioButton noProjRadioBtn = new RadioButton();
+		public RadioButton existingProjRadioBtn = new RadioButton();
+		public ComboBox existingProjSelection = new ComboBox();
+
 		public IBMVSDB2SelectProjWidget() {
 			addToProject = new CheckBox();
 			addToProject.SetBounds(0, 16, 590, 22);

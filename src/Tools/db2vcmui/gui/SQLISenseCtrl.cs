@@ -16,6 +16,7 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			"INOUT", "AS", "ON", "JOIN", "GROUP", "BY", "ORDER", "HAVING", "UNION", "WITH", "GRANT", "COMMIT", "ROLLBACK",
 			"LANGUAGE", "SQL", "SPECIFIC", "DYNAMIC", "RESULT", "SETS", "CURSOR", "OPEN", "CLOSE", "FETCH"};
 		private bool makeItColorfull;
+		private bool fromCurrentPosition;
 		private string[] userDefinedKeyWords;
 		private string grayedOutCode;
 		private bool coloring;
@@ -23,6 +24,17 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 		public bool MakeITColorfull {
 			get { return makeItColorfull; }
 			set { makeItColorfull = value; Colorize(); }
+		}
+
+		/// <summary>Whether a change colors the text again only from the start of the caret's line.</summary>
+		public bool MakeItColorfulFromTheCurrentPosition {
+			get { return fromCurrentPosition; }
+			set { fromCurrentPosition = value; }
+		}
+
+		public void SetAccessibility(string name) {
+			AccessibleName = name;
+			AccessibleDescription = name;
 		}
 
 		/// <summary>Words colored as keywords besides the SQL ones, or null.</summary>
@@ -59,9 +71,10 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			}
 			coloring = true;
 			int start = SelectionStart, length = SelectionLength;
-			SelectAll();
+			int from = fromCurrentPosition ? GetFirstCharIndexOfCurrentLine() : 0;
+			Select(from, TextLength - from);
 			SelectionColor = ForeColor;
-			foreach (Match word in words.Matches(Text)) {
+			foreach (Match word in words.Matches(Text, from)) {
 				if (IsKeyWord(word.Value)) {
 					Select(word.Index, word.Length);
 					SelectionColor = Color.Blue;

@@ -32,6 +32,14 @@ namespace IBM.Data.Tools.db2vcmui.nongui {
 			SmallInt, Integer, BigInt, Decimal, Real, Double, Char, VarChar, Clob, DbClob, Blob, Date, Time, Timestamp
 		};
 
+		// The DB2 types a parameter of a CLR procedure may have, by the full name of its CLR type;
+		// the first is the one it has until another is chosen.
+		private static readonly string[,] clrTypes = {
+			{"System.Int16", "SMALLINT"}, {"System.Int32", "INTEGER"}, {"System.Int64", "BIGINT"}, {"System.Single", "REAL"},
+			{"System.Double", "DOUBLE"}, {"System.Decimal", "DECIMAL"}, {"System.String", "VARCHAR,CHAR,CLOB,DBCLOB,DATE,TIME,TIMESTAMP"},
+			{"System.Byte[]", "BLOB"}
+		};
+
 		private string name;
 		private int parameters;
 		private int length;
@@ -62,6 +70,21 @@ namespace IBM.Data.Tools.db2vcmui.nongui {
 				}
 			}
 			return new DataType(upper, NoParameters, 0, 0);
+		}
+
+		/// <summary>Whether DB2 passes values of the CLR type (its full name) to a CLR procedure.</summary>
+		public static bool IsSupportedClrType(string clrTypeName) {
+			return GetClrDataTypes(clrTypeName).Length != 0;
+		}
+
+		/// <summary>The DB2 types a CLR procedure's parameter of the CLR type may have, the one it starts with first; none for a type DB2 does not pass.</summary>
+		public static DataType[] GetClrDataTypes(string clrTypeName) {
+			for (int i = 0; i < clrTypes.GetLength(0); i++) {
+				if (clrTypes[i, 0] == clrTypeName) {
+					return Array.ConvertAll(clrTypes[i, 1].Split(','), FromTypeName);
+				}
+			}
+			return new DataType[0];
 		}
 
 		public string Name {

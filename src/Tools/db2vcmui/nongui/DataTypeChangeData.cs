@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 
 namespace IBM.Data.Tools.db2vcmui.nongui {
 	/// <summary>
@@ -7,10 +8,17 @@ namespace IBM.Data.Tools.db2vcmui.nongui {
 	/// </summary>
 	public class DataTypeChangeData {
 		private DataType dataType;
+		private SortedList udtList;
 
 		public DataType DataType {
 			get { return dataType; }
 			set { dataType = value; }
+		}
+
+		/// <summary>The user-defined types that may be chosen too, by name.</summary>
+		public SortedList UDTList {
+			get { return udtList; }
+			set { udtList = value; }
 		}
 	}
 }

@@ -18,6 +18,13 @@ namespace IBM.Data.Tools.GUI.Designers.SP {
 		public const int MAX_SPECIFIC_NAME_LENGTH = 18;
 		public const int ZosMaxNameLength = 18;
 		public const int MAX_PARAM_NAME = 18;
+		// Of a CLR procedure: its type, and the name limits of its editors; an AS/400 name is of 10
+		// characters at most.
+		public const string CLR_STORE_PROC_TYPE_CONST = "CLR";
+		public const int AS400_MAX_NAME_LENGTH = 10;
+		public const int MAX_PARAMNAME_LENGTH = AS400_MAX_NAME_LENGTH;
+		public const int MaxProcNameLength = MAX_PROCEDURE_NAME_LENGTH;
+		public const int MaxSpecificNameLength = MAX_SPECIFIC_NAME_LENGTH;
 
 		private string procedureName, specificName, specificNameDefault, schema, comment, errorType;
 		private string scriptHeader, scriptTrailer;

@@ -92,6 +92,7 @@ namespace IBM.Data.Tools.GUI.Designers.SP {
 			this.errorType = errorType;
 			this.numResultSets = numResultSets;
 			this.os390Settings = os390Settings;
+			this.languageClass = languageClass;
 			headerStmnt = comments;
 			paramCommentStmnt = null;
 			foreach (IParameterInfo parameter in InOrder(parameters)) {
@@ -135,7 +136,11 @@ namespace IBM.Data.Tools.GUI.Designers.SP {
 			if (numResultSets > 0) {
 				AddStatement("\tDYNAMIC RESULT SETS " + numResultSets);
 			}
-			AddStatement("\tLANGUAGE SQL");
+			// A CLR procedure's options clause (BuildClrOptionsClause) stands where an SQL procedure
+			// has LANGUAGE SQL.
+			if (BuildClrOptionsClause() == null) {
+				AddStatement("\tLANGUAGE SQL");
+			}
 			if (os390Settings != null) {
 				AddOption("EXTERNAL NAME ", os390Settings.GetExternalName());
 				AddOption("COLLID ", specificName);
@@ -203,6 +208,55 @@ namespace IBM.Data.Tools.GUI.Designers.SP {
 			body += AddFile(fragmentFiles[3], "\t");
 			body += AddStatement("END P1");
 			return body;
+		}
+
+		// What the script of a project's CLR procedures needs besides: the factory of its
+		// parameters, the language class (of a procedure whose code is outside DB2), the options
+		// clause in place of LANGUAGE SQL, and the start and end of the script.
+		public delegate RoutineParameter ParameterFactoryHandler(string name, string value);
+
+		/// <summary>Makes the parameters of a CLR procedure's script.</summary>
+		public ParameterFactoryHandler ParameterFactory;
+
+		private string languageClass;
+
+		/// <summary>The class holding the procedure's code, as AddStoreProcedure was given it; null when none.</summary>
+		public string LanguageClassHdrStmnt {
+			get { return languageClass; }
+		}
+
+		/// <summary>The indent level of the comment that names the language class.</summary>
+		public int LanguageClassIndent {
+			get { return 0; }
+		}
+
+		/// <summary>The comment that names the language class, at the indent level given.</summary>
+		public string GetLanguageHeaderTerminatorStmnt(string languageClassHeader, int indent) {
+			return GetParamComments(languageClassHeader, indent);
+		}
+
+		/// <summary>
+		/// Writes and returns the LANGUAGE clause and the options of a procedure whose code is
+		/// outside DB2 (a CLR procedure); null for an SQL procedure.
+		/// </summary>
+		public virtual string BuildClrOptionsClause() {
+			return null;
+		}
+
+		/// <summary>Writes the first statement of a project's script: the statement terminator it uses.</summary>
+		public void WriteCreationStatements() {
+			AddStatement("-- <ScriptOptions statementTerminator=\"" + Separator + "\"/>");
+		}
+
+		/// <summary>Forgets the procedure AddStoreProcedure gave, once its statements are written.</summary>
+		public void ResetCurrentProcedure() {
+			AddStoreProcedure(null, null, null, null, null, null, null, null, null, null, null, 0, null, false);
+		}
+
+		/// <summary>Ends the script of a project's CLR procedures: the procedure and the trailer file are forgotten.</summary>
+		public void EndDB2ClrProject() {
+			ResetCurrentProcedure();
+			trailerFileName = null;
 		}
 
 		/// <summary>The lines of text as SQL comments, indented by two blanks for each level of indent.</summary>

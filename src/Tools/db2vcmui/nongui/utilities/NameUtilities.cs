@@ -130,6 +130,16 @@ namespace IBM.Data.Tools.db2vcmui.nongui.utilities {
 			return child == null ? null : child.InnerText;
 		}
 
+		/// <summary>The outer XML of the node's first child element (as written first), or null when it has none.</summary>
+		public static string GetElementsOuterXml(XmlNode node) {
+			foreach (XmlNode child in node.ChildNodes) {
+				if (child is XmlElement) {
+					return child.OuterXml;
+				}
+			}
+			return null;
+		}
+
 		/// <summary>The child's text, or False when it is missing or empty.</summary>
 		public static string ReadBooleanValue(XmlNode node, string name) {
 			string value = ReadValue(node, name);
