@@ -34,7 +34,7 @@ namespace db2vwiz.Tests {
 		}
 
 		/// <summary>Runs show (ShowWizard or ShowWizardWithXml) and plays steps once the form is up.</summary>
-		public DialogResult Run(WizardHostForm host, Func<DialogResult> show, params Action[] steps) {
+		public DialogResult Run(Form host, Func<DialogResult> show, params Action[] steps) {
 			// Two timers: a step that brings up a message box waits in it, and its own timer's
 			// ticks wait with it.
 			Timer ticks = new Timer(), boxes = new Timer();
@@ -58,7 +58,9 @@ namespace db2vwiz.Tests {
 					steps[next++]();
 				} else if (++idle > 20) {
 					// The steps should have closed the wizard; end it so a failing test can't hang.
-					host.WizardWidget.OkToShutDown = true;
+					if (host is WizardHostForm) {
+						((WizardHostForm)host).WizardWidget.OkToShutDown = true;
+					}
 					host.DialogResult = DialogResult.Abort;
 				}
 			};

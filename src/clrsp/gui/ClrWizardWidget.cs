@@ -376,7 +376,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
 				| System.Windows.Forms.AnchorStyles.Right) 
 				| System.Windows.Forms.AnchorStyles.Left);
 			this.ProjectSelectionComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.ProjectSelectionComboBox.ItemHeight = 13;
+			this.ProjectSelectionComboBox.ItemHeight = 15;
 			this.ProjectSelectionComboBox.Location = new System.Drawing.Point(0, 88);
 			this.ProjectSelectionComboBox.Name = "ProjectSelectionComboBox";
 			this.ProjectSelectionComboBox.Size = new System.Drawing.Size(712, 20);
@@ -890,9 +890,10 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
 				ScriptFileExtension = "db2p";
 			if(SolutionName == null)
 				SolutionName = theClrsp.CurrentSolutionName;
-			// This runs after PopulateProjects, so a saved project can override the default CLR
-			// project selection.
-			selectSavedProject();
+			// This runs after PopulateProjects, so a saved project the host names can override the
+			// default CLR project selection.
+			if(ProjectName != null)
+				selectSavedProject();
 		}
 
 		protected override void UpdatePageVisibility()
