@@ -34,9 +34,9 @@ namespace db2vwiz.Tests {
 			return (Wizard)WizardRunner.Find(form, "wizard1");
 		}
 
-		static string Region(string name, string parameters, string method) {
+		static string Region(string schema, string name, string parameters, string method) {
 			return "-- <ScriptOptions regionStart=\"CLR Procedure " + name + "\" type=\"clr\"/>\r\n-- Create the procedure\r\n"
-				+ "CREATE PROCEDURE APP." + name + " (" + parameters + ")\r\n\tSPECIFIC " + method.ToUpper() + "\r\n\tLANGUAGE CLR\r\n\tPARAMETER STYLE GENERAL\r\n"
+				+ "CREATE PROCEDURE " + schema + "." + name + " (" + parameters + ")\r\n\tSPECIFIC " + method.ToUpper() + "\r\n\tLANGUAGE CLR\r\n\tPARAMETER STYLE GENERAL\r\n"
 				+ "\tNO DBINFO\r\n\tFENCED\r\n\tMODIFIES SQL DATA\r\n\tDYNAMIC RESULT SETS 0\r\n\tPROGRAM TYPE SUB\r\n"
 				+ "\tEXTERNAL NAME '[!DB2CLRAssembly Procs.dll]:Calc.Ops!" + method + "'\r\n@\r\n"
 				+ "-- <ScriptOptions regionEnd=\"CLR Procedure " + name + "\" type=\"clr\" />\r\n";
@@ -61,10 +61,16 @@ namespace db2vwiz.Tests {
 				},
 				delegate {
 					TreeView tree = (TreeView)WizardRunner.Find(form, "SPIDTree");
+					DB2SchemaConnComboBox schema = (DB2SchemaConnComboBox)WizardRunner.Find(form, "SPIDSchemaConnComboBox1");
 					tree.SelectedNode = tree.Nodes[1].Nodes[1];
 					WizardRunner.Find(form, "DB2NameTextField").Text = "SQ";
 					tree.SelectedNode = tree.Nodes[1];
 					WizardRunner.Find(form, "SpIDProcNameTextField").Text = "SQUARE_IT";
+					schema.DB2SchemaName = "HIST";
+					// Each procedure keeps its schema as the user goes from one to the other.
+					tree.SelectedNode = tree.Nodes[0];
+					schema.DB2SchemaName = "HIST";
+					tree.SelectedNode = tree.Nodes[1];
 					WizardOf(form).PerformNext();
 				},
 				delegate {
@@ -75,10 +81,10 @@ namespace db2vwiz.Tests {
 			Assert.Equal(DialogResult.OK, result);
 			Assert.Equal(new[] {"Ops.Echo", "Ops.Join", "Ops.Square"}, listed);
 			string expected = "-- <ScriptOptions statementTerminator=\"@\"/>\r\n"
-				+ "-- Drop the procedure\r\nDROP SPECIFIC PROCEDURE APP.ECHO\r\n@\r\n" + Region("ECHO", "IN text VARCHAR(1)", "Echo")
-				+ "-- Grant the right to run the procedure to PUBLIC\r\nGRANT EXECUTE ON SPECIFIC PROCEDURE APP.ECHO TO PUBLIC\r\n@\r\n"
-				+ "-- Drop the procedure\r\nDROP SPECIFIC PROCEDURE APP.SQUARE\r\n@\r\n" + Region("SQUARE_IT", "IN n INTEGER, OUT SQ BIGINT", "Square")
-				+ "-- Grant the right to run the procedure to PUBLIC\r\nGRANT EXECUTE ON SPECIFIC PROCEDURE APP.SQUARE TO PUBLIC\r\n@\r\n";
+				+ "-- Drop the procedure\r\nDROP SPECIFIC PROCEDURE HIST.ECHO\r\n@\r\n" + Region("HIST", "ECHO", "IN text VARCHAR(1)", "Echo")
+				+ "-- Grant the right to run the procedure to PUBLIC\r\nGRANT EXECUTE ON SPECIFIC PROCEDURE HIST.ECHO TO PUBLIC\r\n@\r\n"
+				+ "-- Drop the procedure\r\nDROP SPECIFIC PROCEDURE HIST.SQUARE\r\n@\r\n" + Region("HIST", "SQUARE_IT", "IN n INTEGER, OUT SQ BIGINT", "Square")
+				+ "-- Grant the right to run the procedure to PUBLIC\r\nGRANT EXECUTE ON SPECIFIC PROCEDURE HIST.SQUARE TO PUBLIC\r\n@\r\n";
 			Assert.Equal(expected, form.GetGeneratedCode());
 
 			ClrSpWizardForm reopened = new ClrSpWizardForm(WizardRunner.ConnectionXml, false);
@@ -115,7 +121,7 @@ namespace db2vwiz.Tests {
 
 			ClrSpWizardForm edited = new ClrSpWizardForm(WizardRunner.ConnectionXml, true);
 			edited.SetWidgetXml(xml);
-			Assert.Equal(Region("SAY", "IN WORDS CLOB(1000)", "Echo"), edited.GetGeneratedCode());
+			Assert.Equal(Region("APP", "SAY", "IN WORDS CLOB(1000)", "Echo"), edited.GetGeneratedCode());
 		}
 	}
 }

@@ -792,10 +792,13 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
             //Comments
             commentTextBox.Text     = Model.Comments;
 
-            //Connection object to populate the SchemaBoxComboBox.
+            //Connection object to populate the SchemaBoxComboBox. The connection's default
+            //schema it shows meanwhile is not stored in the model.
             if (Model.ConnectionXML != null && Model.ConnectionXML.Trim().Length != 0)
             {
+                m_bInhibitEvents = true;
                 SchemaConnComboBox.PopulateTheSchemaComboBox(Model.ConnectionXML);
+                m_bInhibitEvents = false;
             }
 
             // Text Fields
