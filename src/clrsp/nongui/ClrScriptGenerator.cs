@@ -51,7 +51,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
                 ((DataTypeChangeData)pDB2ProcParam).DataType = pProcParam.GetParamType();
                 ((IParameterInfo)pDB2ProcParam).SetInOutType(pProcParam.GetParamModifier());
                 // SortedList.Add throws on a duplicate key, so two parameters sharing a key stop
-                // generation; the list is ordered by key, not by signature position.
+                // generation; the list is ordered by key, the parameter's place in the signature.
                 pParameterList.Add(pProcParam.GetKey(), pDB2ProcParam);
             }
 
