@@ -20,5 +20,8 @@ namespace IBM.Data.Tools.IBMObjects {
 
 		/// <summary>The SQL statements that use the parameter, by statement name.</summary>
 		IDictionary GetReferences();
+
+		/// <summary>The parameter as a list shows it: its name, with its data type and its mode (IN NAME TYPE) as asked.</summary>
+		string Describe(bool withType, bool withMode);
 	}
 }

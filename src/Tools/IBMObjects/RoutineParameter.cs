@@ -15,6 +15,7 @@ namespace IBM.Data.Tools.IBMObjects {
 		private int order;
 		private string comment;
 		private SortedList references = new SortedList();
+		private bool userDefined;
 
 		/// <summary>An IN parameter of type INTEGER with no name yet.</summary>
 		public RoutineParameter() : this(null, null) {
@@ -49,6 +50,15 @@ namespace IBM.Data.Tools.IBMObjects {
 			foreach (string sqlName in references.Keys) {
 				sqlReferences.AppendChild(columns.OwnerDocument.CreateElement("SQL_NAME")).InnerText = sqlName;
 			}
+		}
+
+		/// <summary>True for a function's return column that the user added by hand.</summary>
+		public bool IsUserDefined() {
+			return userDefined;
+		}
+
+		public void SetUserDefined(bool userDefined) {
+			this.userDefined = userDefined;
 		}
 
 		private static string ValueOf(XmlNode column, string name) {
@@ -90,6 +100,10 @@ namespace IBM.Data.Tools.IBMObjects {
 
 		IDictionary IParameterInfo.GetReferences() {
 			return references;
+		}
+
+		string IParameterInfo.Describe(bool withType, bool withMode) {
+			return (withMode ? mode + " " : "") + name + (withType ? " " + DataType.ToDB2String(false, false) : "");
 		}
 	}
 }

@@ -134,18 +134,18 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 
    if (context != null)
    {
-    // Only a context of exactly two entries is applied, the first as active database and the
-    // second as active connection; other lengths are ignored. Each entry must be a string or null,
+    // Only a context of exactly two entries is applied, the first as the function name and the
+    // second as the specific name; other lengths are ignored. Each entry must be a string or null,
     // or the cast throws.
     switch (context.Length)
     {
      case 2 :
-      ibmvsdB2CreateUDFWidget1.UIActiveDatabase = (string)context[0];
-      ibmvsdB2CreateUDFWidget1.UIActiveConnection = (string)context[1];
+      ibmvsdB2CreateUDFWidget1.ProcedureName = (string)context[0];
+      ibmvsdB2CreateUDFWidget1.SpecificName = (string)context[1];
       break;
     }
    }
-   InitialPage = ibmvsdB2CreateUDFWidget1.UIUDFType ;
+   InitialPage = ibmvsdB2CreateUDFWidget1.ProjectPage ;
    ibmvsdB2CreateUDFWidget1.InitializeWizard("UDF",fileName,this,ObjectType.UDF.ToString(),false,isMessage);
    BaseTitle = CNLS.loadString("MAIN_UDF_WIZARD_TITLE") ;  
    
@@ -158,8 +158,8 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
   try
             {
       // A missing or whitespace-only path means no file was chosen, so nothing is written.
-      if (ibmvsdB2CreateUDFWidget1.UIXMLFile != null && ibmvsdB2CreateUDFWidget1.UIXMLFile.Trim().Length > 0)
-       NameUtilities.writeTextFile(ibmvsdB2CreateUDFWidget1.UIXMLFile, inputXml);
+      if (ibmvsdB2CreateUDFWidget1.ProcedureName != null && ibmvsdB2CreateUDFWidget1.ProcedureName.Trim().Length > 0)
+       NameUtilities.WriteToFile(ibmvsdB2CreateUDFWidget1.ProcedureName, inputXml);
 
       return inputXml;
      }
@@ -177,8 +177,8 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
   {
    string code = ibmvsdB2CreateUDFWidget1.GetCode();
    
-   if (ibmvsdB2CreateUDFWidget1.UICreateScriptFile != null && ibmvsdB2CreateUDFWidget1.UICreateScriptFile.Trim().Length > 0)
-   	NameUtilities.writeTextFile(ibmvsdB2CreateUDFWidget1.UICreateScriptFile, code);
+   if (ibmvsdB2CreateUDFWidget1.SpecificName != null && ibmvsdB2CreateUDFWidget1.SpecificName.Trim().Length > 0)
+   	NameUtilities.WriteToFile(ibmvsdB2CreateUDFWidget1.SpecificName, code);
    
    return code ;
   }

@@ -44,7 +44,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 		{
 			// The arguments are passed in a different order from the one received (first, fourth,
 			// second, third, fifth), so keep this mapping if either signature changes.
-			return new IBM.Data.Tools.GUI.Designers.SP.c(first, fourth, second, third, fifth);
+			return new UdfDefaults(first, fourth, second, third, fifth);
 		}
 
 		public override void ApplyLocalizedText ()
@@ -61,23 +61,23 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 
 		private void InitializeUdfPages (string connectionXml, string schemaName, string procedureName, string specificName)
 		{			
-            AccessibilityHelper.a (this, "vs.ibmdb.udfcreate");
-            AccessibilityHelper.a (WelcomePage, "vs.ibmdb.udfcreate");
-            AccessibilityHelper.a (NamePage, "vs.ibmdb.udfcreate");
-            AccessibilityHelper.a (SqlPage, "vs.ibmdb.udfcreate");
-            AccessibilityHelper.a (UdfReturnPage, "vs.ibmdb.udfcreate");
-            AccessibilityHelper.a (ParametersPage, "vs.ibmdb.udfcreate");
-            AccessibilityHelper.a (ScriptPage, "vs.ibmdb.udfcreate");
-            AccessibilityHelper.a (SummaryPage, "vs.ibmdb.udfcreate");
+            AccessibilityHelper.LoadHelpForControl (this, "vs.ibmdb.udfcreate");
+            AccessibilityHelper.LoadHelpForControl (WelcomePage, "vs.ibmdb.udfcreate");
+            AccessibilityHelper.LoadHelpForControl (NamePage, "vs.ibmdb.udfcreate");
+            AccessibilityHelper.LoadHelpForControl (SqlPage, "vs.ibmdb.udfcreate");
+            AccessibilityHelper.LoadHelpForControl (UdfReturnPage, "vs.ibmdb.udfcreate");
+            AccessibilityHelper.LoadHelpForControl (ParametersPage, "vs.ibmdb.udfcreate");
+            AccessibilityHelper.LoadHelpForControl (ScriptPage, "vs.ibmdb.udfcreate");
+            AccessibilityHelper.LoadHelpForControl (SummaryPage, "vs.ibmdb.udfcreate");
 			// Registers the callback that turns a row's ProviderType into a DB2Type name.
-			IBM.Data.Tools.IBMObjects.d.a(new DBParameterTypesChanged(this.GetProviderTypeName));
+			IBM.Data.Tools.IBMObjects.ParameterTypes.SetTypeNameProvider(new DBParameterTypesChanged(this.GetProviderTypeName));
 
-			currentStatement=spModel.a ((string) null);
-			spModel.d ().Add (currentStatement.m (), currentStatement);					
-			sqlStatementEditor.Text=currentStatement.a ();
-			sqlNameField.Text=currentStatement.m ();				
+			currentStatement=spModel.NewStatement ((string) null);
+			spModel.GetStatements ().Add (currentStatement.GetName (), currentStatement);					
+			sqlStatementEditor.Text=currentStatement.GetStatement ();
+			sqlNameField.Text=currentStatement.GetName ();				
 			returnColumnsListBox.RegisterNumericUpDownControl (returnOrderField);
-			returnColumnsListBox.ListBoxItemObjectCollection=spModel.c ();
+			returnColumnsListBox.ListBoxItemObjectCollection=UdfModel.GetReturnColumns ();
 
 			// The move buttons stay hidden until table output is chosen (see
 			// UpdateReturnTypeLayout).
@@ -107,20 +107,20 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 		{
 			try
 			{
-				string funcType = NameUtilities.a(node, "TYPE");
+				string funcType = NameUtilities.getAttributeText(node, "TYPE");
 				// Any TYPE other than SCALAR, including a missing or unknown one, is loaded as a
 				// table function.
-				if (!funcType.Equals(SpDefaults.UDFOutPutType.SCALAR.ToString()))
+				if (!SpDefaults.UDFOutPutType.SCALAR.ToString().Equals(funcType))
 				{
 					// change it to the localized string.
-					spModel.a(CNLS.loadString("WIS_UDF_OUT_TABLE_TYPE"));
+					UdfModel.SetOutputType(CNLS.loadString("WIS_UDF_OUT_TABLE_TYPE"));
 				}
 				else
 				{
-					spModel.a(CNLS.loadString("WIS_UDF_OUT_SCALAR_TYPE"));
+					UdfModel.SetOutputType(CNLS.loadString("WIS_UDF_OUT_SCALAR_TYPE"));
 				}
 
-				outputTypeCombo.SelectedItem = spModel.c ();
+				outputTypeCombo.SelectedItem = UdfModel.GetOutputTypeText ();
 
 				XmlNodeList nl = node.SelectNodes("SQL_STATEMENTS//SQL_STATEMENT");
 
@@ -128,23 +128,31 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 				// statement, so a node without statements keeps the default one.
 				if (nl.Count != 0)
 				{
-					spModel.d().Clear();
+					spModel.GetStatements().Clear();
 
-					currentStatement.b(true);
+					currentStatement.SetModified(true);
 				}
 
 				// Each statement replaces currentStatement, so the last one in document order ends
 				// up in the editor.
 				foreach (XmlNode xn in nl)
 				{
-					currentStatement = spModel.a(xn);
-					currentStatement.b(true);
-					spModel.d().Add(currentStatement.m(), currentStatement);
-					sqlNameField.Text = currentStatement.m();						
-					funcType = currentStatement.f ();
+					currentStatement = spModel.CreateStatement(xn);
+					currentStatement.SetModified(true);
+					spModel.GetStatements().Add(currentStatement.GetName(), currentStatement);
+					sqlNameField.Text = currentStatement.GetName();						
+					funcType = currentStatement.GetReturnType ();
 
 					sqlReturnTypeCombo.SelectedItem = funcType;
-					sqlStatementEditor.Text = currentStatement.a();
+					sqlStatementEditor.Text = currentStatement.GetStatement();
+				}
+
+				// The return columns are loaded in their order, so the script regenerates
+				// without the return page being shown.
+				foreach (XmlNode columnNode in node.SelectNodes("RETURN_COLUMNS/COLUMN"))
+				{
+					currentColumn = spModel.CreateParameter(columnNode);
+					returnColumnsListBox.AddToTheListBox (currentColumn, ((IParameterInfo) currentColumn).GetName ());
 				}
 			}
 			catch (Exception e)
@@ -227,13 +235,13 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 		{
 			get 
 			{
-				string text = spModel.c()+": ";
+				string text = UdfModel.GetOutputTypeText()+": ";
 
-				SortedList sortedList = spModel.b ();
+				SortedList sortedList = UdfModel.GetSortedReturnColumns ();
 
 				// For a table function the columns are listed in sorted order inside parentheses,
 				// for example two columns give "(first, second)".
-				if (!(spModel.a ().Equals (SpDefaults.UDFOutPutType.SCALAR)))
+				if (!(UdfModel.GetOutputType ().Equals (SpDefaults.UDFOutPutType.SCALAR)))
 				{
 					if (sortedList.Count == 0)
 					{
@@ -249,7 +257,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 						{
 							RoutineParameter column = (RoutineParameter) sortedList [i];
 
-							text+=((IParameterInfo) column).b (true, false);
+							text+=((IParameterInfo) column).Describe (true, false);
 
 							if (i != last)
 							{
@@ -265,7 +273,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 					// The scalar branch reads the first entry, so it expects the list to hold at
 					// least one column.
 					RoutineParameter column = (RoutineParameter) sortedList [0];
-					text+=((IParameterInfo) column).b (true, false);					
+					text+=((IParameterInfo) column).Describe (true, false);					
 				}				
 				
 				return text;
@@ -276,7 +284,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 		{
 			get
 			{
-				if (spModel.a().Equals(SpDefaults.UDFOutPutType.SCALAR))
+				if (UdfModel.GetOutputType().Equals(SpDefaults.UDFOutPutType.SCALAR))
 					return CNLS.loadString("WIZ_UDF_PAGE2_SCALAR_DESCRIPTION");
 				else
 					return CNLS.loadString("WIZ_UDF_PAGE2_TABLE_DESCRIPTION");
@@ -395,7 +403,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
             OutputTypeLabel.Visible = true;
 
 			// Scalar-only mode shows a fixed label in place of the output type choice.
-			if (spModel.b ())
+			if (UdfModel.IsScalarOnly ())
 			{
 				// Scalar
 
@@ -407,7 +415,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 			}
 			else
 			{
-				if (spModel.a ())
+				if (UdfModel.IsOutputTypeFixed ())
 				{
 					// When this branch's condition holds the output type is shown but cannot be
 					// changed.
@@ -466,8 +474,8 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 
 		protected override void RefreshSqlState ()
 		{
-			sqlNameField.Text=currentStatement.m ();
-			sqlStatementEditor.Text=currentStatement.a ();
+			sqlNameField.Text=currentStatement.GetName ();
+			sqlStatementEditor.Text=currentStatement.GetStatement ();
 		}
 
 		protected override void OnSqlPageBack (object sender, System.ComponentModel.CancelEventArgs e)
@@ -483,13 +491,13 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 		{
 			returnTypeWidget.ParamSQLTypeComboBox.Items.Clear ();
 					
-			SortedList types=((DataTypeChangeData) column).c ();
+			SortedList types=((DataTypeChangeData) column).GetDataTypes ();
 
 			// Falls back to the second type list when the first is null or empty, or when the
 			// column's flag is set.
-			if (types == null || types.Count == 0 || column.a ())
+			if (types == null || types.Count == 0 || column.IsUserDefined ())
 			{
-				types=((DataTypeChangeData) column).b ();						
+				types=((DataTypeChangeData) column).SetDefaultDataTypes ();						
 			}
 
 			foreach (string s in types.Keys)
@@ -505,7 +513,16 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 			}
 
 			// The column's current type is shown even if it is not among the listed items.
-			returnTypeWidget.ParamSQLTypeComboBox.Text=((DataTypeChangeData) column).r ();
+			returnTypeWidget.ParamSQLTypeComboBox.Text=((DataTypeChangeData) column).DataType.Name;
+		}
+
+		// The function's model, which CreateDescriptor makes.
+		private UdfDefaults UdfModel
+		{
+			get
+			{
+				return (UdfDefaults) spModel;
+			}
 		}
 
 		private RoutineParameter CurrentColumn
@@ -523,7 +540,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 			}
 		}
 
-		protected override void GetCodeWithTitle (out string kind, out string title)
+		protected override void ConstructSelf (out string kind, out string title)
 		{
 			// The kind and title are both "UDF".
 			kind="UDF";
@@ -551,10 +568,10 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 			{
 				RoutineParameter column=(RoutineParameter) returnColumnsListBox.ListBoxItemObjectCollection[s];
 
-				if (column.a ())
+				if (column.IsUserDefined ())
 				{
 					// Column order is one-based, so 1 is subtracted for the zero-based key.
-					ordered.Add (((IParameterInfo) column).a ()-1, column);
+					ordered.Add (((IParameterInfo) column).GetOrder ()-1, column);
 				}
 			}
 
@@ -568,7 +585,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 				for (int i = 0; i < columns.Count; i++)
 				{
 					currentColumn=(RoutineParameter) columns[i];
-					returnColumnsListBox.AddToTheListBox (currentColumn, ((IParameterInfo) currentColumn).f ());
+					returnColumnsListBox.AddToTheListBox (currentColumn, ((IParameterInfo) currentColumn).GetName ());
 				}
 			}
 
@@ -579,13 +596,13 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 			foreach (int key in ordered.Keys)
 			{
 				currentColumn=(RoutineParameter) ordered[key];
-				((IParameterInfo) currentColumn).a (position);
+				((IParameterInfo) currentColumn).SetOrder (position);
 
 				// A flagged column whose name is already listed is skipped, and the position is
 				// not advanced for it.
-				if (!returnColumnsListBox.CheckForDuplicate (((IParameterInfo) currentColumn).f ()))
+				if (!returnColumnsListBox.CheckForDuplicate (((IParameterInfo) currentColumn).GetName ()))
 				{
-					returnColumnsListBox.AddToTheListBox (currentColumn, ((IParameterInfo) currentColumn).f ());
+					returnColumnsListBox.AddToTheListBox (currentColumn, ((IParameterInfo) currentColumn).GetName ());
 					position++;
 				}
 			}
@@ -603,7 +620,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 			}
 
 			returnColumnsListBox.SelectedListBoxItemIndex=0;							
-			returnNameField.Text=((IParameterInfo) currentColumn).f ();
+			returnNameField.Text=((IParameterInfo) currentColumn).GetName ();
 
 			returnColumnsListBox.Enabled=true;
 			returnTypeGroup.Enabled=true;
@@ -612,13 +629,13 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 		protected override bool IsParamListValid ()
 		{
 			// A non-empty return column collection counts as valid without checking the SQL again.
-			if (spModel.c ().Count != 0)
+			if (UdfModel.GetReturnColumns ().Count != 0)
 				return true;
 			CancelEventArgs args= new CancelEventArgs();			
 			return ValidateSql (this, args, false);
 		}
 
-		protected override bool OnSqlPageNext (object sender, System.ComponentModel.CancelEventArgs e)
+		protected override bool ShowParametersPage (object sender, System.ComponentModel.CancelEventArgs e)
 		{
 		    return ValidateSql (this, e, true);
 		}
@@ -627,14 +644,14 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 		{
 			// The statement is normalized with NameUtilities and the double quote character before
 			// it is stored and validated.
-			string statement=NameUtilities.b(sqlStatementEditor.Text.Trim(), '"');
+			string statement=NameUtilities.StripDelimiters(sqlStatementEditor.Text.Trim(), '"');
 
-			currentStatement.a (statement);
+			currentStatement.SetStatement (statement);
 			sqlStatementEditor.Text=statement;
-			currentStatement.f ();
+			currentStatement.GetReturnType ();
 
 			// A non-null result is an error message for the current output type.
-			string error=currentStatement.a (spModel.a ());
+			string error=currentStatement.ValidateUdf (UdfModel.GetOutputType ());
 
 			if (error != null)
 			{
@@ -644,7 +661,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 				// the SQL page.
 				sqlStatementEditor.Text=null;
 
-				currentStatement.a ((string) null);
+				currentStatement.SetStatement ((string) null);
 
 				WizardControl.SelectedPage=SqlPage;
 
@@ -653,7 +670,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 				return false;
 			}
 
-			SortedList columns=spModel.a ();
+			SortedList columns=UdfModel.GetResultColumns ();
 
 			// Navigation is always cancelled here; the page switch, when wanted, is done
 			// explicitly below.
@@ -664,7 +681,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 				WizardControl.SelectedPage=UdfReturnPage;
 			}
 
-			if (spModel.a ().Equals (SpDefaults.UDFOutPutType.SCALAR))
+			if (UdfModel.GetOutputType ().Equals (SpDefaults.UDFOutPutType.SCALAR))
 			{
 				returnColumnsListBox.Clear ();
 
@@ -679,7 +696,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 				// shown directly.
 				returnColumnsListBox.IgnoreSelectedIndexChanged=true;
 				this.currentColumn = column;
-				returnColumnsListBox.AddToTheListBox (currentColumn, ((IParameterInfo) currentColumn).f ());
+				returnColumnsListBox.AddToTheListBox (currentColumn, ((IParameterInfo) currentColumn).GetName ());
 				returnColumnsListBox.IgnoreSelectedIndexChanged=false;
 				ShowColumn (column);
 
@@ -710,7 +727,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 
 			// Both branches swap the locations of the type widget and name label, so each call
 			// flips them and the layout depends on calls alternating between modes.
-			if (!spModel.a ().Equals (SpDefaults.UDFOutPutType.SCALAR))
+			if (!UdfModel.GetOutputType ().Equals (SpDefaults.UDFOutPutType.SCALAR))
 			{
 				// Table
 				importUdfButton.Visible=true;
@@ -723,6 +740,13 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
                 p1 = returnTypeWidget.Location;
 				returnTypeWidget.Location=returnNameLabel.Location;
 				returnNameLabel.Location=p1;					
+				// Undocked, the group goes back beside the column list, above the import button,
+				// where the designer put it; Mono leaves it at the docked size, and moves no hidden
+				// control with its anchors, so the order field is put back as far from the right
+				// edge as the name field is from the left one.
+				returnTypeGroup.SetBounds(returnColumnsListBox.Right + 5, 0, importUdfButton.Right - returnColumnsListBox.Right - 5, importUdfButton.Top - 16);
+				returnOrderField.Left = returnOrderLabel.Left = returnTypeGroup.Width - returnNameField.Left - returnOrderField.Width;
+				returnNameField.Width = returnOrderField.Left - 32 - returnNameField.Left;
 
 				returnTypeWidget.ParamSQLTypeLabel.Visible=true;
 				returnTypeGroup.Text=CNLS.loadString ("WIZ_RTRN_UDF_DETAIL_GROUPBOX");
@@ -764,27 +788,27 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 		protected override void CommitSqlName (object sender, System.EventArgs e)
 		{			
 			// The name is normalized before the blank and unchanged checks.
-			sqlNameField.Text=NameUtilities.c(sqlNameField.Text);
+			sqlNameField.Text=NameUtilities.RemoveEXECSQL(sqlNameField.Text);
 
 			// A blank name is not accepted; the current statement's name is restored.
 			if (sqlNameField.Text == null || sqlNameField.Text.Trim().Equals(""))
 			{
 				// handle blank names
-				sqlNameField.Text=currentStatement.m();
+				sqlNameField.Text=currentStatement.GetName();
 				return;
 			}
 
-			if (currentStatement.m().Equals(sqlNameField.Text.Trim()))
+			if (currentStatement.GetName().Equals(sqlNameField.Text.Trim()))
 			{
 				return;
 			}
 
 			// The old key is removed before the statement is renamed and added again under the new
 			// name, because the collection is keyed by name.
-			spModel.b(currentStatement.m(), sqlNameField.Text.Trim());
-			spModel.d().Remove (currentStatement.m ());
-			currentStatement.e(sqlNameField.Text);
-			spModel.d().Add (currentStatement.m (), currentStatement);
+			spModel.RenameStatement(currentStatement.GetName(), sqlNameField.Text.Trim());
+			spModel.GetStatements().Remove (currentStatement.GetName ());
+			currentStatement.SetName(sqlNameField.Text);
+			spModel.GetStatements().Add (currentStatement.GetName (), currentStatement);
 		}
 
 		protected override  void OnSqlNameKeyUp (object sender, System.Windows.Forms.KeyEventArgs e)
@@ -800,7 +824,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 		protected override void OnSqlEditorKeyUp (object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 
-			currentStatement.b (true);
+			currentStatement.SetModified (true);
 		}
 
 		protected override void OnIdleEvent (object sender, System.EventArgs e)
@@ -810,13 +834,13 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 
 		protected override void OnSqlTextCommitted (object sender, System.EventArgs e)
 		{
-			currentStatement.a (NameUtilities.b (sqlStatementEditor.Text.Trim(), '"'));
-			currentStatement.f ();
+			currentStatement.SetStatement (NameUtilities.StripDelimiters (sqlStatementEditor.Text.Trim(), '"'));
+			currentStatement.GetReturnType ();
 		}
 
 		protected override void OnOutputTypeChanged (object sender, System.EventArgs e)
 		{
-			spModel.a(outputTypeCombo.Text.Trim());
+			UdfModel.SetOutputType(outputTypeCombo.Text.Trim());
 			UpdateReturnTypeLayout();
 
 			if (currentStatement == null)
@@ -826,7 +850,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 
 			// A statement with text is replaced only if it still matches the other type's default
 			// statement word for word, so edits by the user are kept.
-			string statement = currentStatement.a();
+			string statement = currentStatement.GetStatement();
 			if (statement != null && statement.Trim().Length != 0)
 			{
 				statement = statement.Trim().ToUpper();
@@ -840,48 +864,48 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 	                "\r",
 	                "\n"
 	            };
-				currentStatement.b(true);
+				currentStatement.SetModified(true);
 				// replace the untouched default statement with the one for the new output type
-				if (spModel.a().Equals(SpDefaults.UDFOutPutType.TABLE))
+				if (UdfModel.GetOutputType().Equals(SpDefaults.UDFOutPutType.TABLE))
 				{
-					if (NameUtilities.a(words, IBM.Data.Tools.IBMObjects.j.b.Split(new char[]
+					if (NameUtilities.SameWords(words, IBM.Data.Tools.IBMObjects.DefaultUdfStatements.Scalar.Split(new char[]
 	                {
 	                    ' '
 	                }), ignored))
 					{
-						currentStatement.a(IBM.Data.Tools.IBMObjects.j.c);
-						sqlStatementEditor.Text = currentStatement.a();
+						currentStatement.SetStatement(IBM.Data.Tools.IBMObjects.DefaultUdfStatements.Table);
+						sqlStatementEditor.Text = currentStatement.GetStatement();
 					}
 				}
 				else
 				{
-					if (NameUtilities.a(words, IBM.Data.Tools.IBMObjects.j.c.Split(new char[]
+					if (NameUtilities.SameWords(words, IBM.Data.Tools.IBMObjects.DefaultUdfStatements.Table.Split(new char[]
 	                {
 	                    ' '
 	                }), ignored))
 					{
-						currentStatement.a(IBM.Data.Tools.IBMObjects.j.b);
-						sqlStatementEditor.Text = currentStatement.a();
+						currentStatement.SetStatement(IBM.Data.Tools.IBMObjects.DefaultUdfStatements.Scalar);
+						sqlStatementEditor.Text = currentStatement.GetStatement();
 					}
 				}
 				return;
 			}
 
 			// An empty statement gets the default for the chosen output type.
-			if (spModel.a().Equals(SpDefaults.UDFOutPutType.TABLE))
+			if (UdfModel.GetOutputType().Equals(SpDefaults.UDFOutPutType.TABLE))
 			{
-				currentStatement.a(IBM.Data.Tools.IBMObjects.j.c);
+				currentStatement.SetStatement(IBM.Data.Tools.IBMObjects.DefaultUdfStatements.Table);
 			}
-			else if (spModel.b())
+			else if (UdfModel.IsScalarOnly())
 			{
-				currentStatement.a(IBM.Data.Tools.IBMObjects.j.d);
+				currentStatement.SetStatement(IBM.Data.Tools.IBMObjects.DefaultUdfStatements.ScalarOnly);
 			}
 			else
 			{
-				currentStatement.a(IBM.Data.Tools.IBMObjects.j.b);
+				currentStatement.SetStatement(IBM.Data.Tools.IBMObjects.DefaultUdfStatements.Scalar);
 			}
-			sqlStatementEditor.Text = currentStatement.a();
-			currentStatement.b(true);
+			sqlStatementEditor.Text = currentStatement.GetStatement();
+			currentStatement.SetModified(true);
 		}
 
 		
@@ -896,7 +920,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 			if (returnColumnsListBox.SelectedListBoxItemIndex != -1)
 			{
 				DataTypeEventArgs args=(DataTypeEventArgs) e;
-				currentColumn=(IBM.Data.Tools.IBMObjects.an) args.a();
+				currentColumn=(RoutineParameter) args.GetItem();
 				this.ShowCurrentColumn ();
 				return;
 			}
@@ -907,7 +931,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 		private void ShowCurrentColumn ()
 		{
 			ShowColumn (currentColumn);
-			returnNameField.Text=((IParameterInfo) currentColumn).f ();
+			returnNameField.Text=((IParameterInfo) currentColumn).GetName ();
 			returnTypeGroup.Enabled=true;
 		}
 
@@ -934,15 +958,15 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 		{
 			DataTypeEventArgs args=(DataTypeEventArgs) e;
 
-			if (args.a () == null)
+			if (args.GetItem () == null)
 			{
 				return;
 			}
 
-			RoutineParameter column = (RoutineParameter)args.a ();
-			string name = args.a ();
+			RoutineParameter column = (RoutineParameter)args.GetItem ();
+			string name = args.GetText ();
 
-            ((IParameterInfo)column).c(name);	
+            ((IParameterInfo)column).SetName(name);	
 		}
 
 		protected override bool CanAddEntry (object sender, string name)
@@ -963,33 +987,33 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 			// it.
 			if (returnNameField.Text == null || returnNameField.Text.Trim().Equals(""))
 			{
-				returnNameField.Text=((IParameterInfo) currentColumn).f();
+				returnNameField.Text=((IParameterInfo) currentColumn).GetName();
 				returnColumnsListBox.ReplaceTheListBoxEntry (returnNameField.Text, null, true);
 				return;
 			}
 
-			string oldName=((IParameterInfo) currentColumn).f();
+			string oldName=((IParameterInfo) currentColumn).GetName();
 
 			// The column is renamed only if the list accepts the new entry; otherwise the field
 			// reverts to the old name.
 			if (returnColumnsListBox.ReplaceTheListBoxEntry (returnNameField.Text, oldName, false))
 			{
-				((IParameterInfo) currentColumn).c (returnNameField.Text);
+				((IParameterInfo) currentColumn).SetName (returnNameField.Text);
 				return;
 			}
 
-			returnNameField.Text=((IParameterInfo) currentColumn).f();
+			returnNameField.Text=((IParameterInfo) currentColumn).GetName();
 		}
 
 		protected override void OnAddClicked (object sender, System.EventArgs e)
 		{
 			// New columns are created with the flag set and get their default type data before
 			// being added.
-			currentColumn=spModel.a((string) null,(string) null);
-			currentColumn.a (true);
-			((DataTypeChangeData) currentColumn).b ();
+			currentColumn=UdfModel.NewReturnColumn((string) null,(string) null);
+			currentColumn.SetUserDefined (true);
+			((DataTypeChangeData) currentColumn).SetDefaultDataTypes ();
 
-			returnColumnsListBox.AddToTheListBox (currentColumn, ((IParameterInfo)currentColumn).f());
+			returnColumnsListBox.AddToTheListBox (currentColumn, ((IParameterInfo)currentColumn).GetName());
 		}		
 
 		protected override void OnNextPressed (object sender, System.EventArgs e)
@@ -997,7 +1021,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 			IBMVSTblMappingImport importDialog=new IBMVSTblMappingImport ();
 			importDialog.SetSQLAnalyzer (sqlAnalyzer);
 
-			importDialog.Init(base.DataConnectionXML, CNLS.loadString ("IMPORT"), spModel.k ());
+			importDialog.Init(base.DataConnectionXML, CNLS.loadString ("IMPORT"), spModel.GetSchema ());
 
 			importDialog.ShowDialog ();
 
@@ -1024,11 +1048,11 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 			{
 				DataMapColumnObject mappedColumn=(DataMapColumnObject) tables[i];
 
-				currentColumn=new IBM.Data.Tools.IBMObjects.an();
+				currentColumn=new RoutineParameter();
 
-				SpDesignerHelper.a(mappedColumn, (ColumnDefinition) currentColumn);
+				SpDesignerHelper.CopyColumn(mappedColumn, currentColumn);
 				
-				returnColumnsListBox.AddToTheListBox (currentColumn, ((IParameterInfo)currentColumn).f());
+				returnColumnsListBox.AddToTheListBox (currentColumn, ((IParameterInfo)currentColumn).GetName());
 			}
 
 			importingTables=false;
@@ -1041,35 +1065,35 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 
 		protected override void OnListItemAdded (object sender, System.EventArgs e)
 		{
-			((IParameterInfo) this.currentColumn).a (returnColumnsListBox.NumberOfItemsInTheListBox);
+			((IParameterInfo) this.currentColumn).SetOrder (returnColumnsListBox.NumberOfItemsInTheListBox);
 		}
 
 		protected override void OnListBoxAfterMove (object sender, System.EventArgs e)
 		{
 			DataTypeEventArgs args=(DataTypeEventArgs) e;
-			currentColumn=(RoutineParameter) args.a ();
-			((IParameterInfo) currentColumn).a (args.a ()+1);
+			currentColumn=(RoutineParameter) args.GetItem ();
+			((IParameterInfo) currentColumn).SetOrder (args.GetIndex ()+1);
 		}
 
 		protected override void OnMoveDownBefore (object sender, System.EventArgs e)
 		{			
 			DataTypeEventArgs args=(DataTypeEventArgs) e;
-			currentColumn=(RoutineParameter) args.a ();
-			((IParameterInfo) currentColumn).a (args.a ()+1);
+			currentColumn=(RoutineParameter) args.GetItem ();
+			((IParameterInfo) currentColumn).SetOrder (args.GetIndex ()+1);
 		}
 
 		protected override void OnMoveUpAfter (object sender, System.EventArgs e)
 		{
 			DataTypeEventArgs args=(DataTypeEventArgs) e;
-			currentColumn=(RoutineParameter) args.a ();
-			((IParameterInfo) currentColumn).a (args.a ()+1);
+			currentColumn=(RoutineParameter) args.GetItem ();
+			((IParameterInfo) currentColumn).SetOrder (args.GetIndex ()+1);
 		}
 
 		protected override void OnMoveUpBefore (object sender, System.EventArgs e)
 		{
 			DataTypeEventArgs args=(DataTypeEventArgs) e;
-			currentColumn=(RoutineParameter) args.a ();
-			((IParameterInfo) currentColumn).a (args.a ()+1);
+			currentColumn=(RoutineParameter) args.GetItem ();
+			((IParameterInfo) currentColumn).SetOrder (args.GetIndex ()+1);
 		}
 
 		protected override void OnRemoveAfter (object sender, System.EventArgs e)
@@ -1082,7 +1106,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 			}
 
 			int index=returnColumnsListBox.SelectedListBoxItemIndex;			
-			((IParameterInfo) currentColumn).a (index+1);
+			((IParameterInfo) currentColumn).SetOrder (index+1);
 
 			this.ShowCurrentColumn ();
 		}
@@ -1096,11 +1120,11 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
         {
             DataTypeEventArgs args = (DataTypeEventArgs)e;
             // A removal event without a column has nothing to renumber.
-            if (args.a() == null)
+            if (args.GetItem() == null)
                 return;
 
-            RoutineParameter column = (RoutineParameter)args.a();
-            ((IParameterInfo)column).a(args.a() + 1);
+            RoutineParameter column = (RoutineParameter)args.GetItem();
+            ((IParameterInfo)column).SetOrder(args.GetIndex() + 1);
         }
 
 		//generated code
@@ -1119,7 +1143,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
             this.WelcomePage.WatermarkBackgroundImage = ((System.Drawing.Image)(mgr.GetObject("WelcomePage.WatermarkBackgroundImage")));
             this.udfTypeLabel.Name = "UDFORtrnTypeLabel";
             this.udfTypeLabel.Size = new System.Drawing.Size(35, 16);
-            this.outputTypeCombo.ItemHeight = 13;
+            this.outputTypeCombo.ItemHeight = 15;
             this.outputTypeCombo.Name = "UDFOutPutTypeComboBox";
             this.outputTypeCombo.Size = new System.Drawing.Size(152, 21);
             this.OutputTypeLabel.Name = "UDFOutPutTypeLabel";

@@ -73,6 +73,15 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			set { decimalPrecisionMaximumValue = value; }
 		}
 
+		public Label ParamSQLTypeLabel {
+			get { return typeLabel; }
+		}
+
+		/// <summary>The list of the types; its owner may list other types in it.</summary>
+		public ComboBox ParamSQLTypeComboBox {
+			get { return typeCombo; }
+		}
+
 		/// <summary>The name of the chosen type; a name that is no type shown here clears the choice.</summary>
 		public string Type {
 			get { return typeCombo.SelectedIndex < 0 ? null : (string)typeCombo.SelectedItem; }

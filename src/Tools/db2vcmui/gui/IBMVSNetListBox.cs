@@ -83,6 +83,14 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			set { removeButton.Text = value; }
 		}
 
+		public Button ItemMoveUpButton {
+			get { return upButton; }
+		}
+
+		public Button ItemMoveDownButton {
+			get { return downButton; }
+		}
+
 		/// <summary>When set, the buttons keep the enabled state the owner gives them.</summary>
 		public bool DontTouchTheEnability {
 			get { return dontTouchTheEnability; }

@@ -152,7 +152,7 @@ namespace IBM.Data.Tools.GUI.Designers.SP {
 		}
 
 		/// <summary>The name a procedure gets when the user gives none.</summary>
-		public string GetDefaultName() {
+		public virtual string GetDefaultName() {
 			return CNLS.loadString("SP_DEFAULT_NAME");
 		}
 
@@ -253,7 +253,7 @@ namespace IBM.Data.Tools.GUI.Designers.SP {
 		}
 
 		/// <summary>The inner XML of the wizard's SP_SPECIFIC_DESCRIPTION node: every setting of the procedure.</summary>
-		public string GetRelevantXml() {
+		public virtual string GetRelevantXml() {
 			XmlDocument doc = new XmlDocument();
 			XmlNode root = doc.AppendChild(doc.CreateElement("SP_SPECIFIC_DESCRIPTION"));
 			string[,] values = {{"PROCNAME", procedureName}, {"SPECIFICNAME", specificName}, {"PROCSCHEMA", schema}, {"COMMENT", comment},
@@ -276,12 +276,30 @@ namespace IBM.Data.Tools.GUI.Designers.SP {
 			return root.InnerXml;
 		}
 
+		/// <summary>What a function returns: one value, or the rows of a table.</summary>
+		public enum UDFOutPutType {
+			SCALAR,
+			TABLE
+		}
+
+		public string GetComment() {
+			return comment;
+		}
+
+		public string GetScriptHeader() {
+			return scriptHeader;
+		}
+
+		public string GetScriptTrailer() {
+			return scriptTrailer;
+		}
+
 		/// <summary>
 		/// The script: the header file, the DROP and the CREATE PROCEDURE of the procedure with
 		/// its statements, its GRANT, then the trailer file, the DROP and the GRANT as the script
 		/// options ask.
 		/// </summary>
-		public string GetCode() {
+		public virtual string GetCode() {
 			VSSPCodeGenManager generator = new VSSPCodeGenManager();
 			generator.WriteGenericFileHeaderTrailerStmnts(scriptHeader, scriptTrailer);
 			generator.SetFragmentFiles(headerFragFile, variableDeclFile, exceptionFile, preReturnFile);

@@ -1,6 +1,7 @@
 using System;
 using System.Text.RegularExpressions;
 using System.Xml;
+using IBM.Data.Tools.db2vcmui.nongui;
 using IBM.Data.Tools.Utilities.Common;
 
 namespace IBM.Data.Tools.GUI.Designers.SP {
@@ -10,6 +11,7 @@ namespace IBM.Data.Tools.GUI.Designers.SP {
 	/// </summary>
 	public class SqlStatement {
 		private static Regex selectInto = new Regex(@"\bINTO\b", RegexOptions.IgnoreCase);
+		private static Regex fullselect = new Regex(@"^[\s(]*(SELECT|VALUES|WITH)\b", RegexOptions.IgnoreCase);
 		private string name;
 		private int order;
 		private string statement;
@@ -74,6 +76,21 @@ namespace IBM.Data.Tools.GUI.Designers.SP {
 		/// <summary>Marks the statement as changed by the user, or as loaded.</summary>
 		public void SetModified(bool modified) {
 			this.modified = modified;
+		}
+
+		/// <summary>
+		/// Null when the statement can be what a function of the output type returns; otherwise
+		/// why not. A table function returns the rows of a SELECT (or VALUES or WITH).
+		/// </summary>
+		public string ValidateUdf(SpDefaults.UDFOutPutType outputType) {
+			string error;
+			if (!new DB2SQLParserAnalyzer(null).Validate(statement, out error)) {
+				return error;
+			}
+			if (outputType == SpDefaults.UDFOutPutType.TABLE && !fullselect.IsMatch(statement)) {
+				return CNLS.loadString("ERR_UDF_TABLE_NOT_SELECT");
+			}
+			return null;
 		}
 
 		/// <summary>Appends the SQL_STATEMENT element that the XmlNode constructor reads.</summary>

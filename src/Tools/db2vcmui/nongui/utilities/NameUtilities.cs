@@ -195,6 +195,19 @@ namespace IBM.Data.Tools.db2vcmui.nongui.utilities {
 			File.WriteAllText(path, text);
 		}
 
+		/// <summary>True when words and expected hold the same words in the same order, the words of ignored left out.</summary>
+		public static bool SameWords(string[] words, string[] expected, string[] ignored) {
+			string[] kept = {"", ""};
+			for (int i = 0; i < 2; i++) {
+				foreach (string word in i == 0 ? words : expected) {
+					if (Array.IndexOf(ignored, word) < 0) {
+						kept[i] += word + " ";
+					}
+				}
+			}
+			return kept[0] == kept[1];
+		}
+
 		public static bool IsOfType(Type type, Type ofType) {
 			return ofType.IsAssignableFrom(type);
 		}
