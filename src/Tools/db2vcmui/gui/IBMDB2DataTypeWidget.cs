@@ -73,7 +73,11 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			set { decimalPrecisionMaximumValue = value; }
 		}
 
-		/// <summary>The list of the types to choose from; its owner may put other type names in it.</summary>
+		public Label ParamSQLTypeLabel {
+			get { return typeLabel; }
+		}
+
+		/// <summary>The list of the types; its owner may list other types in it.</summary>
 		public ComboBox ParamSQLTypeComboBox {
 			get { return typeCombo; }
 		}
