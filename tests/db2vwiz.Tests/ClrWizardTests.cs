@@ -48,6 +48,7 @@ namespace db2vwiz.Tests {
 			ClrSpWizardForm form = new ClrSpWizardForm(WizardRunner.ConnectionXml, false);
 			ListView methods = (ListView)WizardRunner.Find(form, "MethodckListBox");
 			string[] listed = null;
+			bool fits = true;
 			DialogResult result = new WizardRunner().Run(form, () => form.ShowDialog(),
 				() => WizardOf(form).PerformNext(),
 				() => WizardOf(form).PerformNext(),
@@ -63,6 +64,9 @@ namespace db2vwiz.Tests {
 					TreeView tree = (TreeView)WizardRunner.Find(form, "SPIDTree");
 					DB2SchemaConnComboBox schema = (DB2SchemaConnComboBox)WizardRunner.Find(form, "SPIDSchemaConnComboBox1");
 					tree.SelectedNode = tree.Nodes[1].Nodes[1];
+					foreach (Control label in WizardRunner.Find(form, "DB2DataTypeWidget").Controls) {
+						fits &= !(label is Label) || label.GetPreferredSize(System.Drawing.Size.Empty).Width <= label.Width;
+					}
 					WizardRunner.Find(form, "DB2NameTextField").Text = "SQ";
 					tree.SelectedNode = tree.Nodes[1];
 					WizardRunner.Find(form, "SpIDProcNameTextField").Text = "SQUARE_IT";
@@ -80,6 +84,8 @@ namespace db2vwiz.Tests {
 				() => WizardOf(form).PerformFinish());
 			Assert.Equal(DialogResult.OK, result);
 			Assert.Equal(new[] {"Ops.Echo", "Ops.Join", "Ops.Square"}, listed);
+			// The parameter's data type labels are read whole.
+			Assert.True(fits);
 			string expected = "-- <ScriptOptions statementTerminator=\"@\"/>\r\n"
 				+ "-- Drop the procedure\r\nDROP SPECIFIC PROCEDURE HIST.ECHO\r\n@\r\n" + Region("HIST", "ECHO", "IN text VARCHAR(1)", "Echo")
 				+ "-- Grant the right to run the procedure to PUBLIC\r\nGRANT EXECUTE ON SPECIFIC PROCEDURE HIST.ECHO TO PUBLIC\r\n@\r\n"

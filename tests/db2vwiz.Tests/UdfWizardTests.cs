@@ -49,6 +49,7 @@ namespace db2vwiz.Tests {
 		[Fact]
 		public void TableFunctionReturnsTheColumnsImportedFromATable() {
 			CreateUdfWizard host = new CreateUdfWizard(WizardRunner.ConnectionXml, true);
+			bool inside = false;
 			DialogResult result = new WizardRunner().Run(host, host.ShowWizard,
 				() => WizardRunner.Next(host),
 				delegate {
@@ -81,8 +82,13 @@ namespace db2vwiz.Tests {
 						}
 					}
 				},
-				() => WizardRunner.Finish(host));
+				delegate {
+					// The type widget stays inside the column detail, off its border.
+					inside = WizardRunner.Find(host, "UDFReturnType").Right < WizardRunner.Find(host, "UDFReturnTypeGroupBox").Width;
+					WizardRunner.Finish(host);
+				});
 			Assert.Equal(DialogResult.OK, result);
+			Assert.True(inside);
 			string code = host.GetCode();
 			Assert.Equal("-- Create the function\r\nCREATE FUNCTION APP.ITEMLIST (FIRST INTEGER)\r\n\tRETURNS TABLE (ID INTEGER, LABEL VARCHAR(20))\r\n\tSPECIFIC ITEMLIST1\r\n"
 				+ "\tLANGUAGE SQL\r\n\tRETURN SELECT ID, LABEL FROM APP.ITEMS WHERE ID > FIRST\r\n@\r\n", code);

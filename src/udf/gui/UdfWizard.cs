@@ -743,10 +743,11 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 				// Undocked, the group goes back beside the column list, above the import button,
 				// where the designer put it; Mono leaves it at the docked size, and moves no hidden
 				// control with its anchors, so the order field is put back as far from the right
-				// edge as the name field is from the left one.
+				// edge as the name field is from the left one, and the type widget kept off the edge.
 				returnTypeGroup.SetBounds(returnColumnsListBox.Right + 5, 0, importUdfButton.Right - returnColumnsListBox.Right - 5, importUdfButton.Top - 16);
 				returnOrderField.Left = returnOrderLabel.Left = returnTypeGroup.Width - returnNameField.Left - returnOrderField.Width;
 				returnNameField.Width = returnOrderField.Left - 32 - returnNameField.Left;
+				returnTypeWidget.Width = returnTypeGroup.Width - 2 * returnTypeWidget.Left;
 
 				returnTypeWidget.ParamSQLTypeLabel.Visible=true;
 				returnTypeGroup.Text=CNLS.loadString ("WIZ_RTRN_UDF_DETAIL_GROUPBOX");
