@@ -5,14 +5,14 @@ using IBM.Data.Tools.db2vwiz.cutomdialogues;
 using Xunit;
 
 namespace db2vwiz.Tests {
-	public class BuildOptionsTests {
+	public class BuildOptionsTests : IDisposable {
 		const string Opening = "<COMPILER_VARIABLES PRECOMPILE_OPTIONS=\"ISOLATION CS\" COMPILE_ENVIRONMENT=\"sr_cpath\" COMPILE_OPTIONS=\"-O2\" KEEP_FILES=\"FALSE\" MAX_CONNECTIONS=\"10\" />";
 
-		string compilerFile;
+		string dir, compilerFile;
 
 		/// <summary>The connection XML of a fresh copy of the test catalog, its server holding compilerVariables (none when null).</summary>
 		string Connection(string compilerVariables) {
-			string dir = Path.Combine(Path.GetTempPath(), "buildopts-" + Guid.NewGuid().ToString("N"));
+			dir = Path.Combine(Path.GetTempPath(), "buildopts-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(dir);
 			string catalog = Path.Combine(dir, "test-catalog.xml");
 			File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "test-catalog.xml"), catalog);
@@ -21,6 +21,13 @@ namespace db2vwiz.Tests {
 				File.WriteAllText(compilerFile, compilerVariables);
 			}
 			return WizardRunner.ConnectionXml.Replace(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "test-catalog.xml"), catalog);
+		}
+
+		/// <summary>Removes the catalog copy the test wrote.</summary>
+		public void Dispose() {
+			if (dir != null) {
+				Directory.Delete(dir, true);
+			}
 		}
 
 		/// <summary>Shows the dialog as the IDE does and plays steps on it once it is up.</summary>

@@ -9,7 +9,7 @@ using IBM.Data.Tools.Utilities.Common;
 using Xunit;
 
 namespace db2vwiz.Tests {
-	public class ClrWizardTests {
+	public class ClrWizardTests : IDisposable {
 		const string Tail = "ref string sqlState, string procName, string specificName, ref string message) { }\n";
 
 		const string UsableMethods = "public static void Square(int n, short nNull, out long square, out short squareNull, " + Tail
@@ -20,14 +20,23 @@ namespace db2vwiz.Tests {
 		const string RejectedMethods = "public void Reset(" + Tail + "public static int Count(ref string sqlState, string procName, string specificName, ref string message) { return 0; }\n"
 			+ "public static void Half(int n, int nNull, " + Tail + "static void Hidden(" + Tail;
 
+		string folder;
+
 		/// <summary>Opens a solution folder of one project, Procs, whose class Calc.Ops has the methods given, in the IDE.</summary>
-		static void OpenSolution(string methods) {
-			string folder = Path.Combine(Path.GetTempPath(), "clrsp-" + Guid.NewGuid().ToString("N"));
+		void OpenSolution(string methods) {
+			folder = Path.Combine(Path.GetTempPath(), "clrsp-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(Path.Combine(folder, "Procs"));
 			File.WriteAllText(Path.Combine(folder, "Procs.sln"), "Microsoft Visual Studio Solution File, Format Version 12.00\n");
 			File.WriteAllText(Path.Combine(folder, "Procs", "Procs.csproj"), "<Project Sdk=\"Microsoft.NET.Sdk\" />\n");
 			File.WriteAllText(Path.Combine(folder, "Procs", "Calc.cs"), "namespace Calc {\npublic class Ops {\n" + methods + "}\n}\n");
 			NameUtilities.SetDTE(new IDE.SolutionFolderDTE(folder));
+		}
+
+		/// <summary>Removes the solution folder the test wrote.</summary>
+		public void Dispose() {
+			if (folder != null) {
+				Directory.Delete(folder, true);
+			}
 		}
 
 		static Wizard WizardOf(Form form) {
