@@ -34,11 +34,6 @@ namespace IBM.Data.Tools.IBMObjects {
 			DataType = DataType.DB2XMLToDataType(column.SelectSingleNode("DB2_DATA_TYPE_SPECIFICS"));
 		}
 
-		/// <summary>The parameter as the routine's signature writes it, e.g. OUT TOTAL DECIMAL(9, 2).</summary>
-		public string ToDB2String() {
-			return mode + " " + name + " " + DataType.ToDB2String(false, false);
-		}
-
 		/// <summary>Appends the COLUMN element that the XmlNode constructor reads; the place is the element's own.</summary>
 		public void ToXml(XmlNode columns) {
 			XmlNode column = columns.AppendChild(columns.OwnerDocument.CreateElement("COLUMN"));

@@ -491,7 +491,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 		{
 			returnTypeWidget.ParamSQLTypeComboBox.Items.Clear ();
 					
-			SortedList types=((DataTypeChangeData) column).GetDataTypes ();
+			SortedList types=((DataTypeChangeData) column).UDTList;
 
 			// Falls back to the second type list when the first is null or empty, or when the
 			// column's flag is set.

@@ -79,7 +79,7 @@ namespace IBM.Data.Tools.GUI.Designers.SP {
 			}
 			if (outputType == UDFOutPutType.SCALAR && columns.Count == 0) {
 				RoutineParameter column = new RoutineParameter(GetProcedureName(), returnTypeName);
-				column.SetDataTypes(ParameterTypes.GetDataTypes(((IObjectHost)this).GetConnection()));
+				column.UDTList = ParameterTypes.GetDataTypes(((IObjectHost)this).GetConnection());
 				columns.Add(0, column);
 			}
 			return columns;
@@ -155,18 +155,7 @@ namespace IBM.Data.Tools.GUI.Designers.SP {
 			}
 			generator.AddStatement("\tSPECIFIC " + GetSpecificName());
 			generator.AddStatement("\tLANGUAGE SQL");
-			bool hasComment = GetComment() != null && GetComment().Trim().Length > 0;
-			if (hasComment || generator.ParamCommentStmnt != null) {
-				generator.AddStatement("--" + CNLS.loadString("CODE_GEN_BREAKER_LINE"));
-				if (hasComment) {
-					generator.AddStatement(generator.GetParamComments(GetComment(), 0));
-				}
-				if (generator.ParamCommentStmnt != null) {
-					generator.AddStatement("--" + CNLS.loadString("CODE_GEN_PARAM_COMMENT_HDR"));
-					generator.AddStatement(generator.GetParamComments(generator.ParamCommentStmnt, 1));
-				}
-				generator.AddStatement("--" + CNLS.loadString("CODE_GEN_BREAKER_LINE"));
-			}
+			generator.WriteCommentBlock();
 			foreach (SqlStatement statement in GetStatements().Values) {
 				// Host variables are written as the parameters they name; the lines after the first are indented.
 				string text = DB2SQLParserAnalyzer.RemoveHostVariableMarks(statement.GetStatement()).Trim().TrimEnd(';').TrimEnd();

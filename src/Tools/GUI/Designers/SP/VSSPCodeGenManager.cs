@@ -122,8 +122,8 @@ namespace IBM.Data.Tools.GUI.Designers.SP {
 		/// <summary>Writes the CREATE PROCEDURE: its signature, its options and its body (BuildScriptBody).</summary>
 		public void WriteSPCreation() {
 			string signature = null;
-			foreach (RoutineParameter parameter in InOrder(parameters)) {
-				signature += (signature == null ? "" : ", ") + parameter.ToDB2String();
+			foreach (IParameterInfo parameter in InOrder(parameters)) {
+				signature += (signature == null ? "" : ", ") + parameter.Describe(true, true);
 			}
 			if (ReturnsState()) {
 				signature += (signature == null ? "" : ", ") + StateParameters;
@@ -162,19 +162,7 @@ namespace IBM.Data.Tools.GUI.Designers.SP {
 		/// SELECT stands.
 		/// </summary>
 		public virtual string BuildScriptBody() {
-			string body = null;
-			bool hasHeader = headerStmnt != null && headerStmnt.Trim().Length > 0;
-			if (hasHeader || paramCommentStmnt != null) {
-				body += AddStatement("--" + CNLS.loadString("CODE_GEN_BREAKER_LINE"));
-				if (hasHeader) {
-					body += AddStatement(GetParamComments(headerStmnt, 0));
-				}
-				if (paramCommentStmnt != null) {
-					body += AddStatement("--" + CNLS.loadString("CODE_GEN_PARAM_COMMENT_HDR"));
-					body += AddStatement(GetParamComments(paramCommentStmnt, 1));
-				}
-				body += AddStatement("--" + CNLS.loadString("CODE_GEN_BREAKER_LINE"));
-			}
+			string body = WriteCommentBlock();
 			body += AddStatement("P1: BEGIN");
 			body += AddFile(fragmentFiles[0], "\t");
 			body += AddFile(fragmentFiles[1], "\t");
@@ -257,6 +245,27 @@ namespace IBM.Data.Tools.GUI.Designers.SP {
 		public void EndDB2ClrProject() {
 			ResetCurrentProcedure();
 			trailerFileName = null;
+		}
+
+		/// <summary>
+		/// Writes the comment block of the routine and returns it: its comment and its parameters'
+		/// comments between breaker lines; nothing when it has neither.
+		/// </summary>
+		public string WriteCommentBlock() {
+			string block = null;
+			bool hasHeader = headerStmnt != null && headerStmnt.Trim().Length > 0;
+			if (hasHeader || paramCommentStmnt != null) {
+				block += AddStatement("--" + CNLS.loadString("CODE_GEN_BREAKER_LINE"));
+				if (hasHeader) {
+					block += AddStatement(GetParamComments(headerStmnt, 0));
+				}
+				if (paramCommentStmnt != null) {
+					block += AddStatement("--" + CNLS.loadString("CODE_GEN_PARAM_COMMENT_HDR"));
+					block += AddStatement(GetParamComments(paramCommentStmnt, 1));
+				}
+				block += AddStatement("--" + CNLS.loadString("CODE_GEN_BREAKER_LINE"));
+			}
+			return block;
 		}
 
 		/// <summary>The lines of text as SQL comments, indented by two blanks for each level of indent.</summary>
