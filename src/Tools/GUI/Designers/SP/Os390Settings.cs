@@ -25,12 +25,6 @@ namespace IBM.Data.Tools.GUI.Designers.SP {
 			values[name] = value;
 		}
 
-		public Os390Settings Copy() {
-			Os390Settings copy = new Os390Settings();
-			copy.values = (Hashtable)values.Clone();
-			return copy;
-		}
-
 		public string GetExternalName() {
 			return Get("EXTERNAL_NAME");
 		}
