@@ -138,15 +138,17 @@ namespace db2vwiz.Tests {
 		public void OnlyANicknameTakesSpecificationOnly() {
 			CreateIndexWizard host = new CreateIndexWizard(WizardRunner.ConnectionXml, true, "ITEMS_REMOTE", "APP");
 			CheckBox specOnly = null;
+			ComboBox tables = null;
 			bool[] nickname = new bool[2], table = new bool[2];
 			new WizardRunner().Run(host, host.ShowWizard,
 				() => WizardRunner.Next(host),
 				delegate {
 					specOnly = (CheckBox)WizardRunner.Find(host, "SpecificationOnlyCheckBox");
+					tables = (ComboBox)WizardRunner.Find(host, "tableNameComboBox");
 					nickname = new bool[] {specOnly.Checked, specOnly.Enabled};
-					((ComboBox)WizardRunner.Find(host, "tableNameComboBox")).SelectedItem = "ITEMS";
+					tables.SelectedItem = "ITEMS";
 					table = new bool[] {specOnly.Checked, specOnly.Enabled};
-					((ComboBox)WizardRunner.Find(host, "tableNameComboBox")).SelectedItem = "ITEMS_REMOTE";
+					tables.SelectedItem = "ITEMS_REMOTE";
 					WizardRunner.Next(host);
 				},
 				delegate {
@@ -156,6 +158,8 @@ namespace db2vwiz.Tests {
 				});
 			Assert.Equal(new bool[] {true, true}, nickname);
 			Assert.Equal(new bool[] {false, false}, table);
+			// The table list's rows are as high as Mono makes them for its font, or it draws no text in them.
+			Assert.True(tables.ItemHeight >= new ComboBox() { Font = tables.Font }.ItemHeight);
 			Assert.Contains("INDEX APP.ITEMS_REMOTE_INDEX1 ON APP.ITEMS_REMOTE(\r\n\tID ASC) SPECIFICATION ONLY  PCTFREE 10", host.GetCode());
 		}
 	}
