@@ -188,6 +188,7 @@ namespace db2vwiz.Tests {
 			CreateTableWizard2 host = new CreateTableWizard2(WizardRunner.ConnectionXml, true);
 			WizardRunner runner = new WizardRunner();
 			IBMVSNetListBox constraints = null;
+			Exception cancelled = null;
 			DialogResult result = runner.Run(host, () => host.ShowWizardWithXml(Saved("ORDERS", Plain), true),
 				delegate {
 					ShowPage(host, "scriptOptionsPage");
@@ -208,8 +209,15 @@ namespace db2vwiz.Tests {
 					WizardRunner.Find(form, "checkConditionTextBox").Text = "ID < 1000";
 					Click(form, "checkConstraintsOkButton");
 				},
+				() => Open(host, (Button)WizardRunner.Find(host, "checkConstraintsButton")),
+				// A constraint added and cancelled is dropped; the two confirmed stay.
+				delegate {
+					((Button)Child(constraints, typeof(Button), "Add")).PerformClick();
+					cancelled = Record.Exception(() => Click(Dialog("TableCheckConstraints"), "checkConstraintsCancelButton"));
+				},
 				() => WizardRunner.Finish(host));
 			Assert.Equal(DialogResult.OK, result);
+			Assert.Null(cancelled);
 			string first = (string)constraints.m_IBMVSListBox.Items[0], second = (string)constraints.m_IBMVSListBox.Items[1];
 			Assert.Equal(new string[] {"The check constraint " + second + " has no check condition."}, runner.Messages.ToArray());
 			Assert.Contains(", \r\n\tCONSTRAINT " + first + " CHECK (ID > 0), \r\n\tCONSTRAINT " + second + " CHECK (ID < 1000))", host.GetCode());

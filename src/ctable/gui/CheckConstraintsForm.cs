@@ -51,6 +51,8 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui {
             this.AllConstraints = new SortedList();
             this.ConstraintListBox.ListBoxItemObjectCollection = this.AllConstraints;
             this.ConstraintNameTextBox.LostFocus += new EventHandler(this.ConstraintNameTextBox_LostFocus);
+            // Showing the dialog takes the snapshot too: Mono raises Activated only through a window manager.
+            this.VisibleChanged += delegate { if (this.Visible) this.Form_Activated(this, EventArgs.Empty); };
             // This repeats MaxConstraintNameLength and overrides the length that
             // InitializeComponent loaded from resources.
             this.ConstraintNameTextBox.MaxLength = 18;
@@ -624,7 +626,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui {
             }
         }
         /// <summary>
-        /// Takes a snapshot of the list each time the form is activated, keyed by Ordinal, so
+        /// Takes a snapshot of the list each time the form is shown or activated, keyed by Ordinal, so
         /// Cancel can put it back. Ordinals must be unique here, because SortedList.Add throws on a
         /// duplicate key. After a refused OK, the flag skips one activation so the snapshot is not
         /// replaced by the edited state. The flag is cleared so the next activation snapshots
