@@ -126,8 +126,7 @@ namespace IBM.Data.Tools.db2vcmui.nongui.utilities {
 
 		/// <summary>The text of node's child element of that name, or null when there is none.</summary>
 		public static string ReadValue(XmlNode node, string name) {
-			XmlNode child = node.SelectSingleNode(name);
-			return child == null ? null : child.InnerText;
+			return getAttributeText(node, name);
 		}
 
 		/// <summary>The outer XML of the node's first child element (as written first), or null when it has none.</summary>
