@@ -334,13 +334,19 @@ namespace ActiproSoftware.Wizard {
 			set { formAcceptButton = value; }
 		}
 
-		/// <summary>Whether Escape clicks Cancel (every value but False).</summary>
+		/// <summary>Whether Escape clicks Cancel (every value but False) when no list is open.</summary>
 		public WizardCancelButtonDefault FormCancelButton {
 			get { return formCancelButton; }
 			set { formCancelButton = value; }
 		}
 
 		protected override bool ProcessDialogKey(Keys keyData) {
+			ComboBox list = FocusedControl() as ComboBox;
+			if (keyData == Keys.Escape && list != null && list.DroppedDown) {
+				// Escape in an open list only closes the list.
+				list.DroppedDown = false;
+				return true;
+			}
 			if (keyData == Keys.Escape && formCancelButton != WizardCancelButtonDefault.False) {
 				PerformCancel();
 				return true;

@@ -43,10 +43,10 @@ namespace db2vwiz.Tests {
 			return (Wizard)WizardRunner.Find(form, "wizard1");
 		}
 
-		static string Region(string schema, string name, string parameters, string method) {
+		static string Region(string schema, string name, string parameters, string method, int resultSets = 0) {
 			return "-- <ScriptOptions regionStart=\"CLR Procedure " + name + "\" type=\"clr\"/>\r\n-- Create the procedure\r\n"
 				+ "CREATE PROCEDURE " + schema + "." + name + " (" + parameters + ")\r\n\tSPECIFIC " + method.ToUpper() + "\r\n\tLANGUAGE CLR\r\n\tPARAMETER STYLE GENERAL\r\n"
-				+ "\tNO DBINFO\r\n\tFENCED\r\n\tMODIFIES SQL DATA\r\n\tDYNAMIC RESULT SETS 0\r\n\tPROGRAM TYPE SUB\r\n"
+				+ "\tNO DBINFO\r\n\tFENCED\r\n\tMODIFIES SQL DATA\r\n\tDYNAMIC RESULT SETS " + resultSets + "\r\n\tPROGRAM TYPE SUB\r\n"
 				+ "\tEXTERNAL NAME '[!DB2CLRAssembly Procs.dll]:Calc.Ops!" + method + "'\r\n@\r\n"
 				+ "-- <ScriptOptions regionEnd=\"CLR Procedure " + name + "\" type=\"clr\" />\r\n";
 		}
@@ -79,6 +79,7 @@ namespace db2vwiz.Tests {
 					WizardRunner.Find(form, "DB2NameTextField").Text = "SQ";
 					tree.SelectedNode = tree.Nodes[1];
 					WizardRunner.Find(form, "SpIDProcNameTextField").Text = "SQUARE_IT";
+					WizardRunner.Type(WizardRunner.Find(form, "NumResultSetsNumericUpDown"), "2");
 					schema.DB2SchemaName = "HIST";
 					// Each procedure keeps its schema as the user goes from one to the other.
 					tree.SelectedNode = tree.Nodes[0];
@@ -98,7 +99,7 @@ namespace db2vwiz.Tests {
 			string expected = "-- <ScriptOptions statementTerminator=\"@\"/>\r\n"
 				+ "-- Drop the procedure\r\nDROP SPECIFIC PROCEDURE HIST.ECHO\r\n@\r\n" + Region("HIST", "ECHO", "IN text VARCHAR(1)", "Echo")
 				+ "-- Grant the right to run the procedure to PUBLIC\r\nGRANT EXECUTE ON SPECIFIC PROCEDURE HIST.ECHO TO PUBLIC\r\n@\r\n"
-				+ "-- Drop the procedure\r\nDROP SPECIFIC PROCEDURE HIST.SQUARE\r\n@\r\n" + Region("HIST", "SQUARE_IT", "IN n INTEGER, OUT SQ BIGINT", "Square")
+				+ "-- Drop the procedure\r\nDROP SPECIFIC PROCEDURE HIST.SQUARE\r\n@\r\n" + Region("HIST", "SQUARE_IT", "IN n INTEGER, OUT SQ BIGINT", "Square", 2)
 				+ "-- Grant the right to run the procedure to PUBLIC\r\nGRANT EXECUTE ON SPECIFIC PROCEDURE HIST.SQUARE TO PUBLIC\r\n@\r\n";
 			Assert.Equal(expected, form.GetGeneratedCode());
 

@@ -137,6 +137,33 @@ namespace db2vwiz.Tests {
 		}
 
 		[Fact]
+		public void NumbersTypedForAParameterTypeMakeItsScriptAndEscapeOnlyClosesAnOpenList() {
+			CreateSPWizard host = new CreateSPWizard(WizardRunner.ConnectionXml, true);
+			ComboBox types = null;
+			bool open = false;
+			DialogResult result = new WizardRunner().Run(host, () => host.ShowWizardWithXml(Saved("", Column("AMOUNT", "IN", "DECIMAL", 5, ""), ""), true),
+				delegate {
+					host.WizardWidget.ActiproWizardObject.SelectedPage = (ActiproSoftware.Wizard.WizardPage)WizardRunner.Find(host, "ParametersPage");
+					IBMDB2DataTypeWidget type = (IBMDB2DataTypeWidget)WizardRunner.Find(host, "ParameterType");
+					WizardRunner.Type(type.Controls[3], "9");
+					WizardRunner.Type(type.Controls[5], "2");
+					types = type.ParamSQLTypeComboBox;
+					types.Focus();
+					types.DroppedDown = true;
+					// Escape pressed in the list, as the message loop hands it on (WM_KEYDOWN).
+					Message escape = Message.Create(types.Handle, 0x100, (IntPtr)Keys.Escape, IntPtr.Zero);
+					types.PreProcessMessage(ref escape);
+				},
+				delegate {
+					open = host.Visible && !types.DroppedDown;
+					WizardRunner.Finish(host);
+				});
+			Assert.Equal(DialogResult.OK, result);
+			Assert.True(open);
+			Assert.Contains("(IN AMOUNT DECIMAL(9, 2))", host.GetCode());
+		}
+
+		[Fact]
 		public void Os390ProcedureIsNamedByItsCollectionAndRunOptions() {
 			string connection = WizardRunner.ConnectionXml.Replace("<DATABASE_TYPE>DB2", "<DATABASE_TYPE>OS390");
 			string code = Regenerated(Saved("", "", Statement("S", 1, "DELETE FROM APP.ITEMS"), "<OS390OPTIONS><EXTERNAL_NAME>SETLBL</EXTERNAL_NAME>"

@@ -118,8 +118,8 @@ namespace db2vwiz.Tests {
 				delegate {
 					Form form = Dialog("TableValueOptions");
 					((RadioButton)WizardRunner.Find(form, "identityColumnRadioButton")).Checked = true;
-					((NumericUpDown)WizardRunner.Find(form, "initialValueNumericUpDown")).Value = 100;
-					((NumericUpDown)WizardRunner.Find(form, "incrementNumericUpDown")).Value = 5;
+					WizardRunner.Type(WizardRunner.Find(form, "initialValueNumericUpDown"), "100");
+					WizardRunner.Type(WizardRunner.Find(form, "incrementNumericUpDown"), "5");
 					((CheckBox)WizardRunner.Find(form, "cacheCheckBox")).Checked = false;
 					Click(form, "valueOptOKButton");
 				},
@@ -143,11 +143,18 @@ namespace db2vwiz.Tests {
 					shownStart = ((NumericUpDown)WizardRunner.Find(form, "initialValueNumericUpDown")).Value;
 					Click(form, "valueOptCancelButton");
 				},
+				() => Open(host, (Button)WizardRunner.Find(host, "valueOptionsButton")),
+				delegate {
+					// A number typed after the dialog took one is taken too.
+					Form form = Dialog("TableValueOptions");
+					WizardRunner.Type(WizardRunner.Find(form, "incrementNumericUpDown"), "7");
+					Click(form, "valueOptOKButton");
+				},
 				() => WizardRunner.Finish(host));
 			Assert.Equal(DialogResult.OK, result);
 			Assert.False(identityForVarChar);
 			Assert.Equal(100, shownStart);
-			Assert.Contains("\tID INTEGER NOT NULL GENERATED ALWAYS AS IDENTITY (START WITH 100, INCREMENT BY 5), ", host.GetCode());
+			Assert.Contains("\tID INTEGER NOT NULL GENERATED ALWAYS AS IDENTITY (START WITH 100, INCREMENT BY 7), ", host.GetCode());
 			Assert.Contains("\tLABEL VARCHAR(40) NOT NULL WITH DEFAULT 'X', ", host.GetCode());
 		}
 
@@ -164,7 +171,7 @@ namespace db2vwiz.Tests {
 					keys = WizardRunner.Find(host, "ibmvsDb2ForeignKeyWidget1");
 					((Button)Child(keys, typeof(Button), "Add")).PerformClick();
 					((ComboBox)Child(keys, typeof(ComboBox), null)).SelectedItem = "ITEMS";
-					CheckedListBox columns = (CheckedListBox)Child(keys, typeof(CheckedListBox), null);
+					CheckedListBox columns = (CheckedListBox)Child(keys, typeof(IBMVSCheckedListBox), null);
 					columns.SetItemChecked(columns.Items.IndexOf("ITEM_ID"), true);
 					((CheckedListBox)keys.Controls[keys.Controls.IndexOf(columns) + 2]).SetItemChecked(0, true);
 					Open(host, (Button)Child(keys, typeof(Button), "Advanced Options..."));

@@ -74,6 +74,15 @@ namespace db2vwiz.Tests {
 			}
 		}
 
+		/// <summary>Types text into a number box as the keyboard does, into its text box.</summary>
+		public static void Type(Control box, string text) {
+			foreach (Control control in box.Controls) {
+				if (control is TextBox) {
+					control.Text = text;
+				}
+			}
+		}
+
 		public static Control Find(Control root, string name) {
 			foreach (Control control in root.Controls) {
 				if (control.Name == name) {

@@ -41,6 +41,9 @@ namespace IBM.Data.Tools.Widgets {
 			Label columnsLabel = new Label(), parentColumnsLabel = new Label();
 			keyList = new ListBox();
 			keyList.IntegralHeight = false;
+			// Rows as high as Mono draws a line of their font and the focus frame under it, or
+			// underscores are cut off.
+			keyList.ItemHeight = 16;
 			addButton = new Button();
 			removeButton = new Button();
 			advancedButton = new Button();
@@ -48,8 +51,8 @@ namespace IBM.Data.Tools.Widgets {
 			schemaCombo = new DB2SchemaConnComboBox();
 			tableCombo = new ComboBox();
 			tableCombo.DropDownStyle = ComboBoxStyle.DropDownList;
-			columnList = new CheckedListBox();
-			parentColumnList = new CheckedListBox();
+			columnList = new IBMVSCheckedListBox();
+			parentColumnList = new IBMVSCheckedListBox();
 			columnList.CheckOnClick = parentColumnList.CheckOnClick = true;
 			columnList.IntegralHeight = parentColumnList.IntegralHeight = false;
 			CNLS.loadStringControlText("FOREIGN_KEY_KEYS_LABEL", keysLabel);

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Data;
 using IBM.Data.Tools.Utilities.Common;
 using IBM.Data.Tools.db2vcmui.gui;
+using IBM.Data.Tools.db2vcmui.gutilities;
 using IBM.Data.Tools.db2vcxml;
 using IBM.Data.Tools.db2vwiz.clrsp.nongui;
 using IBM.Data.Tools.db2vcmui.nongui;
@@ -919,6 +920,9 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
             // labels added above. Setting it raises SelectedIndexChanged during construction. No
             // subscribers exist yet at that point, so the handler does not touch the model.
             SQLUsageComboBox.SelectedItem = ClrProcedure.ModifiesSqlDataText;
+
+            //A typed number of result sets is taken as the arrows' is
+            GUtilities.TakeTypedNumbers(NumResultSetsNumericUpDown);
 
             //set the accessibility field of the SchemaBoxComboBox
             SchemaConnComboBox.SchemaBoxComboBox.AccessibleDescription = my_SPSchemaNameLabel.Text;

@@ -12,6 +12,7 @@ using IBM.Data.Tools.Utilities.Common;
 using IBM.Data.Tools.db2vutlx;
 using IBM.Data.Tools.db2vcxml;
 using IBM.Data.Tools.db2vcnui;
+using IBM.Data.Tools.db2vcmui.gutilities;
 
 
 namespace IBM.Data.Tools.db2vwiz.ctable.gui
@@ -52,6 +53,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
             CacheNumeric.Minimum = 2;
             InitialValueNumeric.Value = IncrementNumeric.Value = 1;
             CacheNumeric.Value = 20;
+            GUtilities.TakeTypedNumbers(InitialValueNumeric, IncrementNumeric, CacheNumeric);
             // Must run after InitializeComponent, because localization writes to the controls
             // created there.
             Util();

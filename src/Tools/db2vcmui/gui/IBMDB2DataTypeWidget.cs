@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using IBM.Data.Tools.db2vcmui.eventargs;
+using IBM.Data.Tools.db2vcmui.gutilities;
 using IBM.Data.Tools.db2vcmui.nongui;
 using IBM.Data.Tools.Utilities.Common;
 
@@ -53,6 +54,7 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			typeCombo.SelectionChangeCommitted += new EventHandler(OnTypeChosen);
 			lengthNumeric.ValueChanged += new EventHandler(OnAttributeChanged);
 			scaleNumeric.ValueChanged += new EventHandler(OnAttributeChanged);
+			GUtilities.TakeTypedNumbers(lengthNumeric, scaleNumeric);
 			Controls.AddRange(new Control[] {typeLabel, typeCombo, lengthLabel, lengthNumeric, scaleLabel, scaleNumeric});
 			ShowType();
 		}

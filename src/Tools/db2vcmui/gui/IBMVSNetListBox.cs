@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using IBM.Data.Tools.db2vcmui.eventargs;
+using IBM.Data.Tools.db2vcmui.gutilities;
 using IBM.Data.Tools.Utilities.Common;
 
 namespace IBM.Data.Tools.db2vcmui.gui {
@@ -53,6 +54,9 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			label = new Label();
 			m_IBMVSListBox = new ListBox();
 			m_IBMVSListBox.IntegralHeight = false;
+			// Rows as high as Mono draws a line of their font and the focus frame under it, or
+			// underscores are cut off.
+			m_IBMVSListBox.ItemHeight = 16;
 			addButton = new Button();
 			removeButton = new Button();
 			upButton = new Button();
@@ -140,6 +144,7 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 		public void RegisterNumericUpDownControl(NumericUpDown position) {
 			positionControl = position;
 			positionControl.ValueChanged += new EventHandler(OnPositionChanged);
+			GUtilities.TakeTypedNumbers(positionControl);
 			UpdateButtons();
 		}
 

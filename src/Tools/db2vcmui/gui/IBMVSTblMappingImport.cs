@@ -28,7 +28,10 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			Label schemaLabel = new Label(), tableLabel = new Label(), columnLabel = new Label();
 			schemaCombo = new DB2SchemaConnComboBox();
 			tableList = new ListBox();
-			columnList = new CheckedListBox();
+			// Rows as high as Mono draws a line of their font and the focus frame under it, or
+			// underscores are cut off.
+			tableList.ItemHeight = 16;
+			columnList = new IBMVSCheckedListBox();
 			okButton = new Button();
 			cancelButton = new Button();
 			CNLS.loadStringControlText("IMPORT_SCHEMA", schemaLabel);

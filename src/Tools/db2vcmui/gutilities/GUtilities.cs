@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using IBM.Data.Tools.db2vcxml;
 using IBM.Data.Tools.Utilities.Common;
 
@@ -33,6 +34,24 @@ namespace IBM.Data.Tools.db2vcmui.gutilities {
 				return null;
 			}
 			return text.Replace("&&", "\u0001").Replace("&", "").Replace("\u0001", "&");
+		}
+
+		/// <summary>
+		/// Makes each box take a number as it is typed, raising ValueChanged: under Mono a typed
+		/// edit is not always taken as one, and Value would keep the number set before.
+		/// </summary>
+		public static void TakeTypedNumbers(params NumericUpDown[] boxes) {
+			foreach (NumericUpDown box in boxes) {
+				box.TextChanged += new EventHandler(OnNumberTyped);
+			}
+		}
+
+		private static void OnNumberTyped(object sender, EventArgs e) {
+			NumericUpDown box = (NumericUpDown)sender;
+			decimal typed;
+			if (decimal.TryParse(box.Text, out typed) && typed >= box.Minimum && typed <= box.Maximum) {
+				box.Value = typed;
+			}
 		}
 	}
 }
