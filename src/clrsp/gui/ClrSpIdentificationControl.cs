@@ -921,7 +921,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
             // subscribers exist yet at that point, so the handler does not touch the model.
             SQLUsageComboBox.SelectedItem = ClrProcedure.ModifiesSqlDataText;
 
-            //A typed number of result sets is taken as the arrows' is
+            //A number of result sets typed in is taken at once, as one set by the arrows
             GUtilities.TakeTypedNumbers(NumResultSetsNumericUpDown);
 
             //set the accessibility field of the SchemaBoxComboBox
