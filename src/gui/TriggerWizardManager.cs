@@ -56,7 +56,7 @@ namespace IBM.Data.Tools.db2vwiz.gui
 		private ComboBox triggerActionEventComboBox;
 		private Label label7;
 		private Label label8;
-		private CheckedListBox updateColumnListCheckedListBox;
+		private IBMVSCheckedListBox updateColumnListCheckedListBox;
 		private TextBox newReferenceTextBox;
 		private Label newReferenceLabel;
 		private TextBox oldReferenceTextBox;
@@ -172,7 +172,7 @@ namespace IBM.Data.Tools.db2vwiz.gui
 			this.newReferenceLabel				= new Label();
 			this.groupBox2						= new GroupBox();
 			this.updateColumnListLabel			= new Label();
-			this.updateColumnListCheckedListBox	= new CheckedListBox();
+			this.updateColumnListCheckedListBox	= new IBMVSCheckedListBox();
 			this.triggerActionEventComboBox		= new ComboBox();
 			this.label7							= new Label();
 			this.newReferenceTextBox			= new TextBox();

@@ -137,18 +137,20 @@ namespace db2vwiz.Tests {
 		}
 
 		[Fact]
-		public void NumbersTypedForAParameterTypeMakeItsScriptAndEscapeOnlyClosesAnOpenList() {
+		public void TypeChosenWithTheKeysAndNumbersTypedMakeTheScriptAndEscapeOnlyClosesAnOpenList() {
 			CreateSPWizard host = new CreateSPWizard(WizardRunner.ConnectionXml, true);
 			ComboBox types = null;
 			bool open = false;
-			DialogResult result = new WizardRunner().Run(host, () => host.ShowWizardWithXml(Saved("", Column("AMOUNT", "IN", "DECIMAL", 5, ""), ""), true),
+			DialogResult result = new WizardRunner().Run(host, () => host.ShowWizardWithXml(Saved("", Column("AMOUNT", "IN", "VARCHAR", 5, ""), ""), true),
 				delegate {
 					host.WizardWidget.ActiproWizardObject.SelectedPage = (ActiproSoftware.Wizard.WizardPage)WizardRunner.Find(host, "ParametersPage");
 					IBMDB2DataTypeWidget type = (IBMDB2DataTypeWidget)WizardRunner.Find(host, "ParameterType");
-					WizardRunner.Type(type.Controls[3], "9");
-					WizardRunner.Type(type.Controls[5], "2");
 					types = type.ParamSQLTypeComboBox;
 					types.Focus();
+					// As the arrow keys choose in the closed list.
+					types.SelectedIndex = types.Items.IndexOf("DECIMAL");
+					WizardRunner.Type(type.Controls[3], "9");
+					WizardRunner.Type(type.Controls[5], "2");
 					types.DroppedDown = true;
 					// Escape pressed in the list, as the message loop hands it on (WM_KEYDOWN).
 					Message escape = Message.Create(types.Handle, 0x100, (IntPtr)Keys.Escape, IntPtr.Zero);

@@ -50,6 +50,7 @@ namespace db2vwiz.Tests {
 		public void TableFunctionReturnsTheColumnsImportedFromATable() {
 			CreateUdfWizard host = new CreateUdfWizard(WizardRunner.ConnectionXml, true);
 			bool inside = false;
+			int left = -1;
 			DialogResult result = new WizardRunner().Run(host, host.ShowWizard,
 				() => WizardRunner.Next(host),
 				delegate {
@@ -67,6 +68,12 @@ namespace db2vwiz.Tests {
 				delegate {
 					foreach (Form form in Application.OpenForms) {
 						if (form is IBMVSTblMappingImport) {
+							// Another schema's table first: its columns go when the schema changes.
+							ComboBox schemas = (ComboBox)form.Controls[1];
+							schemas.SelectedItem = "HIST";
+							((ListBox)form.Controls[3]).SelectedItem = "ITEMS_LOG";
+							schemas.SelectedItem = "APP";
+							left = ((CheckedListBox)form.Controls[5]).Items.Count;
 							// The table list comes before the column list, which shows the table's columns.
 							foreach (Control control in form.Controls) {
 								if (control is CheckedListBox) {
@@ -89,6 +96,7 @@ namespace db2vwiz.Tests {
 				});
 			Assert.Equal(DialogResult.OK, result);
 			Assert.True(inside);
+			Assert.Equal(0, left);
 			string code = host.GetCode();
 			Assert.Equal("-- Create the function\r\nCREATE FUNCTION APP.ITEMLIST (FIRST INTEGER)\r\n\tRETURNS TABLE (ID INTEGER, LABEL VARCHAR(20))\r\n\tSPECIFIC ITEMLIST1\r\n"
 				+ "\tLANGUAGE SQL\r\n\tRETURN SELECT ID, LABEL FROM APP.ITEMS WHERE ID > FIRST\r\n@\r\n", code);

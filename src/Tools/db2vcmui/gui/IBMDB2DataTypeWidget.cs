@@ -51,7 +51,7 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			lengthNumeric.SetBounds(160, 18, 100, 20);
 			scaleLabel.SetBounds(270, 0, 60, 16);
 			scaleNumeric.SetBounds(270, 18, 60, 20);
-			typeCombo.SelectionChangeCommitted += new EventHandler(OnTypeChosen);
+			typeCombo.SelectedIndexChanged += new EventHandler(OnTypeChosen);
 			lengthNumeric.ValueChanged += new EventHandler(OnAttributeChanged);
 			scaleNumeric.ValueChanged += new EventHandler(OnAttributeChanged);
 			GUtilities.TakeTypedNumbers(lengthNumeric, scaleNumeric);
@@ -150,6 +150,11 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 		}
 
 		private void OnTypeChosen(object sender, EventArgs e) {
+			// Mono raises no SelectionChangeCommitted for a type chosen with the keys in the closed
+			// list; only a change in the focused list is the user's, the owner's code sets the rest.
+			if (showing || !typeCombo.ContainsFocus) {
+				return;
+			}
 			string name = (string)typeCombo.SelectedItem;
 			DataType chosen = OnDataTypeChange == null ? null : OnDataTypeChange(this, name);
 			IBMDB2DataTypeDBTypeObject = chosen != null ? chosen : DataType.FromTypeName(name);

@@ -82,6 +82,7 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 
 		private void ListTables() {
 			tableList.Items.Clear();
+			OnTableSelected(tableList, EventArgs.Empty);
 			foreach (string table in schemaCombo.SchemaTables.Keys) {
 				tableList.Items.Add(table);
 			}
