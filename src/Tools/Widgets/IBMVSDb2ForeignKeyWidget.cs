@@ -41,9 +41,7 @@ namespace IBM.Data.Tools.Widgets {
 			Label columnsLabel = new Label(), parentColumnsLabel = new Label();
 			keyList = new ListBox();
 			keyList.IntegralHeight = false;
-			// Rows as high as Mono draws a line of their font and the focus frame under it, or
-			// underscores are cut off.
-			keyList.ItemHeight = 16;
+			keyList.ItemHeight = IBMVSCheckedListBox.RowHeight;
 			addButton = new Button();
 			removeButton = new Button();
 			advancedButton = new Button();

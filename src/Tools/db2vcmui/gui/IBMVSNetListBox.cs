@@ -54,9 +54,7 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			label = new Label();
 			m_IBMVSListBox = new ListBox();
 			m_IBMVSListBox.IntegralHeight = false;
-			// Rows as high as Mono draws a line of their font and the focus frame under it, or
-			// underscores are cut off.
-			m_IBMVSListBox.ItemHeight = 16;
+			m_IBMVSListBox.ItemHeight = IBMVSCheckedListBox.RowHeight;
 			addButton = new Button();
 			removeButton = new Button();
 			upButton = new Button();

@@ -28,9 +28,7 @@ namespace IBM.Data.Tools.db2vcmui.gui {
 			Label schemaLabel = new Label(), tableLabel = new Label(), columnLabel = new Label();
 			schemaCombo = new DB2SchemaConnComboBox();
 			tableList = new ListBox();
-			// Rows as high as Mono draws a line of their font and the focus frame under it, or
-			// underscores are cut off.
-			tableList.ItemHeight = 16;
+			tableList.ItemHeight = IBMVSCheckedListBox.RowHeight;
 			columnList = new IBMVSCheckedListBox();
 			okButton = new Button();
 			cancelButton = new Button();
