@@ -198,6 +198,8 @@ namespace IBM.Data.Tools.db2vwiz {
 				{
 					Text = BaseTitle + " - " + CNLS.loadString("WIZ_PAGE5_TITLE_BAR");
 					System.Diagnostics.Trace.WriteLine ("\n--PAGE5 OF WIZARD - CONFIRM WINDOW");
+					cw = WizardWidget.ManagerState;
+					return false;
 				}
 				else
 				{
