@@ -63,5 +63,10 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
             string val = "\r\n\tCONSTRAINT "+this.ConstraintName + " CHECK ("+ this.CheckCondition + ")";
             return val;
         }
+        public CheckConstraint Copy()
+        {
+            // A copy takes no number from the default-name counter.
+            return (CheckConstraint)this.MemberwiseClone();
+        }
     }
 }

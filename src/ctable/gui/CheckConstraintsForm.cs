@@ -641,7 +641,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui {
             System.Collections.IEnumerator enumerator = (ListOfConstraints.Keys).GetEnumerator();
             while (enumerator.MoveNext()) {
                 CheckConstraint constraint = ((CheckConstraint)(this.ListOfConstraints[enumerator.Current]));
-                this.originalConstraints.Add(constraint.Ordinal, constraint);
+                this.originalConstraints.Add(constraint.Ordinal, constraint.Copy());
             }
         }
         public bool DlgResult {
