@@ -405,10 +405,13 @@ public partial class CreateTableWizard : DB2WizardUIManager
       foreignKeyListBox.Items.Insert(index, currentColumn.Name);
     }
 
-    // The ConstraintMap pass that follows is skipped when the old name is still present in
-    // availableColumns.
+    // Same positional replacement for the available columns on the unique keys page.
     if (availableColumns.Items.Contains(colName))
-      return;
+    {
+      int index = availableColumns.Items.IndexOf(colName);
+      availableColumns.Items.Remove(colName);
+      availableColumns.Items.Insert(index, currentColumn.Name);
+    }
 
     // collect the column lists of the keys that use the renamed column
     ArrayList OldColOption = new ArrayList();
