@@ -291,11 +291,11 @@ namespace  IBM.Data.Tools.db2vwiz.ctable.gui
 				return;
 			}
 
+			// The key keeps the list box order, and its column orders stay with their columns.
 			KeyDefinition keyDefinition = (KeyDefinition)ConstraintMap[currentKeyName];
-			keyDefinition.Columns.Clear();
-			for (int i = 0; i < foreignKeyListBox.Items.Count; i++)
+			foreach (string column in keys.Values)
 			{
-				keyDefinition.Columns.Add(i, foreignKeyListBox.Items[i]);
+				keyDefinition.BuildColumns(column);
 			}
 		}
 

@@ -93,6 +93,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
             // Renumbers the remaining columns from 0 so that the key sequence has no gaps after a
             // removal.
             SortedList newList = new SortedList();
+            SortedList newOrders = new SortedList();
             columnNames = this.Columns.Keys.GetEnumerator();
             while (columnNames.MoveNext())
             {
@@ -102,12 +103,16 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
                 // removed. Despite the parameter name, the value is matched against column names.
                 if (target.Equals(tableName) == false)  // skip the current tableName
                 {
+                    if (this.ColumnOrders.ContainsKey(columnNames.Current))
+                    {
+                        newOrders.Add(i, this.ColumnOrders[columnNames.Current]);
+                    }
                     newList.Add(i++, target);
                 }
             }
-            // Only Columns is replaced here, and ColumnOrders keeps its old keys. The two lists
-            // can therefore stop lining up.
+            // Columns and ColumnOrders are renumbered together so the two lists keep lining up.
             this.Columns = newList;
+            this.ColumnOrders = newOrders;
         }
 
         /// <summary>
