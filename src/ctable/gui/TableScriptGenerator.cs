@@ -77,7 +77,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 
       for (i = 0; i < m_ColumnSortList.Count; ++i)
       {
-        l_ColumnConstraint = (CheckConstraint)m_ColumnSortList[i];
+        l_ColumnConstraint = (CheckConstraint)m_ColumnSortList.GetByIndex(i);
         if (l_ColumnConstraint.ConstraintComment != null)
         {
           if (l_ColumnConstraint.ConstraintComment.Trim().Length != 0)
@@ -177,7 +177,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
       }
       for (i = 0; i < m_ColumnSortList.Count; ++i)
       {
-        l_Constraint = (CheckConstraint)m_ColumnSortList[i];
+        l_Constraint = (CheckConstraint)m_ColumnSortList.GetByIndex(i);
         // Constraints without a name are left out of the script.
         if (l_Constraint.ConstraintName != null && l_Constraint.ConstraintName.Trim().Length != 0)
         {
