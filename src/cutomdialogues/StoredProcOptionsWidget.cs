@@ -143,8 +143,8 @@ namespace IBM.Data.Tools.db2vwiz.cutomdialogues
       }
       set
       {
-        // The XML goes to the model only. The connectionString field returned by the getter is not
-        // changed here.
+        // The XML goes to the model and to the connectionString field returned by the getter.
+        this.connectionString = value;
         CompOptsDataModel = new SpModel( value, null );
         ConnObj = ((IObjectHost)this.CompOptsDataModel).GetConnection();
         if( ConnObj != null )
