@@ -217,8 +217,10 @@ namespace db2vwiz.Tests {
 					Click(form, "checkConstraintsOkButton");
 				},
 				() => Open(host, (Button)WizardRunner.Find(host, "checkConstraintsButton")),
-				// A constraint added and cancelled is dropped; the two confirmed stay.
+				// A comment edited and a constraint added are both cancelled; the two confirmed stay as they were.
 				delegate {
+					constraints.SelectedListBoxItemIndex = 0;
+					WizardRunner.Find(Dialog("TableCheckConstraints"), "addCheckConsCommentCommentTextBox").Text = "Changed";
 					((Button)Child(constraints, typeof(Button), "Add")).PerformClick();
 					cancelled = Record.Exception(() => Click(Dialog("TableCheckConstraints"), "checkConstraintsCancelButton"));
 				},
@@ -285,6 +287,26 @@ namespace db2vwiz.Tests {
 			Assert.Equal(DialogResult.OK, result);
 			Assert.Contains("\tITEM_ID INTEGER , \r\n\tCONSTRAINT ORDERS_PK PRIMARY KEY (ID))", host.GetCode());
 			Assert.DoesNotContain("LABEL", host.GetCode());
+		}
+
+		[Fact]
+		public void KeyColumnTakenOutLeavesTheOtherColumnsTheirOrders() {
+			string keys = "<PRIMARY_KEY /><UNIQUE_KEYS><UNIQUE_KEY><NAME>ORDERS_UK1</NAME><COLUMN><NAME>LABEL</NAME><ORDER>ASC</ORDER><KEYSEQ>0</KEYSEQ></COLUMN>"
+				+ "<COLUMN><NAME>ID</NAME><ORDER>DESC</ORDER><KEYSEQ>1</KEYSEQ></COLUMN></UNIQUE_KEY></UNIQUE_KEYS>";
+			CreateTableWizard2 host = new CreateTableWizard2(WizardRunner.ConnectionXml, true);
+			DialogResult result = new WizardRunner().Run(host, () => host.ShowWizardWithXml(Saved("ORDERS", Plain, keys), true),
+				delegate {
+					ShowPage(host, "primaryKeyPage");
+					WizardRunner.Next(host);
+				},
+				delegate {
+					((ListBox)WizardRunner.Find(host, "selectedUKColumns")).SelectedItem = "LABEL";
+					Click(host, "ukmoveLeftButton");
+					WizardRunner.Finish(host);
+				});
+			Assert.Equal(DialogResult.OK, result);
+			Assert.Contains("CONSTRAINT ORDERS_UK1 UNIQUE (ID))", host.GetCode());
+			Assert.Contains("<NAME>ID</NAME><ORDER>DESC</ORDER><KEYSEQ>0</KEYSEQ>", host.GetXml());
 		}
 			[Fact]
 		public void KeysOfADB2V82ServerAreLeftUnnamed() {
