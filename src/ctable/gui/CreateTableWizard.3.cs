@@ -21,42 +21,42 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			ShowColumnDetails(currentColumn);
 		}
 
-		private void OnPageEntering(object A_0, EventArgs A_1)
+		private void OnColumnAddClick(object sender, EventArgs e)
 		{
 			wizard.NextButtonEnabled = true;
 			wizard.FinishButtonEnabled = true;
 			AddColumn();
 		}
 
-		private void OnColumnChangedSetCurrent(object A_0, EventArgs A_1)
+		private void OnColumnMoveDownAfter(object sender, EventArgs e)
 		{
-			DataTypeEventArgs args = (DataTypeEventArgs)A_1;
+			DataTypeEventArgs args = (DataTypeEventArgs)e;
 			ColumnDefinition column = currentColumn = (ColumnDefinition)args.GetItem();
 			column.Position = args.GetIndex();
 		}
 
-		private void OnColumnChanged(object A_0, EventArgs A_1)
+		private void OnColumnMoveDownBefore(object sender, EventArgs e)
 		{
-			DataTypeEventArgs args = (DataTypeEventArgs)A_1;
+			DataTypeEventArgs args = (DataTypeEventArgs)e;
 			ColumnDefinition column = (ColumnDefinition)args.GetItem();
 			column.Position = args.GetIndex();
 		}
 
-		private void OnColumnSelectedSetCurrent(object A_0, EventArgs A_1)
+		private void OnColumnMoveUpAfter(object sender, EventArgs e)
 		{
-			DataTypeEventArgs args = (DataTypeEventArgs)A_1;
+			DataTypeEventArgs args = (DataTypeEventArgs)e;
 			ColumnDefinition column = currentColumn = (ColumnDefinition)args.GetItem();
 			column.Position = args.GetIndex();
 		}
 
-		private void OnColumnSelected(object A_0, EventArgs A_1)
+		private void OnColumnMoveUpBefore(object sender, EventArgs e)
 		{
-			DataTypeEventArgs args = (DataTypeEventArgs)A_1;
+			DataTypeEventArgs args = (DataTypeEventArgs)e;
 			ColumnDefinition column = (ColumnDefinition)args.GetItem();
 			column.Position = args.GetIndex();
 		}
 
-		private void OnColumnListRefreshed(object A_0, EventArgs A_1)
+		private void OnColumnRemoveAfter(object sender, EventArgs e)
 		{
 			// When the last column is removed, the column instance count restarts, the details are
 			// cleared, and Next and Finish are disabled until a column is added again.
@@ -75,21 +75,21 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			ShowColumnDetails(currentColumn);
 		}
 
-		private void ShowColumnDetails(ColumnDefinition A_0)
+		private void ShowColumnDetails(ColumnDefinition column)
 		{
-			if (A_0 != null)
+			if (column != null)
 			{
-				indexNameTextBox.Text = A_0.Name;
-				nullableCheckBox.Checked = A_0.Null;
-				CommentTextBox.Text = A_0.Comment;
-				dataTypeWidget.IBMDB2DataTypeDBTypeObject = A_0.Type;
+				columnNameTextBox.Text = column.Name;
+				nullableCheckBox.Checked = column.Null;
+				CommentTextBox.Text = column.Comment;
+				dataTypeWidget.IBMDB2DataTypeDBTypeObject = column.Type;
 				columnDetailsGroup.Enabled = true;
 				wizard.FinishButtonEnabled = columnDetailsGroup.Enabled;
 				base.ActiproWizardObject.NextButtonEnabled = true;
 				base.ActiproWizardObject.FinishButtonEnabled = true;
 				return;
 			}
-			indexNameTextBox.Text = null;
+			columnNameTextBox.Text = null;
 			nullableCheckBox.Checked = false;
 			CommentTextBox.Text = null;
 			dataTypeWidget.Type = null;
@@ -97,9 +97,9 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			wizard.FinishButtonEnabled = columnDetailsGroup.Enabled;
 		}
 
-		private void OnColumnListClicked(object A_0, EventArgs A_1)
+		private void OnColumnRemoveShuffleUp(object sender, EventArgs e)
 		{
-			DataTypeEventArgs args = (DataTypeEventArgs)A_1;
+			DataTypeEventArgs args = (DataTypeEventArgs)e;
 			if (args.GetItem() == null)
 			{
 				return;
@@ -108,13 +108,13 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			column.Position = args.GetIndex();
 		}
 
-		private void OnColumnListIndexChanged(object A_0, EventArgs A_1)
+		private void OnColumnListIndexChanged(object sender, EventArgs e)
 		{
 			if (columnListBox.SelectedListBoxItemIndex == -1)
 			{
 				return;
 			}
-			DataTypeEventArgs args = (DataTypeEventArgs)A_1;
+			DataTypeEventArgs args = (DataTypeEventArgs)e;
 			if (args.GetItem() == null)
 			{
 				return;
@@ -123,32 +123,32 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			ShowColumnDetails(currentColumn);
 		}
 
-		protected virtual void OnColumnNameKeyDown(object A_0, KeyEventArgs A_1)
+		protected virtual void OnColumnNameKeyUp(object sender, KeyEventArgs e)
 		{
 			// Tab only moves focus, so it neither validates the name nor marks the columns as
 			// changed.
-			if (A_1.KeyCode.Equals(Keys.Tab))
+			if (e.KeyCode.Equals(Keys.Tab))
 			{
 				return;
 			}
-			ValidateColumnNameLength(indexNameTextBox, columnListBox, CNLS.loadString("ERR_COLUMN_NAME_TOO_LONG"), CNLS.loadString("ERR_TITLE_COLUMN_NAME_LONG"));
+			ValidateColumnNameLength(columnNameTextBox, columnListBox, CNLS.loadString("ERR_COLUMN_NAME_TOO_LONG"), CNLS.loadString("ERR_TITLE_COLUMN_NAME_LONG"));
 			isDirty2 = true;
 		}
 
-		protected void ValidateColumnNameLength(TextBox A_0, IBMVSNetListBox A_1, string A_2, string A_3)
+		protected void ValidateColumnNameLength(TextBox nameTextBox, IBMVSNetListBox listBox, string message, string title)
 		{
 			// Nothing to update while the list is empty; otherwise the selected list entry takes
 			// the possibly truncated name.
-			if (A_1.NumberOfItemsInTheListBox>0)
+			if (listBox.NumberOfItemsInTheListBox>0)
 			{
-				TruncateWithWarning(A_0, A_2, A_3);
-				A_1.ReplaceTheListBoxEntry(A_0.Text, null, true);
+				TruncateWithWarning(nameTextBox, message, title);
+				listBox.ReplaceTheListBoxEntry(nameTextBox.Text, null, true);
 			}
 		}
 
-		protected virtual void TruncateWithWarning(TextBox A_0, string A_1, string A_2)
+		protected virtual void TruncateWithWarning(TextBox textBox, string message, string title)
 		{
-			string text = A_0.Text;
+			string text = textBox.Text;
 			if (text == null)
 			{
 				return;
@@ -161,25 +161,25 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			// Names longer than the limit are cut to it and a warning is shown. On AS400
 			// connections the limit is fixed at 30 instead of MaxIdentifierLength. Text that is
 			// null or whitespace only is left untouched.
-			int num = MaxIdentifierLength;
+			int maxLength = MaxIdentifierLength;
 			if (ConnectionComboBox.m_AS400)
 			{
-				num = 30;
+				maxLength = 30;
 			}
-			if (text.Length > num)
+			if (text.Length > maxLength)
 			{
-				A_0.Text = text.Substring(0, num);
-				MessageBox.Show(A_1, A_2);
+				textBox.Text = text.Substring(0, maxLength);
+				MessageBox.Show(message, title);
 			}
 		}
 
-		private void OnNullableChanged(object A_0, EventArgs A_1)
+		private void OnNullableChanged(object sender, EventArgs e)
 		{
 			currentColumn.Null = nullableCheckBox.Checked;
 			isDirty2 = true;
 		}
 
-		private void OnCommentChanged(object A_0, EventArgs A_1)
+		private void OnCommentChanged(object sender, EventArgs e)
 		{
 			// Clearing the details before any column exists raises this too (under Mono even from
 			// empty to null).
@@ -190,9 +190,9 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			currentColumn.Comment = CommentTextBox.Text;
 		}
 
-		private DataType SetColumnType(object A_0, DataType A_1)
+		private DataType SetColumnType(object sender, DataType type)
 		{
-			currentColumn.Type = A_1;
+			currentColumn.Type = type;
 			isDirty2 = true;
 			// The column type is stored as a side effect; the return value is always null.
 			return null;
@@ -202,7 +202,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 		/// A new type resets the identity option and type value, since those settings belonged to
 		/// the previous type.
 		/// </summary>
-		private void OnDataTypeWidgetChanged(object A_0, EventArgs A_1)
+		private void OnDataTypeWidgetChanged(object sender, EventArgs e)
 		{
 			currentColumn.Type = dataTypeWidget.IBMDB2DataTypeDBTypeObject;
 			currentColumn.ValueOption = ColumnDefinition.IdentityOption.None;
@@ -225,20 +225,20 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			return true;
 		}
 
-		private void OnPageValidating2(object A_0, WizardPageCancelEventArgs A_1)
+		private void OnColumnsPageNext(object sender, WizardPageCancelEventArgs e)
 		{
 			if (ColumnCache.Count == 0)
 			{
 				MessageBox.Show(CNLS.loadString("TBL_WIZ_NO_COL_SPECIFIED"), CNLS.loadString("NO_COL_SPECIFIED"));
-				A_1.Cancel = true;
+				e.Cancel = true;
 				return;
 			}
 			RefreshKeyLists();
 		}
 
-		public static string BuildUniqueName(string A_0, string A_1, int A_2)
+		public static string BuildUniqueName(string name, string suffix, int maxLength)
 		{
-			return NameUtilities.FormatIdentifier(A_0, A_1, A_2);
+			return NameUtilities.FormatIdentifier(name, suffix, maxLength);
 		}
 
 		/// <summary>
@@ -254,21 +254,21 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			// A user-typed name is kept while the key controls are enabled; otherwise it is
 			// replaced by the table name plus "_PK". For a table ORDERS that gives ORDERS_PK
 			// before length formatting.
-			if (expressionTextBox.Text == null || expressionTextBox.Text.Trim().Length == 0 || !expressionTextBox.Enabled)
+			if (primaryKeyNameTextBox.Text == null || primaryKeyNameTextBox.Text.Trim().Length == 0 || !primaryKeyNameTextBox.Enabled)
 			{
-				expressionTextBox.Text = NameUtilities.AddDelimiters(NameUtilities.StripDelimiters(NameTextBox.Text) + "_PK");
-				expressionTextBox.Text = BuildUniqueName(expressionTextBox.Text, "_PK", MaxIdentifierLength);
+				primaryKeyNameTextBox.Text = NameUtilities.AddDelimiters(NameUtilities.StripDelimiters(NameTextBox.Text) + "_PK");
+				primaryKeyNameTextBox.Text = BuildUniqueName(primaryKeyNameTextBox.Text, "_PK", MaxIdentifierLength);
 			}
 			KeyColumns.Clear();
 			IEnumerator enumerator = ColumnCache.Keys.GetEnumerator();
 			SortedList sortedList = new SortedList();
-			int num = 0;
+			int position = 0;
 			while (enumerator.MoveNext())
 			{
 				string text = (string)enumerator.Current;
 				// The foreign-key grid gets the column names keyed 0, 1, 2 in the order the column
 				// cache enumerates them.
-				sortedList.Add(num++, text);
+				sortedList.Add(position++, text);
 				ColumnDefinition column = (ColumnDefinition)ColumnCache[text];
 				// KeyColumns is keyed by list position, so two columns with the same Position
 				// would make Add throw.
@@ -296,45 +296,45 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 					}
 				}
 				availableColumnsListBox.Items.Clear();
-				availableColumns.Items.Clear();
+				uniqueKeyAvailableColumnsListBox.Items.Clear();
 				enumerator = ColumnCache.Keys.GetEnumerator();
 				KeyDefinition key = null;
 				int index = -1;
 				while (enumerator.MoveNext())
 				{
-					string text2 = (string)enumerator.Current;
-					ColumnDefinition column2 = (ColumnDefinition)ColumnCache[text2];
+					string columnName = (string)enumerator.Current;
+					ColumnDefinition column = (ColumnDefinition)ColumnCache[columnName];
 					// LOB columns (BLOB, CLOB, DBCLOB) and nullable columns can never be key
 					// columns, so they are removed from the key list and from any foreign key that
 					// holds them, and never offered as available.
-					if (column2.Type.GetBaseType().Equals(DataType.Blob) || column2.Type.GetBaseType().Equals(DataType.Clob) || column2.Type.GetBaseType().Equals(DataType.DbClob) || column2.Null)
+					if (column.Type.GetBaseType().Equals(DataType.Blob) || column.Type.GetBaseType().Equals(DataType.Clob) || column.Type.GetBaseType().Equals(DataType.DbClob) || column.Null)
 					{
-						if (keyColumnsListBox.Items.Contains(text2))
+						if (keyColumnsListBox.Items.Contains(columnName))
 						{
-							keyColumnsListBox.Items.Remove(text2);
+							keyColumnsListBox.Items.Remove(columnName);
 						}
-						if (FindKeyContainingColumn(text2, out key, out index))
+						if (FindKeyContainingColumn(columnName, out key, out index))
 						{
-							if (foreignKeyListBox.Items.Contains(text2))
+							if (uniqueKeyColumnsListBox.Items.Contains(columnName))
 							{
-								foreignKeyListBox.Items.Remove(text2);
+								uniqueKeyColumnsListBox.Items.Remove(columnName);
 							}
-							key.BuildColumns(text2);
+							key.BuildColumns(columnName);
 						}
 					}
 					else
 					{
 						// Non-LOB, non-nullable columns go back into the available list only when
 						// not already in the key list, so a column never shows in both lists.
-						if (!keyColumnsListBox.Items.Contains(text2))
+						if (!keyColumnsListBox.Items.Contains(columnName))
 						{
-							availableColumnsListBox.Items.Add(text2);
+							availableColumnsListBox.Items.Add(columnName);
 						}
 						// A column already used by a foreign key, or already in the foreign-key
 						// list, is kept out of the foreign-key candidates.
-						if (!FindKeyContainingColumn(text2, out key, out index) && !foreignKeyListBox.Items.Contains(text2))
+						if (!FindKeyContainingColumn(columnName, out key, out index) && !uniqueKeyColumnsListBox.Items.Contains(columnName))
 						{
-							availableColumns.Items.Add(text2);
+							uniqueKeyAvailableColumnsListBox.Items.Add(columnName);
 						}
 					}
 				}
@@ -349,15 +349,15 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 		/// The lists count as in sync only when the counts match and every cached column name
 		/// appears in the list box.
 		/// </summary>
-		private bool AreListsInSync(SortedList A_0, ListBox A_1)
+		private bool AreListsInSync(SortedList columns, ListBox listBox)
 		{
-			if (A_0.Count == A_1.Items.Count)
+			if (columns.Count == listBox.Items.Count)
 			{
 				IEnumerator enumerator = ColumnCache.Keys.GetEnumerator();
 				while (enumerator.MoveNext())
 				{
 					string item = (string)enumerator.Current;
-					if (!A_1.Items.Contains(item))
+					if (!listBox.Items.Contains(item))
 					{
 						return false;
 					}
@@ -367,49 +367,49 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			return false;
 		}
 
-		private void OnPrimaryKeyRadioChanged(object A_0, EventArgs A_1)
+		private void OnPrimaryKeyRadioChanged(object sender, EventArgs e)
 		{
 			SetPrimaryKeyControlsEnabled(primaryKeyRadio.Checked);
 		}
 
-		private void SetPrimaryKeyControlsEnabled(bool A_0)
+		private void SetPrimaryKeyControlsEnabled(bool enabled)
 		{
-			expressionTextBox.Enabled = A_0;
-			availableColumnsListBox.Enabled = A_0;
-			addPrimaryKeyColumnButton.Enabled = A_0;
-			addButton.Enabled = A_0;
-			downButton.Enabled = A_0;
-			moveKeyColumnUpButton.Enabled = A_0;
-			keyColumnsListBox.Enabled = A_0;
+			primaryKeyNameTextBox.Enabled = enabled;
+			availableColumnsListBox.Enabled = enabled;
+			addPrimaryKeyColumnButton.Enabled = enabled;
+			removePrimaryKeyColumnButton.Enabled = enabled;
+			moveKeyColumnUpButton.Enabled = enabled;
+			moveKeyColumnDownButton.Enabled = enabled;
+			keyColumnsListBox.Enabled = enabled;
 		}
 
-		private void MoveSelectedToKeyColumns(object A_0, EventArgs A_1)
+		private void MoveSelectedToKeyColumns(object sender, EventArgs e)
 		{
 			// Selected names are sorted alphabetically before the move, so several columns are
 			// appended to the key list in name order, not in selection order.
 			SortedList sortedList = new SortedList();
-			for (int num = 0; num < availableColumnsListBox.SelectedItems.Count; num++)
+			for (int index = 0; index < availableColumnsListBox.SelectedItems.Count; index++)
 			{
-				string text = availableColumnsListBox.SelectedItems[num].ToString();
+				string text = availableColumnsListBox.SelectedItems[index].ToString();
 				sortedList.Add(text, text);
 			}
 			for (int i = 0; i < sortedList.Count; i++)
 			{
-				string text2 = (string)sortedList.GetByIndex(i);
-				availableColumnsListBox.Items.Remove(text2);
-				keyColumnsListBox.Items.Add(text2);
+				string column = (string)sortedList.GetByIndex(i);
+				availableColumnsListBox.Items.Remove(column);
+				keyColumnsListBox.Items.Add(column);
 			}
 		}
 
-		private void MoveKeyColumnsToAvailable(object A_0, EventArgs A_1)
+		private void MoveKeyColumnsToAvailable(object sender, EventArgs e)
 		{
 			// Keys are the selection indexes 0..n-1, so the columns move in their current key-list
 			// order.
 			SortedList sortedList = new SortedList();
-			for (int num = 0; num < keyColumnsListBox.SelectedItems.Count; num++)
+			for (int index = 0; index < keyColumnsListBox.SelectedItems.Count; index++)
 			{
-				string value = (string)keyColumnsListBox.SelectedItems[num];
-				sortedList.Add(num, value);
+				string value = (string)keyColumnsListBox.SelectedItems[index];
+				sortedList.Add(index, value);
 			}
 			for (int i = 0; i < sortedList.Count; i++)
 			{
@@ -419,7 +419,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			}
 		}
 
-		private void MoveKeyColumnUp(object A_0, EventArgs A_1)
+		private void MoveKeyColumnUp(object sender, EventArgs e)
 		{
 			int selectedIndex = keyColumnsListBox.SelectedIndex;
 			if (selectedIndex == -1)
@@ -441,7 +441,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			keyColumnsListBox.SelectedItem = text;
 		}
 
-		private void MoveKeyColumnDown(object A_0, EventArgs A_1)
+		private void MoveKeyColumnDown(object sender, EventArgs e)
 		{
 			int selectedIndex = keyColumnsListBox.SelectedIndex;
 			if (selectedIndex == -1)
@@ -463,20 +463,20 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			keyColumnsListBox.SelectedItem = text;
 		}
 
-		private void OnWidgetChanged(object A_0, EventArgs A_1)
+		private void OnPrimaryKeyPageLostFocus(object sender, EventArgs e)
 		{
 		}
 
-		private void AddColumnNameToCombo(object A_0, EventArgs A_1)
+		private void AddTableSpaceNameToCombo(object sender, EventArgs e)
 		{
-			string text = NameUtilities.formatName(TypeComboBox.Text);
+			string text = NameUtilities.formatName(TableSpaceComboBox.Text);
 			// Empty names and duplicates are not added, but the combo text is still replaced with
 			// the normalized name.
-			if (text != null && text.Trim().Length != 0 && !TypeComboBox.Items.Contains(text))
+			if (text != null && text.Trim().Length != 0 && !TableSpaceComboBox.Items.Contains(text))
 			{
-				TypeComboBox.Items.Add(text);
+				TableSpaceComboBox.Items.Add(text);
 			}
-			TypeComboBox.Text = text;
+			TableSpaceComboBox.Text = text;
 		}
 
 		/// <summary>
@@ -490,11 +490,11 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 				primaryKey = null;
 				return;
 			}
-			primaryKey = new KeyDefinition(expressionTextBox.Text, null, true, MaxIdentifierLength);
-			int num = 0;
+			primaryKey = new KeyDefinition(primaryKeyNameTextBox.Text, null, true, MaxIdentifierLength);
+			int position = 0;
 			foreach (string item in keyColumnsListBox.Items)
 			{
-				primaryKey.Columns.Add(num++, item);
+				primaryKey.Columns.Add(position++, item);
 			}
 		}
 
@@ -502,24 +502,24 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 		/// A blank name loads no key; otherwise the name becomes current and its constraint is
 		/// looked up and loaded.
 		/// </summary>
-		private void SetCurrentPrimaryKey(string A_0)
+		private void SetCurrentUniqueKey(string keyName)
 		{
 			KeyDefinition key = null;
-			if (A_0 != null && A_0.Trim().Length != 0)
+			if (keyName != null && keyName.Trim().Length != 0)
 			{
-				currentKeyName = A_0;
+				currentKeyName = keyName;
 				key = (KeyDefinition)ConstraintMap[currentKeyName];
 			}
 			LoadSelectedColumns(key);
 		}
 
-		private void OnPageCommitting(object A_0, WizardPageCancelEventArgs A_1)
+		private void OnPrimaryKeyPageNext(object sender, WizardPageCancelEventArgs e)
 		{
 			if (ColumnCache.Count != 0)
 			{
 				SetEditingEnabled(true);
 				addKeyButton.Enabled = true;
-				clearButton.Enabled = true;
+				removeKeyButton.Enabled = true;
 				if (keyComboBox.Items.Count == 0)
 				{
 					SetEditingEnabled(false);
@@ -531,10 +531,10 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 				isDirty = true;
 				keyComboBox.SelectedItem = currentKeyName;
 				isDirty = false;
-				SetCurrentPrimaryKey(currentKeyName);
+				SetCurrentUniqueKey(currentKeyName);
 				return;
 			}
-			availableColumns.Items.Clear();
+			uniqueKeyAvailableColumnsListBox.Items.Clear();
 			if (keyComboBox.Items.Count == 0)
 			{
 				SetEditingEnabled(false);
@@ -543,26 +543,26 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			isDirty = true;
 			keyComboBox.SelectedItem = currentKeyName;
 			isDirty = false;
-			SetCurrentPrimaryKey(currentKeyName);
+			SetCurrentUniqueKey(currentKeyName);
 			addKeyButton.Enabled = false;
-			clearButton.Enabled = false;
+			removeKeyButton.Enabled = false;
 			// With no columns left, the key counter restarts at 0, just as the column instance
 			// count does when the list empties.
 			KeyDefinition.keyCounter = 0;
 		}
 
-		private void OnKeyNameSelected(object A_0, EventArgs A_1)
+		private void OnKeyNameSelected(object sender, EventArgs e)
 		{
 			currentKeyName = keyComboBox.Text;
 		}
 
-		private void OnKeyNameChanged(object A_0, EventArgs A_1)
+		private void OnKeyNameChanged(object sender, EventArgs e)
 		{
 			if (isDirty)
 			{
 				return;
 			}
-			SetCurrentPrimaryKey(NameUtilities.formatName(keyComboBox.Text));
+			SetCurrentUniqueKey(NameUtilities.formatName(keyComboBox.Text));
 		}
 	}
 }

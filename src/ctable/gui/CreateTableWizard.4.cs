@@ -9,7 +9,7 @@ namespace  IBM.Data.Tools.db2vwiz.ctable.gui
 {
 	public partial class CreateTableWizard : IBM.Data.Tools.db2vwiz.DB2WizardUIManager
 	{
-		private void RenameTable()
+		private void RenameKey()
 		{
 			// With no current key yet, only the typed name is recorded; nothing is renamed.
 			if (currentKeyName == null || currentKeyName.Trim().Length == 0)
@@ -49,7 +49,7 @@ namespace  IBM.Data.Tools.db2vwiz.ctable.gui
 			isDirty = false;
 		}
 
-		private void OnTableNameChanged(object sender, System.EventArgs e)
+		private void OnKeyNameLostFocus(object sender, System.EventArgs e)
 		{
 			if (keyComboBox.Text == null || keyComboBox.Text.Trim().Length == 0)
 			{
@@ -67,20 +67,20 @@ namespace  IBM.Data.Tools.db2vwiz.ctable.gui
 			{
 				return;
 			}
-			this.RenameTable();
+			this.RenameKey();
 		}
 
-		private void OnTableSelected(object sender, System.EventArgs e)
+		private void OnAddKey(object sender, System.EventArgs e)
 		{
 			SetEditingEnabled(true);
 
 			if (keyComboBox.Items.Count == 0)
 			{
-				AddTable();
+				AddKey();
 				return;
 			}
 
-			if (foreignKeyListBox.Items.Count == 0)
+			if (uniqueKeyColumnsListBox.Items.Count == 0)
 			{
 				return;
 			}
@@ -97,10 +97,10 @@ namespace  IBM.Data.Tools.db2vwiz.ctable.gui
 				}
 			}
 
-			AddTable();
+			AddKey();
 		}
 
-		private void AddTable()
+		private void AddKey()
 		{
 			isDirty = true;
 			SetEditingEnabled(true);
@@ -127,7 +127,7 @@ namespace  IBM.Data.Tools.db2vwiz.ctable.gui
 			keyComboBox.SelectedItem = key.Name;
 			ConstraintMap.Add(key.Name, key);
 			currentKeyName = key.Name;
-			foreignKeyListBox.Items.Clear();
+			uniqueKeyColumnsListBox.Items.Clear();
 			isDirty = false;
 		}
 
@@ -143,11 +143,11 @@ namespace  IBM.Data.Tools.db2vwiz.ctable.gui
 			SortedList columns = key.Columns;
 			for (int index = 0; index < columns.Count; index++)
 			{
-				availableColumns.Items.Add(columns.GetByIndex(index));
+				uniqueKeyAvailableColumnsListBox.Items.Add(columns.GetByIndex(index));
 			}
 		}
 
-		private void OnRemoveTable(object sender, System.EventArgs e)
+		private void OnRemoveKey(object sender, System.EventArgs e)
 		{
 			if (keyComboBox.Text == null || keyComboBox.Text.Trim().Length == 0)
 			{
@@ -181,7 +181,7 @@ namespace  IBM.Data.Tools.db2vwiz.ctable.gui
 			addKeyButton.Enabled = true;
 			// The removed key's columns go back to the available list before the key is dropped.
 			LoadColumnNames((KeyDefinition)ConstraintMap[name]);
-			foreignKeyListBox.Items.Clear();
+			uniqueKeyColumnsListBox.Items.Clear();
 			ConstraintMap.Remove(name);
 			keyComboBox.Items.Remove(name);
 
@@ -205,7 +205,7 @@ namespace  IBM.Data.Tools.db2vwiz.ctable.gui
 
 		private void LoadSelectedColumns(KeyDefinition key)
 		{
-			foreignKeyListBox.Items.Clear();
+			uniqueKeyColumnsListBox.Items.Clear();
 
 			if (key == null)
 			{
@@ -216,7 +216,7 @@ namespace  IBM.Data.Tools.db2vwiz.ctable.gui
 			while (enumerator.MoveNext())
 			{
 				string column = (string)key.Columns[enumerator.Current];
-				foreignKeyListBox.Items.Add(column);
+				uniqueKeyColumnsListBox.Items.Add(column);
 			}
 		}
 
@@ -226,17 +226,17 @@ namespace  IBM.Data.Tools.db2vwiz.ctable.gui
 			// changes its SelectedItems collection, which would skip entries if it were walked
 			// directly.
 			SortedList keys = new SortedList();
-			for (int i = 0; i < availableColumns.SelectedItems.Count; i++)
+			for (int i = 0; i < uniqueKeyAvailableColumnsListBox.SelectedItems.Count; i++)
 			{
-				string key = (string)availableColumns.SelectedItems[i];
+				string key = (string)uniqueKeyAvailableColumnsListBox.SelectedItems[i];
 				keys.Add(i, key);
 			}
 
 			for (int i = 0; i < keys.Count; i++)
 			{
 				string column = (string)keys[i];
-				availableColumns.Items.Remove(column);
-				foreignKeyListBox.Items.Add(column);
+				uniqueKeyAvailableColumnsListBox.Items.Remove(column);
+				uniqueKeyColumnsListBox.Items.Add(column);
 			}
 
 			if (ConstraintMap.Count == 0 || keyComboBox.SelectedIndex == -1)
@@ -248,12 +248,12 @@ namespace  IBM.Data.Tools.db2vwiz.ctable.gui
 			// order. For example, a list of A, B, C is stored as 0→A, 1→B, 2→C.
 			KeyDefinition keyDefinition = (KeyDefinition)ConstraintMap[currentKeyName];
 			keyDefinition.Columns.Clear();
-			for (int i = 0; i < foreignKeyListBox.Items.Count; i++)
+			for (int i = 0; i < uniqueKeyColumnsListBox.Items.Count; i++)
 			{
-				keyDefinition.Columns.Add(i, foreignKeyListBox.Items[i]);
+				keyDefinition.Columns.Add(i, uniqueKeyColumnsListBox.Items[i]);
 			}
 
-			if (availableColumns.Items.Count == 0)
+			if (uniqueKeyAvailableColumnsListBox.Items.Count == 0)
 			{
 				addKeyButton.Enabled = false;
 				return;
@@ -272,22 +272,22 @@ namespace  IBM.Data.Tools.db2vwiz.ctable.gui
 
 			// The selection is copied before removal for the same reason as when adding columns.
 			SortedList keys = new SortedList();
-			for (int i = 0; i < foreignKeyListBox.SelectedItems.Count; i++)
+			for (int i = 0; i < uniqueKeyColumnsListBox.SelectedItems.Count; i++)
 			{
-				string key = (string)foreignKeyListBox.SelectedItems[i];
+				string key = (string)uniqueKeyColumnsListBox.SelectedItems[i];
 				keys.Add(i, key);
 			}
 
 			for (int i = 0; i < keys.Count; i++)
 			{
 				string column = (string)keys[i];
-				foreignKeyListBox.Items.Remove(column);
-				availableColumns.Items.Add(column);
+				uniqueKeyColumnsListBox.Items.Remove(column);
+				uniqueKeyAvailableColumnsListBox.Items.Add(column);
 			}
 
 			if (ConstraintMap.Count == 0)
 			{
-				foreignKeyListBox.Items.Clear();
+				uniqueKeyColumnsListBox.Items.Clear();
 				return;
 			}
 
@@ -301,90 +301,90 @@ namespace  IBM.Data.Tools.db2vwiz.ctable.gui
 
 		private void OnMoveColumnUp(object sender, System.EventArgs e)
 		{
-			if (foreignKeyListBox.SelectedIndex == 0)
+			if (uniqueKeyColumnsListBox.SelectedIndex == 0)
 			{
 				return;
 			}
 
-			if (foreignKeyListBox.SelectedIndex == -1)
+			if (uniqueKeyColumnsListBox.SelectedIndex == -1)
 			{
 				return;
 			}
 
 			// Moving a column requires only one column selected.
-			if (foreignKeyListBox.SelectedItems.Count > 1)
+			if (uniqueKeyColumnsListBox.SelectedItems.Count > 1)
 			{
 				return;
 			}
 
-			int moveTo = foreignKeyListBox.SelectedIndex;
-			string move = (string)foreignKeyListBox.Items[moveTo];
+			int moveTo = uniqueKeyColumnsListBox.SelectedIndex;
+			string move = (string)uniqueKeyColumnsListBox.Items[moveTo];
 			// Remove takes the first equal entry, which is the selected one only while column
 			// names in the key are unique.
-			foreignKeyListBox.Items.Remove(move);
-			foreignKeyListBox.Items.Insert(moveTo - 1, move);
-			foreignKeyListBox.SelectedItem = move;
+			uniqueKeyColumnsListBox.Items.Remove(move);
+			uniqueKeyColumnsListBox.Items.Insert(moveTo - 1, move);
+			uniqueKeyColumnsListBox.SelectedItem = move;
 
 			// After a move, the key's column order is stored again from the list box, so the
 			// generated definition follows the new order.
 			KeyDefinition keyDefinition = (KeyDefinition)ConstraintMap[currentKeyName];
 			keyDefinition.Columns.Clear();
-			for (int i = 0; i < foreignKeyListBox.Items.Count; i++)
+			for (int i = 0; i < uniqueKeyColumnsListBox.Items.Count; i++)
 			{
-				keyDefinition.Columns.Add(i, foreignKeyListBox.Items[i]);
+				keyDefinition.Columns.Add(i, uniqueKeyColumnsListBox.Items[i]);
 			}
 		}
 
 		private void OnMoveColumnDown(object sender, System.EventArgs e)
 		{
 			// This also returns on an empty list, because -1 + 1 >= 0.
-			if (foreignKeyListBox.SelectedIndex + 1 >= foreignKeyListBox.Items.Count)
+			if (uniqueKeyColumnsListBox.SelectedIndex + 1 >= uniqueKeyColumnsListBox.Items.Count)
 			{
 				return;
 			}
 
-			if (foreignKeyListBox.SelectedIndex == -1)
+			if (uniqueKeyColumnsListBox.SelectedIndex == -1)
 			{
 				return;
 			}
 
 			// Moving a column requires only one column selected.
-			if (foreignKeyListBox.SelectedItems.Count > 1)
+			if (uniqueKeyColumnsListBox.SelectedItems.Count > 1)
 			{
 				return;
 			}
 
-			int moveTo = foreignKeyListBox.SelectedIndex;
-			string move = (string)foreignKeyListBox.Items[moveTo];
-			foreignKeyListBox.Items.Remove(move);
-			foreignKeyListBox.Items.Insert(moveTo + 1, move);
-			foreignKeyListBox.SelectedItem = move;
+			int moveTo = uniqueKeyColumnsListBox.SelectedIndex;
+			string move = (string)uniqueKeyColumnsListBox.Items[moveTo];
+			uniqueKeyColumnsListBox.Items.Remove(move);
+			uniqueKeyColumnsListBox.Items.Insert(moveTo + 1, move);
+			uniqueKeyColumnsListBox.SelectedItem = move;
 
 			KeyDefinition keyDefinition = (KeyDefinition)ConstraintMap[currentKeyName];
 			keyDefinition.Columns.Clear();
-			for (int i = 0; i < foreignKeyListBox.Items.Count; i++)
+			for (int i = 0; i < uniqueKeyColumnsListBox.Items.Count; i++)
 			{
-				keyDefinition.Columns.Add(i, foreignKeyListBox.Items[i]);
+				keyDefinition.Columns.Add(i, uniqueKeyColumnsListBox.Items[i]);
 			}
 		}
 
-		private void OnPageValidating(object sender, WizardPageCancelEventArgs e)
+		private void OnUniqueKeysPageBack(object sender, WizardPageCancelEventArgs e)
 		{
 		}
 
-		private void OnShowDetails(object sender, System.EventArgs e)
+		private void OnShowCheckConstraints(object sender, System.EventArgs e)
 		{
 			constraintsProvider.ShowDialog();
 		}
 
 		private void SetEditingEnabled(bool enabled)
 		{
-			foreignKeyListBox.Enabled = enabled;
-			moveAllRightButton.Enabled = enabled;
-			downButton2.Enabled = enabled;
-			moveLeftButton.Enabled = enabled;
-			addButton2.Enabled = enabled;
-			availableColumns.Enabled = enabled;
+			uniqueKeyColumnsListBox.Enabled = enabled;
+			removeUniqueKeyColumnButton.Enabled = enabled;
+			addUniqueKeyColumnButton.Enabled = enabled;
+			moveUniqueKeyColumnUpButton.Enabled = enabled;
+			moveUniqueKeyColumnDownButton.Enabled = enabled;
+			uniqueKeyAvailableColumnsListBox.Enabled = enabled;
 		}
 	}
 }

@@ -37,16 +37,16 @@ public partial class CreateTableWizard : DB2WizardUIManager
     this.wizard.HelpButtonText     = CNLS.loadString("WIZARD_HELP_BUTTON_TEXT");
 
     // welcome page
-    this.schemaLabel.Text = CNLS.loadString("TABLE_WIZ_WELCOME_PAGE_CAPTION");
-    this.tableLabel.Text  = CNLS.loadString("TABLE_WIZ_WELCOME_PAGE_DESC");
-    CNLS.loadStringControlText("WIZ_WELCOME_DETAIL2", this.columnLabel);
+    this.welcomeTitleLabel.Text = CNLS.loadString("TABLE_WIZ_WELCOME_PAGE_CAPTION");
+    this.welcomeDescriptionLabel.Text  = CNLS.loadString("TABLE_WIZ_WELCOME_PAGE_DESC");
+    CNLS.loadStringControlText("WIZ_WELCOME_DETAIL2", this.welcomeClickNextLabel);
     //General page
-    this.IntroPage.PageCaption      = CNLS.loadString("TABLE_WIZ_IDENTIFICATION_PAGE_CAPTION");
-    this.IntroPage.PageDescription  = CNLS.loadString("TABLE_WIZ_IDENTIFICATION_PAGE_DESC");
-    this.lengthLabel.Text  = CNLS.loadString("INDX_WIZ_SCHEMA_NAME");
-    CNLS.loadStringControlText("INDX_WIZ_TABLENAME", this.defaultLabel);
-    CNLS.loadStringControlText("INDX_WIZ_TABLE_SPACE", this.nullableLabel);
-    CNLS.loadStringControlText("INDX_WIZ_COMMENT", this.typeLabel);
+    this.identificationPage.PageCaption      = CNLS.loadString("TABLE_WIZ_IDENTIFICATION_PAGE_CAPTION");
+    this.identificationPage.PageDescription  = CNLS.loadString("TABLE_WIZ_IDENTIFICATION_PAGE_DESC");
+    this.schemaNameLabel.Text  = CNLS.loadString("INDX_WIZ_SCHEMA_NAME");
+    CNLS.loadStringControlText("INDX_WIZ_TABLENAME", this.tableNameLabel);
+    CNLS.loadStringControlText("INDX_WIZ_TABLE_SPACE", this.tableSpaceLabel);
+    CNLS.loadStringControlText("INDX_WIZ_COMMENT", this.tableCommentLabel);
 
     // Column definition page
     this.columnsPage.PageCaption= CNLS.loadString("TABLE_WIZ_COLUMN_DEFINITION_PAGE_CAPTION");
@@ -55,39 +55,39 @@ public partial class CreateTableWizard : DB2WizardUIManager
     this.columnListBox.AddButtonText   = CNLS.loadString("CTL_ADD_BTN_LBL_TEXT");
     this.columnListBox.RemoveButtonText= CNLS.loadString("CTL_REMOVE_BTN_LBL_TEXT");
     CNLS.loadStringControlText("TABLE_WIZ_COLUMN_DETAILS", this.columnDetailsGroup);
-    CNLS.loadStringControlText("TABLE_WIZ_COLUMN_NAME", this.indexLabel);
+    CNLS.loadStringControlText("TABLE_WIZ_COLUMN_NAME", this.columnNameLabel);
     CNLS.loadStringControlText("TABLE_WIZ_ALLOW_NULL",this.nullableCheckBox);
     CNLS.loadStringControlText("INDX_WIZ_COMMENT", this.commentLabel);
-    CNLS.loadStringControlText("TABLE_WIZ_VALUE_OPTIONS", this.browseButton);
+    CNLS.loadStringControlText("TABLE_WIZ_VALUE_OPTIONS", this.valueOptionsButton);
     this.dataTypeWidget.Type      = CNLS.loadString("TABLE_WIZ_DATATYPE");
-    CNLS.loadStringControlText("TABLE_WIZ_VALUE_OPTIONS", this.browseButton);
+    CNLS.loadStringControlText("TABLE_WIZ_VALUE_OPTIONS", this.valueOptionsButton);
     
     // primary key page
-    this.keysPage.PageCaption     = CNLS.loadString("TABLE_WIZ_PRIMARY_KEY_PAGE_CAPTION");
-    this.keysPage.PageDescription = CNLS.loadString("TABLE_WIZ_PRIMARY_KEY_PAGE_DESC");
-    CNLS.loadStringControlText("TABLE_WIZ_NO_PRIMARY_KEY", this.descendingRadio);
+    this.primaryKeyPage.PageCaption     = CNLS.loadString("TABLE_WIZ_PRIMARY_KEY_PAGE_CAPTION");
+    this.primaryKeyPage.PageDescription = CNLS.loadString("TABLE_WIZ_PRIMARY_KEY_PAGE_DESC");
+    CNLS.loadStringControlText("TABLE_WIZ_NO_PRIMARY_KEY", this.noPrimaryKeyRadio);
     CNLS.loadStringControlText("TABLE_WIZ_INCLUDE_PRIMARY_KEY", this.primaryKeyRadio);
-    CNLS.loadStringControlText("TABLE_WIZ_PRIMARY_KEY_NAME", this.expressionLabel);
-    CNLS.loadStringControlText("INDX_WIZ_AVAIL_COLUMNS", this.orderLabel);
-    CNLS.loadStringControlText("INDX_WIZ_SELECTED_COLUMNS", this.sourceLabel);
+    CNLS.loadStringControlText("TABLE_WIZ_PRIMARY_KEY_NAME", this.primaryKeyNameLabel);
+    CNLS.loadStringControlText("INDX_WIZ_AVAIL_COLUMNS", this.primaryKeyAvailableColumnsLabel);
+    CNLS.loadStringControlText("INDX_WIZ_SELECTED_COLUMNS", this.primaryKeySelectedColumnsLabel);
 
     // unique keys page
-    this.summaryPage2.PageCaption  = CNLS.loadString("TABLE_WIZ_UNIQUE_KEYS_PAGE_CAPTION");
-    this.summaryPage2.PageDescription = CNLS.loadString("TABLE_WIZ_UNIQUE_KEYS_PAGE_DESC");
-    CNLS.loadStringControlText("TABLE_WIZ_UNIQUE_KEYS",this.foreignKeyLabel);
+    this.uniqueKeysPage.PageCaption  = CNLS.loadString("TABLE_WIZ_UNIQUE_KEYS_PAGE_CAPTION");
+    this.uniqueKeysPage.PageDescription = CNLS.loadString("TABLE_WIZ_UNIQUE_KEYS_PAGE_DESC");
+    CNLS.loadStringControlText("TABLE_WIZ_UNIQUE_KEYS",this.uniqueKeysLabel);
     CNLS.loadStringControlText("CTL_ADD_BTN_LBL_TEXT", this.addKeyButton);
-    CNLS.loadStringControlText("CTL_REMOVE_BTN_LBL_TEXT", this.clearButton);
-    CNLS.loadStringControlText("INDX_WIZ_AVAIL_COLUMNS", this.StatusLabel);
-    CNLS.loadStringControlText("INDX_WIZ_SELECTED_COLUMNS", this.referenceLabel);
+    CNLS.loadStringControlText("CTL_REMOVE_BTN_LBL_TEXT", this.removeKeyButton);
+    CNLS.loadStringControlText("INDX_WIZ_AVAIL_COLUMNS", this.uniqueKeyAvailableColumnsLabel);
+    CNLS.loadStringControlText("INDX_WIZ_SELECTED_COLUMNS", this.uniqueKeySelectedColumnsLabel);
 
     // fk page
-    this.scriptPage.PageCaption    = CNLS.loadString("TABLE_WIZ_FOREIGN_KEYS_PAGE_CAPTION");
-    this.scriptPage.PageDescription= CNLS.loadString("TABLE_WIZ_FOREIGN_KEYS_PAGE_DESC");
+    this.foreignKeysPage.PageCaption    = CNLS.loadString("TABLE_WIZ_FOREIGN_KEYS_PAGE_CAPTION");
+    this.foreignKeysPage.PageDescription= CNLS.loadString("TABLE_WIZ_FOREIGN_KEYS_PAGE_DESC");
 
     // script options page
     this.optionsPage.PageCaption      = CNLS.loadString("TABLE_WIZ_SCRIPT_OPTIONS_PAGE_CAPTION");
     this.optionsPage.PageDescription  = CNLS.loadString("TABLE_WIZ_SCRIPT_OPTIONS_PAGE_DESC");
-    CNLS.loadStringControlText("TABLE_WIZ_CHECK_CONSTRAINTS", this.cancelButton);
+    CNLS.loadStringControlText("TABLE_WIZ_CHECK_CONSTRAINTS", this.checkConstraintsButton);
     
     // summary page
     this.finishPage.PageCaption        = CNLS.loadString("INDX_WIZ_PAGE4_CAPTION");
@@ -100,29 +100,29 @@ public partial class CreateTableWizard : DB2WizardUIManager
 
     // The arrow buttons use localised direction strings as accessible names, because their faces
     // carry no readable text.
-    this.moveAllRightButton.AccessibleDescription = CNLS.loadString("GENERAL_MOVE_LEFT_ARROW");
-    this.moveAllRightButton.AccessibleName = this.moveAllRightButton.AccessibleDescription;
-    this.downButton2.AccessibleDescription = CNLS.loadString("GENERAL_MOVE_RIGHT_ARROW");
-    this.downButton2.AccessibleName = this.downButton2.AccessibleDescription;
-    this.moveLeftButton.AccessibleDescription = CNLS.loadString("GENERAL_MOVE_UP_ARROW");
-    this.moveLeftButton.AccessibleName = CNLS.loadString("GENERAL_MOVE_UP_ARROW");
-    this.addButton2.AccessibleDescription = CNLS.loadString("GENERAL_MOVE_DOWN_ARROW");
-    this.addButton2.AccessibleName = this.addButton2.AccessibleDescription;
+    this.removeUniqueKeyColumnButton.AccessibleDescription = CNLS.loadString("GENERAL_MOVE_LEFT_ARROW");
+    this.removeUniqueKeyColumnButton.AccessibleName = this.removeUniqueKeyColumnButton.AccessibleDescription;
+    this.addUniqueKeyColumnButton.AccessibleDescription = CNLS.loadString("GENERAL_MOVE_RIGHT_ARROW");
+    this.addUniqueKeyColumnButton.AccessibleName = this.addUniqueKeyColumnButton.AccessibleDescription;
+    this.moveUniqueKeyColumnUpButton.AccessibleDescription = CNLS.loadString("GENERAL_MOVE_UP_ARROW");
+    this.moveUniqueKeyColumnUpButton.AccessibleName = CNLS.loadString("GENERAL_MOVE_UP_ARROW");
+    this.moveUniqueKeyColumnDownButton.AccessibleDescription = CNLS.loadString("GENERAL_MOVE_DOWN_ARROW");
+    this.moveUniqueKeyColumnDownButton.AccessibleName = this.moveUniqueKeyColumnDownButton.AccessibleDescription;
     
     // Primary Keys
-    this.addButton.AccessibleDescription = CNLS.loadString("GENERAL_MOVE_LEFT_ARROW");
-    this.addButton.AccessibleName = this.addButton.AccessibleDescription;
+    this.removePrimaryKeyColumnButton.AccessibleDescription = CNLS.loadString("GENERAL_MOVE_LEFT_ARROW");
+    this.removePrimaryKeyColumnButton.AccessibleName = this.removePrimaryKeyColumnButton.AccessibleDescription;
     this.addPrimaryKeyColumnButton.AccessibleDescription = CNLS.loadString("GENERAL_MOVE_RIGHT_ARROW");
     this.addPrimaryKeyColumnButton.AccessibleName = this.addPrimaryKeyColumnButton.AccessibleDescription;
-    this.downButton.AccessibleDescription = CNLS.loadString("GENERAL_MOVE_UP_ARROW");
-    this.downButton.AccessibleName = CNLS.loadString("GENERAL_MOVE_UP_ARROW");
-    this.moveKeyColumnUpButton.AccessibleDescription = CNLS.loadString("GENERAL_MOVE_DOWN_ARROW");
-    this.moveKeyColumnUpButton.AccessibleName = this.moveKeyColumnUpButton.AccessibleDescription;
+    this.moveKeyColumnUpButton.AccessibleDescription = CNLS.loadString("GENERAL_MOVE_UP_ARROW");
+    this.moveKeyColumnUpButton.AccessibleName = CNLS.loadString("GENERAL_MOVE_UP_ARROW");
+    this.moveKeyColumnDownButton.AccessibleDescription = CNLS.loadString("GENERAL_MOVE_DOWN_ARROW");
+    this.moveKeyColumnDownButton.AccessibleName = this.moveKeyColumnDownButton.AccessibleDescription;
 
 
     // Accessibility features - accessible names and descriptions
-    this.IntroPage.AccessibleName = this.IntroPage.PageCaption;
-    this.IntroPage.AccessibleDescription = this.IntroPage.PageDescription;
+    this.identificationPage.AccessibleName = this.identificationPage.PageCaption;
+    this.identificationPage.AccessibleDescription = this.identificationPage.PageDescription;
 
     this.WelcomePage.AccessibleName = this.WelcomePage.PageCaption;
     this.WelcomePage.AccessibleDescription = this.WelcomePage.PageDescription;
@@ -130,14 +130,14 @@ public partial class CreateTableWizard : DB2WizardUIManager
     this.columnsPage.AccessibleName = this.columnsPage.PageCaption;
     this.columnsPage.AccessibleDescription = this.columnsPage.PageDescription;
 
-    this.keysPage.AccessibleDescription = this.keysPage.PageDescription;
-    this.keysPage.AccessibleName = this.keysPage.PageCaption;
+    this.primaryKeyPage.AccessibleDescription = this.primaryKeyPage.PageDescription;
+    this.primaryKeyPage.AccessibleName = this.primaryKeyPage.PageCaption;
 
-    this.summaryPage2.AccessibleName = this.summaryPage2.PageCaption;
-    this.summaryPage2.AccessibleDescription = this.summaryPage2.PageDescription;
+    this.uniqueKeysPage.AccessibleName = this.uniqueKeysPage.PageCaption;
+    this.uniqueKeysPage.AccessibleDescription = this.uniqueKeysPage.PageDescription;
 
-    this.scriptPage.AccessibleName = this.scriptPage.PageCaption;
-    this.scriptPage.AccessibleDescription = this.scriptPage.PageDescription;
+    this.foreignKeysPage.AccessibleName = this.foreignKeysPage.PageCaption;
+    this.foreignKeysPage.AccessibleDescription = this.foreignKeysPage.PageDescription;
 
     this.optionsPage.AccessibleName = this.optionsPage.PageCaption;
     this.optionsPage.AccessibleDescription = this.optionsPage.PageDescription;
@@ -149,21 +149,21 @@ public partial class CreateTableWizard : DB2WizardUIManager
     this.finishPage.AccessibleDescription = this.finishPage.PageDescription;
 
     // Wizard pages
-    this.ConnectionComboBox.AccessibleDescription = lengthLabel.Text;
-    this.ConnectionComboBox.AccessibleName = lengthLabel.Text;
-    this.ConnectionComboBox.SchemaBoxComboBox.AccessibleDescription = lengthLabel.Text;
-    this.ConnectionComboBox.SchemaBoxComboBox.AccessibleName = lengthLabel.Text;
+    this.ConnectionComboBox.AccessibleDescription = schemaNameLabel.Text;
+    this.ConnectionComboBox.AccessibleName = schemaNameLabel.Text;
+    this.ConnectionComboBox.SchemaBoxComboBox.AccessibleDescription = schemaNameLabel.Text;
+    this.ConnectionComboBox.SchemaBoxComboBox.AccessibleName = schemaNameLabel.Text;
     
-    this.NameTextBox.AccessibleDescription = defaultLabel.Text;
+    this.NameTextBox.AccessibleDescription = tableNameLabel.Text;
     
-    this.TypeComboBox.AccessibleDescription = nullableLabel.Text;
-    this.TypeComboBox.AccessibleName = nullableLabel.Text;
+    this.TableSpaceComboBox.AccessibleDescription = tableSpaceLabel.Text;
+    this.TableSpaceComboBox.AccessibleName = tableSpaceLabel.Text;
 
-    this.SchemaTextBox.AccessibleDescription = typeLabel.Text;
-    this.SchemaTextBox.AccessibleName = typeLabel.Text;
+    this.TableCommentTextBox.AccessibleDescription = tableCommentLabel.Text;
+    this.TableCommentTextBox.AccessibleName = tableCommentLabel.Text;
 
-    this.indexNameTextBox.AccessibleDescription = indexLabel.Text;
-    this.indexNameTextBox.AccessibleName = indexLabel.Text;
+    this.columnNameTextBox.AccessibleDescription = columnNameLabel.Text;
+    this.columnNameTextBox.AccessibleName = columnNameLabel.Text;
 
     this.nullableCheckBox.AccessibleDescription = nullableCheckBox.Text;
     this.nullableCheckBox.AccessibleName = nullableCheckBox.Text;
@@ -171,62 +171,62 @@ public partial class CreateTableWizard : DB2WizardUIManager
     this.CommentTextBox.AccessibleDescription = CNLS.loadString("INDX_WIZ_COMMENT");
     this.CommentTextBox.AccessibleName = CNLS.loadString("INDX_WIZ_COMMENT");
 
-    this.browseButton.AccessibleDescription =  browseButton.Text;
-    this.browseButton.AccessibleName = browseButton.Text;
+    this.valueOptionsButton.AccessibleDescription =  valueOptionsButton.Text;
+    this.valueOptionsButton.AccessibleName = valueOptionsButton.Text;
 
-    this.descendingRadio.AccessibleDescription =  descendingRadio.Text;
-    this.descendingRadio.AccessibleName = descendingRadio.Text;
+    this.noPrimaryKeyRadio.AccessibleDescription =  noPrimaryKeyRadio.Text;
+    this.noPrimaryKeyRadio.AccessibleName = noPrimaryKeyRadio.Text;
      
     this.primaryKeyRadio.AccessibleDescription =  primaryKeyRadio.Text;
     this.primaryKeyRadio.AccessibleName = primaryKeyRadio.Text;
 
-    this.expressionTextBox.AccessibleDescription = expressionLabel.Text;
-    this.expressionTextBox.AccessibleName = expressionLabel.Text;
+    this.primaryKeyNameTextBox.AccessibleDescription = primaryKeyNameLabel.Text;
+    this.primaryKeyNameTextBox.AccessibleName = primaryKeyNameLabel.Text;
     
-    this.availableColumnsListBox.AccessibleDescription = orderLabel.Text;
-    this.availableColumnsListBox.AccessibleName = orderLabel.Text;
+    this.availableColumnsListBox.AccessibleDescription = primaryKeyAvailableColumnsLabel.Text;
+    this.availableColumnsListBox.AccessibleName = primaryKeyAvailableColumnsLabel.Text;
     this.availableColumnsListBox.AccessibleRole = AccessibleRole.List;
 
-    this.keyColumnsListBox.AccessibleDescription = sourceLabel.Text;
-    this.keyColumnsListBox.AccessibleName = sourceLabel.Text;
+    this.keyColumnsListBox.AccessibleDescription = primaryKeySelectedColumnsLabel.Text;
+    this.keyColumnsListBox.AccessibleName = primaryKeySelectedColumnsLabel.Text;
     this.keyColumnsListBox.AccessibleRole = AccessibleRole.List;
 
-    this.keyComboBox.AccessibleDescription =  foreignKeyLabel.Text;
-    this.keyComboBox.AccessibleName = foreignKeyLabel.Text;
+    this.keyComboBox.AccessibleDescription =  uniqueKeysLabel.Text;
+    this.keyComboBox.AccessibleName = uniqueKeysLabel.Text;
 
-    this.availableColumns.AccessibleDescription = StatusLabel.Text;
-    this.availableColumns.AccessibleName = StatusLabel.Text;
-    this.availableColumns.AccessibleRole = AccessibleRole.List;
+    this.uniqueKeyAvailableColumnsListBox.AccessibleDescription = uniqueKeyAvailableColumnsLabel.Text;
+    this.uniqueKeyAvailableColumnsListBox.AccessibleName = uniqueKeyAvailableColumnsLabel.Text;
+    this.uniqueKeyAvailableColumnsListBox.AccessibleRole = AccessibleRole.List;
 
-    this.foreignKeyListBox.AccessibleDescription = referenceLabel.Text;
-    this.foreignKeyListBox.AccessibleName = referenceLabel.Text;
-    this.foreignKeyListBox.AccessibleRole = AccessibleRole.List;
+    this.uniqueKeyColumnsListBox.AccessibleDescription = uniqueKeySelectedColumnsLabel.Text;
+    this.uniqueKeyColumnsListBox.AccessibleName = uniqueKeySelectedColumnsLabel.Text;
+    this.uniqueKeyColumnsListBox.AccessibleRole = AccessibleRole.List;
 
-    this.cancelButton.AccessibleDescription = cancelButton.Text;
-    this.cancelButton.AccessibleName = cancelButton.Text;
+    this.checkConstraintsButton.AccessibleDescription = checkConstraintsButton.Text;
+    this.checkConstraintsButton.AccessibleName = checkConstraintsButton.Text;
 
-    this.clearButton.AccessibleDescription = clearButton.Text;
-    this.clearButton.AccessibleName = clearButton.Text;
+    this.removeKeyButton.AccessibleDescription = removeKeyButton.Text;
+    this.removeKeyButton.AccessibleName = removeKeyButton.Text;
     this.addKeyButton.AccessibleDescription = addKeyButton.Text;
     this.addKeyButton.AccessibleName = addKeyButton.Text;
 
-    this.cancelButton.AccessibleDescription = cancelButton.Text;
-    this.cancelButton.AccessibleName = cancelButton.Text;
+    this.checkConstraintsButton.AccessibleDescription = checkConstraintsButton.Text;
+    this.checkConstraintsButton.AccessibleName = checkConstraintsButton.Text;
 
-    this.refreshButton.Text = CNLS.loadString("TABLE_IMPORTING");
-    this.refreshButton.AccessibleDescription = CNLS.loadString("TABLE_IMPORTING");
-    this.refreshButton.AccessibleName = CNLS.loadString("TABLE_IMPORTING");
+    this.importButton.Text = CNLS.loadString("TABLE_IMPORTING");
+    this.importButton.AccessibleDescription = CNLS.loadString("TABLE_IMPORTING");
+    this.importButton.AccessibleName = CNLS.loadString("TABLE_IMPORTING");
   }
 
   protected override void InitializeWidget (IBMVSWidgetManager theIBMVSWidgetManager, string DataConnectionXML)
   {
     AccessibilityHelper.LoadHelpForControl(this, "vs.ibmdb.table");
     AccessibilityHelper.LoadHelpForControl(this.WelcomePage, "vs.ibmdb.table");
-    AccessibilityHelper.LoadHelpForControl(this.IntroPage, "vs.ibmdb.table");
+    AccessibilityHelper.LoadHelpForControl(this.identificationPage, "vs.ibmdb.table");
     AccessibilityHelper.LoadHelpForControl(this.columnsPage, "vs.ibmdb.table");
-    AccessibilityHelper.LoadHelpForControl(this.keysPage, "vs.ibmdb.table");
-    AccessibilityHelper.LoadHelpForControl(this.summaryPage2, "vs.ibmdb.table");
-    AccessibilityHelper.LoadHelpForControl(this.scriptPage, "vs.ibmdb.table");
+    AccessibilityHelper.LoadHelpForControl(this.primaryKeyPage, "vs.ibmdb.table");
+    AccessibilityHelper.LoadHelpForControl(this.uniqueKeysPage, "vs.ibmdb.table");
+    AccessibilityHelper.LoadHelpForControl(this.foreignKeysPage, "vs.ibmdb.table");
     AccessibilityHelper.LoadHelpForControl(this.optionsPage, "vs.ibmdb.table");
     AccessibilityHelper.LoadHelpForControl(this.ProjectPage, "vs.ibmdb.table");
     AccessibilityHelper.LoadHelpForControl(this.finishPage, "vs.ibmdb.table");
@@ -241,10 +241,10 @@ public partial class CreateTableWizard : DB2WizardUIManager
     }
 
     // Set the max identifier length value
-    expressionTextBox.MaxLength = MaxIdentifierLength;
+    primaryKeyNameTextBox.MaxLength = MaxIdentifierLength;
     // Column names use their own length limit. Table, key and column expression names share
     // MaxIdentifierLength.
-    indexNameTextBox.MaxLength = IBMVSDesignerUtilities.GetTheDefaultColumnNameLength(base.DataConnectionXML);
+    columnNameTextBox.MaxLength = IBMVSDesignerUtilities.GetTheDefaultColumnNameLength(base.DataConnectionXML);
     NameTextBox.MaxLength =  MaxIdentifierLength;
     keyComboBox.MaxLength = MaxIdentifierLength;
 
@@ -266,7 +266,7 @@ public partial class CreateTableWizard : DB2WizardUIManager
     // Set up the event handlers
     //
     NameTextBox.LostFocus += new EventHandler(this.OnTableNameLostFocus);
-    expressionTextBox.LostFocus += new EventHandler(this.OnColumnNameLostFocus);
+    primaryKeyNameTextBox.LostFocus += new EventHandler(this.OnPrimaryKeyNameLostFocus);
     ColumnDefinition.InstanceCount=0;
     
     //
@@ -309,8 +309,8 @@ public partial class CreateTableWizard : DB2WizardUIManager
             tbsp_name = NameUtilities.AddDelimiters(NameUtilities.GetAttributeOrChildTagValue(databaseNode, "TBSPACE"));
             // Names are quoted before the duplicate check, so the same tablespace returned twice
             // appears only once. Blank names are skipped.
-            if ((tbsp_name != null) && (tbsp_name.Trim().Length > 0) && (!this.TypeComboBox.Items.Contains(tbsp_name)))
-              this.TypeComboBox.Items.Add(tbsp_name);
+            if ((tbsp_name != null) && (tbsp_name.Trim().Length > 0) && (!this.TableSpaceComboBox.Items.Contains(tbsp_name)))
+              this.TableSpaceComboBox.Items.Add(tbsp_name);
           }
         }
       }
@@ -318,15 +318,15 @@ public partial class CreateTableWizard : DB2WizardUIManager
 
     // Clears the text so that no tablespace is preselected. The tablespace names loaded above stay
     // in the list.
-    this.TypeComboBox.Text = null;
-    this.TypeComboBox.LostFocus += new EventHandler(this.AddColumnNameToCombo);
+    this.TableSpaceComboBox.Text = null;
+    this.TableSpaceComboBox.LostFocus += new EventHandler(this.AddTableSpaceNameToCombo);
     
     optionsDialog = new ValueOptionsForm();
     foreignKeyDialog = new AdvancedOptionsDialog();
     constraintsProvider = new CheckConstraintsForm(base.DataConnectionXML);
     
-    indexNameTextBox.LostFocus += new EventHandler(this.OnColumnNameChanged);
-    keyComboBox.LostFocus += new EventHandler(this.OnTableNameChanged);
+    columnNameTextBox.LostFocus += new EventHandler(this.OnColumnNameChanged);
+    keyComboBox.LostFocus += new EventHandler(this.OnKeyNameLostFocus);
     
     //
     // Set up the column Name List
@@ -350,9 +350,9 @@ public partial class CreateTableWizard : DB2WizardUIManager
     ForeignKeyWidget.ParentTableName = NameUtilities.formatName(NameTextBox.Text);   
   }
 
-  private void OnColumnNameLostFocus (Object sender, EventArgs e)
+  private void OnPrimaryKeyNameLostFocus (Object sender, EventArgs e)
   {
-    expressionTextBox.Text = NameUtilities.formatName(expressionTextBox.Text);
+    primaryKeyNameTextBox.Text = NameUtilities.formatName(primaryKeyNameTextBox.Text);
   }
 
   private void OnShowOptionsDialog (Object sender, EventArgs e)
@@ -366,14 +366,14 @@ public partial class CreateTableWizard : DB2WizardUIManager
     // Runs when the column name box loses focus. The name is normalised first, so every comparison
     // below uses the catalog form. colName holds the old name until currentColumn.Name is
     // overwritten.
-    indexNameTextBox.Text = NameUtilities.formatName(indexNameTextBox.Text);
+    columnNameTextBox.Text = NameUtilities.formatName(columnNameTextBox.Text);
 
     // An empty name after normalisation is never accepted. The box is restored to the current
     // column name, and the list entry is refreshed with that name.
-    if ((indexNameTextBox.Text == null) || indexNameTextBox.Text.Trim().Equals(""))
+    if ((columnNameTextBox.Text == null) || columnNameTextBox.Text.Trim().Equals(""))
     {
-      indexNameTextBox.Text = currentColumn.Name;
-      columnListBox.ReplaceTheListBoxEntry(indexNameTextBox.Text, null, true);
+      columnNameTextBox.Text = currentColumn.Name;
+      columnListBox.ReplaceTheListBoxEntry(columnNameTextBox.Text, null, true);
       return;
     }
 
@@ -381,12 +381,12 @@ public partial class CreateTableWizard : DB2WizardUIManager
     // ReplaceTheListBoxEntry returning false rejects the new name, for example a duplicate. The
     // text box is then reverted and nothing else is renamed, so every list still agrees with
     // currentColumn.Name.
-    if (!columnListBox.ReplaceTheListBoxEntry(indexNameTextBox.Text, colName, false))
+    if (!columnListBox.ReplaceTheListBoxEntry(columnNameTextBox.Text, colName, false))
     {
-      indexNameTextBox.Text = currentColumn.Name;
+      columnNameTextBox.Text = currentColumn.Name;
       return;
     }
-    currentColumn.Name = indexNameTextBox.Text;
+    currentColumn.Name = columnNameTextBox.Text;
 
     // The renamed column keeps its slot in the primary key list. It is removed and inserted again
     // at the same index rather than appended, because the order of key columns matters.
@@ -398,19 +398,19 @@ public partial class CreateTableWizard : DB2WizardUIManager
     }
 
     // Same positional replacement for the column list on the unique keys page.
-    if (foreignKeyListBox.Items.Contains(colName))
+    if (uniqueKeyColumnsListBox.Items.Contains(colName))
     {
-      int index = foreignKeyListBox.Items.IndexOf(colName);
-      foreignKeyListBox.Items.Remove(colName);
-      foreignKeyListBox.Items.Insert(index, currentColumn.Name);
+      int index = uniqueKeyColumnsListBox.Items.IndexOf(colName);
+      uniqueKeyColumnsListBox.Items.Remove(colName);
+      uniqueKeyColumnsListBox.Items.Insert(index, currentColumn.Name);
     }
 
     // Same positional replacement for the available columns on the unique keys page.
-    if (availableColumns.Items.Contains(colName))
+    if (uniqueKeyAvailableColumnsListBox.Items.Contains(colName))
     {
-      int index = availableColumns.Items.IndexOf(colName);
-      availableColumns.Items.Remove(colName);
-      availableColumns.Items.Insert(index, currentColumn.Name);
+      int index = uniqueKeyAvailableColumnsListBox.Items.IndexOf(colName);
+      uniqueKeyAvailableColumnsListBox.Items.Remove(colName);
+      uniqueKeyAvailableColumnsListBox.Items.Insert(index, currentColumn.Name);
     }
 
     // collect the column lists of the keys that use the renamed column
@@ -441,10 +441,10 @@ public partial class CreateTableWizard : DB2WizardUIManager
   }
 
   /// <summary>
-  /// When a page is cancelled, the foreign key controls are only enabled when at least one foreign
-  /// key exists.
+  /// On Next from the unique keys page, the foreign key controls are only enabled when at least
+  /// one foreign key exists.
   /// </summary>
-  private void OnPageCancel (object sender, WizardPageCancelEventArgs e)
+  private void OnUniqueKeysPageNext (object sender, WizardPageCancelEventArgs e)
   {
     // enable the FK widgets only when foreign keys exist
     if (ForeignKeyWidget.ListOfForeignKeys.Count != 0)

@@ -57,9 +57,9 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 		}
 
 		/// <summary>
-		/// Saves the page's state every time the user leaves it, in either direction.
+		/// Saves the wizard's state when Next leaves the foreign keys page.
 		/// </summary>
-		private void OnPageLeaving(object sender, WizardPageCancelEventArgs e)
+		private void OnForeignKeysPageNext(object sender, WizardPageCancelEventArgs e)
 		{
 			ToXML();
 		}
@@ -69,8 +69,8 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			BuildPrimaryKey();
 			SetXmlNodeValueRelative("TABLE_NAME", NameUtilities.GetNonNullString(NameTextBox.Text));
 			SetXmlNodeValueRelative("SCHEMA_NAME", NameUtilities.GetNonNullString(ConnectionComboBox.DB2SchemaName));
-			SetXmlNodeValueRelative("TABLE_SPACE", NameUtilities.GetNonNullString(TypeComboBox.Text));
-			SetXmlNodeValueRelative("COMMENT", SchemaTextBox.Text);
+			SetXmlNodeValueRelative("TABLE_SPACE", NameUtilities.GetNonNullString(TableSpaceComboBox.Text));
+			SetXmlNodeValueRelative("COMMENT", TableCommentTextBox.Text);
 			XmlNode colXml = GetXmlNodeRelative("COLUMNS");
 			// RemoveAll drops every child and attribute, so rewriting on each page leave never
 			// duplicates COLUMN nodes.
@@ -172,8 +172,8 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			NameTextBox.Text = NameUtilities.GetNonNullString(GetXmlNodeValueRelative("TABLE_NAME"));
 			ForeignKeyWidget.ParentTableName = NameUtilities.GetNonNullString(NameTextBox.Text);
 			ConnectionComboBox.DB2SchemaName = NameUtilities.GetNonNullString(GetXmlNodeValueRelative("SCHEMA_NAME"));
-			TypeComboBox.Text = NameUtilities.GetNonNullString(GetXmlNodeValueRelative("TABLE_SPACE"));
-			SchemaTextBox.Text = GetXmlNodeValueRelative("COMMENT");
+			TableSpaceComboBox.Text = NameUtilities.GetNonNullString(GetXmlNodeValueRelative("TABLE_SPACE"));
+			TableCommentTextBox.Text = GetXmlNodeValueRelative("COMMENT");
 			((IBMVSWidgetCore)projectWidget).FromXML();
 			((IBMVSWidgetCore)scriptOptionsWidget).FromXML();
 			XmlNode colXml = GetXmlNodeRelative("COLUMNS");
@@ -222,7 +222,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 				primaryKey.IsPrimaryKey = true;
 				primaryKey.LoadFromXml(primaryKeyNode);
 				// The key page shows the loaded key, which BuildPrimaryKey takes up again.
-				expressionTextBox.Text = primaryKey.Name;
+				primaryKeyNameTextBox.Text = primaryKey.Name;
 				keyColumnsListBox.Items.AddRange(new ArrayList(primaryKey.Columns.Values).ToArray());
 			}
 			ConstraintMap.Clear();
@@ -334,7 +334,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			IBMVSSummaryPageWidget _SummaryPageWidget = (IBMVSSummaryPageWidget)p_oObject;
 			_SummaryPageWidget.PopulateTheListView(IBM.Data.Tools.Utilities.Common.CNLS.loadString("INDX_WIZ_TABLENAME"), NameTextBox.Text);
 			_SummaryPageWidget.PopulateTheListView(IBM.Data.Tools.Utilities.Common.CNLS.loadString("INDX_WIZ_SCHEMA_NAME"), ConnectionComboBox.DB2SchemaName);
-			_SummaryPageWidget.PopulateTheListView(IBM.Data.Tools.Utilities.Common.CNLS.loadString("INDX_WIZ_TABLE_SPACE"), TypeComboBox.Text);
+			_SummaryPageWidget.PopulateTheListView(IBM.Data.Tools.Utilities.Common.CNLS.loadString("INDX_WIZ_TABLE_SPACE"), TableSpaceComboBox.Text);
 			SortedList columnSortedList = ColumnListByPosition;
 			IEnumerator enumerator = columnSortedList.Keys.GetEnumerator();
 			string summaryText = null;
@@ -366,7 +366,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			((IBMVSWidgetCore)ForeignKeyWidget).UpdateSummary(p_oObject);
 		}
 
-		private void OnValueOptionChanged(object sender, EventArgs e)
+		private void OnShowValueOptions(object sender, EventArgs e)
 		{
 			// Identity is allowed only for BigInt, Decimal, Integer and SmallInt. Formula is
 			// allowed for those types and for the listed character, date, time and floating types.

@@ -38,7 +38,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
             }
         }
 
-        private void OnWizardBack( object sender, ActiproSoftware.Wizard.WizardPageCancelEventArgs e )
+        private void OnWelcomePageNext( object sender, ActiproSoftware.Wizard.WizardPageCancelEventArgs e )
         {
         }
 
@@ -57,31 +57,31 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
         {
         }
 
-        private void OnWizardFinish( object sender, ActiproSoftware.Wizard.WizardPageCancelEventArgs e )
+        private void OnColumnsPageBack( object sender, ActiproSoftware.Wizard.WizardPageCancelEventArgs e )
         {
         }
 
-        private void OnWizardCancel( object sender, ActiproSoftware.Wizard.WizardPageCancelEventArgs e )
+        private void OnPrimaryKeyPageBack( object sender, ActiproSoftware.Wizard.WizardPageCancelEventArgs e )
         {
         }
 
-        private void OnWizardHelp( object sender, ActiproSoftware.Wizard.WizardPageCancelEventArgs e )
+        private void OnForeignKeysPageBack( object sender, ActiproSoftware.Wizard.WizardPageCancelEventArgs e )
         {
         }
 
-        private void OnWizardSave( object sender, ActiproSoftware.Wizard.WizardPageCancelEventArgs e )
+        private void OnScriptOptionsPageBack( object sender, ActiproSoftware.Wizard.WizardPageCancelEventArgs e )
         {
         }
 
-        private void OnWizardValidate( object sender, ActiproSoftware.Wizard.WizardPageCancelEventArgs e )
+        private void OnScriptOptionsPageNext( object sender, ActiproSoftware.Wizard.WizardPageCancelEventArgs e )
         {
         }
 
-        private void OnWizardFinishing( object sender, ActiproSoftware.Wizard.WizardPageCancelEventArgs e )
+        private void OnWizardBack( object sender, ActiproSoftware.Wizard.WizardPageCancelEventArgs e )
         {
         }
 
-        private void OnPageLoad(object sender, System.EventArgs e)
+        private void OnWizardFinish(object sender, System.EventArgs e)
         {
         }
 
@@ -117,11 +117,11 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
             foreignKeyClass.OnDelete=foreignKeyDialog.OnDeleteCombo.Text;
         }
 
-        private void OnPageLeave(object sender, System.EventArgs e)
+        private void OnWizardCancel(object sender, System.EventArgs e)
         {
         }
 
-        private void OnWizardClosing( object sender, ActiproSoftware.Wizard.WizardPageCancelEventArgs e )
+        private void OnProjectPageNext( object sender, ActiproSoftware.Wizard.WizardPageCancelEventArgs e )
         {
         }
 

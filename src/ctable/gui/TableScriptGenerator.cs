@@ -39,15 +39,15 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
       l_TableObject = (CreateTableWizard)Manager;
 
       // A null or blank text produces no table comment.
-      if (l_TableObject.SchemaTextBox.Text != null)
+      if (l_TableObject.TableCommentTextBox.Text != null)
       {
-        if (l_TableObject.SchemaTextBox.Text.Trim().Length != 0)
+        if (l_TableObject.TableCommentTextBox.Text.Trim().Length != 0)
         {
           r += "\r\n";
           r += StatementSeparator;
           // Single quotes are doubled so the text stays one SQL literal, e.g. O'Neil becomes
           // O''Neil.
-          r += "\r\nCOMMENT ON TABLE " + NameUtilities.PackageName(l_TableObject.ConnectionComboBox.DB2SchemaName, l_TableObject.NameTextBox.Text, null) + " IS '" + l_TableObject.SchemaTextBox.Text.Replace("'", "''") + "'";
+          r += "\r\nCOMMENT ON TABLE " + NameUtilities.PackageName(l_TableObject.ConnectionComboBox.DB2SchemaName, l_TableObject.NameTextBox.Text, null) + " IS '" + l_TableObject.TableCommentTextBox.Text.Replace("'", "''") + "'";
         }
       }
       for (i = 0; i < l_TableObject.KeyColumns.Count; ++i)
@@ -191,11 +191,11 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
         create += tempfk;
       }
       create += ")";
-      if (l_TableObject.TypeComboBox.Text != null && l_TableObject.TypeComboBox.Text.Trim().Length != 0)
+      if (l_TableObject.TableSpaceComboBox.Text != null && l_TableObject.TableSpaceComboBox.Text.Trim().Length != 0)
       {
         // The tablespace clause follows the closing parenthesis and is added only when a type is
         // chosen.
-        create += "\r\n\tIN " + NameUtilities.formatName(l_TableObject.TypeComboBox.Text);
+        create += "\r\n\tIN " + NameUtilities.formatName(l_TableObject.TableSpaceComboBox.Text);
       }
 
       return create;
