@@ -280,10 +280,10 @@ namespace IBM.Data.Tools.db2vwiz {
 				Text=BaseTitle;
 				return;
 			}
-			string[] foo = {
+			string[] step = {
 				Convert.ToString (WizardStepNumber)
 							  };
-			Text = BaseTitle + " - " + CNLS.loadString("NMP_DAWIZARD_STEP_TITLEBAR", foo);
+			Text = BaseTitle + " - " + CNLS.loadString("NMP_DAWIZARD_STEP_TITLEBAR", step);
 		}
 
 		/// <summary>

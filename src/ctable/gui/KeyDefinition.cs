@@ -372,8 +372,8 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
         /// <summary>
         /// Writes the key and its columns with the given XmlTextWriter.
         /// </summary>
-        /// <param name="A_1">XmlTextWriter</param>
-        public void WriteXml(System.Xml.XmlTextWriter A_1)
+        /// <param name="writer">XmlTextWriter</param>
+        public void WriteXml(System.Xml.XmlTextWriter writer)
         {
             string typeName;
 
@@ -388,8 +388,8 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 
             // PRIMARY_KEY or UNIQUE_KEYS is chosen from IsPrimaryKey. LoadFromXml does not read
             // the element name back, so the caller has to set the key type.
-            A_1.WriteStartElement(typeName);
-            A_1.WriteElementString("NAME",
+            writer.WriteStartElement(typeName);
+            writer.WriteElementString("NAME",
                 NameUtilities.StripDelimiters(this.Name));
 
             IEnumerator keys = this.columns.Keys.GetEnumerator();
@@ -398,19 +398,19 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
             {
                 int key = (int)keys.Current;
                 string columnSequenceColumn = (string)this.columns[key];
-                A_1.WriteStartElement("COLUMN");
-                A_1.WriteElementString("NAME",
+                writer.WriteStartElement("COLUMN");
+                writer.WriteElementString("NAME",
                     NameUtilities.StripDelimiters(columnSequenceColumn));
                 // Unlike AppendXml, this writes ORDER every time, so each key in columns needs a
                 // matching entry in ColumnOrders.
-                A_1.WriteElementString("ORDER",
+                writer.WriteElementString("ORDER",
                     this.ColumnOrders[key].ToString());
-                A_1.WriteElementString("KEYSEQ",
+                writer.WriteElementString("KEYSEQ",
                     key.ToString());
-                A_1.WriteEndElement(); // column
+                writer.WriteEndElement(); // column
             }
 
-            A_1.WriteEndElement();
+            writer.WriteEndElement();
         }
     }
 }
