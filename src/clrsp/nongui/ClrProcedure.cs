@@ -317,9 +317,9 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
             // characters, or 10 on AS400. For example, a 25-character method name is compared
             // against its first 18 characters uppercased, so a specific name that was clipped by
             // ClipIdentifiers still counts as unchanged.
-            int maxLength = 18;
+            int maxLength = SpDefaults.MAX_SPECIFIC_NAME_LENGTH;
             if (IsAs400)
-                maxLength = 10;
+                maxLength = SpDefaults.AS400_MAX_NAME_LENGTH;
             if (tempUpper.Trim().Length > maxLength)
                 tempUpper = method.GetName().Substring(0, maxLength).ToUpper();
 

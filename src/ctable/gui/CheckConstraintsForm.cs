@@ -53,9 +53,8 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui {
             this.ConstraintNameTextBox.LostFocus += new EventHandler(this.ConstraintNameTextBox_LostFocus);
             // Showing the dialog takes the snapshot too: Mono raises Activated only through a window manager.
             this.VisibleChanged += delegate { if (this.Visible) this.Form_Activated(this, EventArgs.Empty); };
-            // This repeats MaxConstraintNameLength and overrides the length that
-            // InitializeComponent loaded from resources.
-            this.ConstraintNameTextBox.MaxLength = 18;
+            // Overrides the length that InitializeComponent loaded from resources.
+            this.ConstraintNameTextBox.MaxLength = MaxConstraintNameLength;
             this.EnableEditFields(false);
         }
         private void LoadLocalizedText() {
