@@ -36,8 +36,7 @@ namespace IBM.Data.Tools.db2vwiz {
 		public DialogResult ShowWizard () {
 			_showOrClose ();
 			this.WizardWidget.ToXML ();
-			System.Windows.Forms.DialogResult test = this.ShowDialog ();
-			return test;
+			return this.ShowDialog ();
 		}
 		public DialogResult ShowWizardWithXml ( string constructionInfo, bool popup) {
 			_showOrClose ();
@@ -46,8 +45,7 @@ namespace IBM.Data.Tools.db2vwiz {
 			// When popup is false the XML is loaded without showing the dialog, and OK is
 			// returned.
 			if (popup) {
-				System.Windows.Forms.DialogResult test = this.ShowDialog ();
-				return test;
+				return this.ShowDialog ();
 			}
 			return System.Windows.Forms.DialogResult.OK;
 		}

@@ -104,13 +104,11 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
 		}
 		public string GetWidgetXml()
 		{
-			string xml = widget.GetXML();
-			return xml;
+			return widget.GetXML();
 		}
 		public string GetGeneratedCode()
 		{
-			string code = widget.GetCode();
-			return code;
+			return widget.GetCode();
 		}
 		public XmlDocument GetMasterModelDocument()
 		{

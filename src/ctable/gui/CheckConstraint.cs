@@ -60,8 +60,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
         {
             // The condition and name are inserted unquoted and unescaped; a null condition yields
             // "CHECK ()". The leading CRLF and tab place each clause on its own line.
-            string val = "\r\n\tCONSTRAINT "+this.ConstraintName + " CHECK ("+ this.CheckCondition + ")";
-            return val;
+            return "\r\n\tCONSTRAINT "+this.ConstraintName + " CHECK ("+ this.CheckCondition + ")";
         }
         public CheckConstraint Copy()
         {

@@ -205,8 +205,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
       CreateTableWizard l_TableObject;
       l_TableObject = (CreateTableWizard)Manager;
 
-      string conat = "DROP TABLE " + NameUtilities.PackageName(l_TableObject.ConnectionComboBox.DB2SchemaName, l_TableObject.NameTextBox.Text, null);
-      return conat;
+      return "DROP TABLE " + NameUtilities.PackageName(l_TableObject.ConnectionComboBox.DB2SchemaName, l_TableObject.NameTextBox.Text, null);
     }
     public override string GetGrantScript()
     {

@@ -55,8 +55,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 
 		private string GetProviderTypeName(DataRow row)
 		{
-			string db = ((DB2Type)row["ProviderType"]).ToString();   
-			return db;
+			return ((DB2Type)row["ProviderType"]).ToString();
 		}
 
 		private void InitializeUdfPages (string connectionXml, string schemaName, string procedureName, string specificName)
