@@ -734,7 +734,7 @@ namespace IBM.Data.Tools.db2vwiz.sp.gui
             this.importUdfButton.Size = new System.Drawing.Size(126, 26);
             this.importUdfButton.TabIndex = 8;
             this.importUdfButton.Text = "Import...";
-            this.importUdfButton.Click += new System.EventHandler(this.OnNextPressed);
+            this.importUdfButton.Click += new System.EventHandler(this.OnImportReturnColumnsClicked);
             // 
             // returnTypeGroup
             // 
@@ -3227,7 +3227,7 @@ namespace IBM.Data.Tools.db2vwiz.sp.gui
         /// <summary>
         /// called when the import button of the return columns page is clicked
         /// </summary>
-        protected virtual void OnNextPressed(object sender, System.EventArgs e)
+        protected virtual void OnImportReturnColumnsClicked(object sender, System.EventArgs e)
         {
         }
 

@@ -1016,7 +1016,7 @@ namespace IBM.Data.Tools.db2vwiz.udf.gui
 			returnColumnsListBox.AddToTheListBox (currentColumn, ((IParameterInfo)currentColumn).GetName());
 		}		
 
-		protected override void OnNextPressed (object sender, System.EventArgs e)
+		protected override void OnImportReturnColumnsClicked (object sender, System.EventArgs e)
 		{
 			IBMVSTblMappingImport importDialog=new IBMVSTblMappingImport ();
 			importDialog.SetSQLAnalyzer (sqlAnalyzer);
