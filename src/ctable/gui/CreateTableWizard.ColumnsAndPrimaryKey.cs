@@ -305,7 +305,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 					string columnName = (string)enumerator.Current;
 					ColumnDefinition column = (ColumnDefinition)ColumnCache[columnName];
 					// LOB columns (BLOB, CLOB, DBCLOB) and nullable columns can never be key
-					// columns, so they are removed from the key list and from any foreign key that
+					// columns, so they are removed from the key list and from any unique key that
 					// holds them, and never offered as available.
 					if (column.Type.GetBaseType().Equals(DataType.Blob) || column.Type.GetBaseType().Equals(DataType.Clob) || column.Type.GetBaseType().Equals(DataType.DbClob) || column.Null)
 					{
@@ -330,8 +330,8 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 						{
 							availableColumnsListBox.Items.Add(columnName);
 						}
-						// A column already used by a foreign key, or already in the foreign-key
-						// list, is kept out of the foreign-key candidates.
+						// A column already used by a unique key, or already in the unique key's
+						// column list, is kept out of the unique key candidates.
 						if (!FindKeyContainingColumn(columnName, out key, out index) && !uniqueKeyColumnsListBox.Items.Contains(columnName))
 						{
 							uniqueKeyAvailableColumnsListBox.Items.Add(columnName);

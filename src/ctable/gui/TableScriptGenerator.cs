@@ -29,11 +29,11 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
     /// </summary>
     public string BuildCommentStatements()
     {
-      String spacelessconstraintname = null;
+      String constraintComments = null;
       int i;
       CreateTableWizard l_TableObject;
       ColumnDefinition l_ColumnComment;
-      String spacelesscolumnname = null;
+      String columnComments = null;
       CheckConstraint l_ColumnConstraint;
       String r = null;
       l_TableObject = (CreateTableWizard)Manager;
@@ -59,20 +59,20 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
           {
             // Only columns with a non-blank comment take part, and all of them go into one COMMENT
             // ON statement.
-            spacelesscolumnname += l_ColumnComment.Name + " IS '" + l_ColumnComment.Comment.Replace("'", "''") + "', ";
+            columnComments += l_ColumnComment.Name + " IS '" + l_ColumnComment.Comment.Replace("'", "''") + "', ";
           }
         }
       }
-      if (spacelesscolumnname != null)
+      if (columnComments != null)
       {
         // Drops the trailing ", " left by the loop, e.g. "A IS 'x', B IS 'y', " becomes "A IS 'x',
         // B IS 'y'".
-        spacelesscolumnname = spacelesscolumnname.Substring(0,
-                                                            spacelesscolumnname.Length - 2);
+        columnComments = columnComments.Substring(0,
+                                                            columnComments.Length - 2);
         r += "\r\n" + StatementSeparator;
         r += "\r\nCOMMENT ON  " + NameUtilities.PackageName(l_TableObject.ConnectionComboBox.DB2SchemaName,
                                                             l_TableObject.NameTextBox.Text, null) + " (" +
-             spacelesscolumnname + ")";
+             columnComments + ")";
       }
 
       for (i = 0; i < m_ColumnSortList.Count; ++i)
@@ -82,16 +82,16 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
         {
           if (l_ColumnConstraint.ConstraintComment.Trim().Length != 0)
           {
-            spacelessconstraintname += "\r\n" + StatementSeparator;
-            spacelessconstraintname += "\r\nCOMMENT ON CONSTRAINT " +
+            constraintComments += "\r\n" + StatementSeparator;
+            constraintComments += "\r\nCOMMENT ON CONSTRAINT " +
                  NameUtilities.PackageName(l_TableObject.ConnectionComboBox.DB2SchemaName, l_TableObject.NameTextBox.Text,
                                            l_ColumnConstraint.ConstraintName) + " IS '" + l_ColumnConstraint.ConstraintComment.Replace("'", "''") + "'";
           }
         }
       }
-      if (spacelessconstraintname != null)
+      if (constraintComments != null)
       {
-        r += spacelessconstraintname;
+        r += constraintComments;
       }
 
       return r;
@@ -106,10 +106,10 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
       CreateTableWizard l_TableObject;
       int i;
       ColumnDefinition l_Column;
-      string liltemp;
+      string clause;
       KeyDefinition l_Key;
       ForeignKeyClass l_ForeignKeyClass;
-      String tempfk = null;
+      String checkClauses = null;
       CheckConstraint l_Constraint;
       l_TableObject = (CreateTableWizard)Manager;
 
@@ -127,10 +127,10 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
       create = create.Substring(0, create.Length - 2);
       if (l_TableObject.primaryKey != null)
       {
-        liltemp = l_TableObject.primaryKey.GetPrimaryKeyClause(base.Manager.DataConnectionXML);
-        if (liltemp != null)
+        clause = l_TableObject.primaryKey.GetPrimaryKeyClause(base.Manager.DataConnectionXML);
+        if (clause != null)
         {
-          create = create + ", " + liltemp;
+          create = create + ", " + clause;
         }
       }
       if (l_TableObject.ConstraintMap.Count > 0)
@@ -142,10 +142,10 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
         for (i = 0; i < l_TableObject.ConstraintMap.Count; ++i)
         {
           l_Key = (KeyDefinition)l_TableObject.ConstraintMap.GetByIndex(i);
-          liltemp = l_Key.GetUniqueKeyClause(base.Manager.DataConnectionXML);
-          if (liltemp != null && liltemp.Trim().Length != 0)
+          clause = l_Key.GetUniqueKeyClause(base.Manager.DataConnectionXML);
+          if (clause != null && clause.Trim().Length != 0)
           {
-            create = create + liltemp + ", ";
+            create = create + clause + ", ";
           }
         }
         create = create.Substring(0, create.Length - 2);
@@ -156,10 +156,10 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
         for (i = 0; i < l_TableObject.ForeignKeyWidget.ListOfForeignKeys.Count; ++i)
         {
           l_ForeignKeyClass = (ForeignKeyClass)l_TableObject.ForeignKeyWidget.ListOfForeignKeys.GetByIndex(i);
-          liltemp = l_ForeignKeyClass.GetFKCodeGen();
-          if (liltemp != null)
+          clause = l_ForeignKeyClass.GetFKCodeGen();
+          if (clause != null)
           {
-            create = create + liltemp + ", ";
+            create = create + clause + ", ";
           }
         }
         create = create.Substring(0, create.Length - 2);
@@ -181,20 +181,20 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
         // Constraints without a name are left out of the script.
         if (l_Constraint.ConstraintName != null && l_Constraint.ConstraintName.Trim().Length != 0)
         {
-          tempfk = tempfk + l_Constraint.ToSqlClause() + ", ";
+          checkClauses = checkClauses + l_Constraint.ToSqlClause() + ", ";
         }
       }
-      if (tempfk != null)
+      if (checkClauses != null)
       {
         // The leading ", " attaches the check clauses to the clause before them.
-        tempfk = ", " + tempfk.Substring(0, tempfk.Length - 2);
-        create += tempfk;
+        checkClauses = ", " + checkClauses.Substring(0, checkClauses.Length - 2);
+        create += checkClauses;
       }
       create += ")";
       if (l_TableObject.TableSpaceComboBox.Text != null && l_TableObject.TableSpaceComboBox.Text.Trim().Length != 0)
       {
-        // The tablespace clause follows the closing parenthesis and is added only when a type is
-        // chosen.
+        // The tablespace clause follows the closing parenthesis and is added only when a
+        // tablespace is given.
         create += "\r\n\tIN " + NameUtilities.formatName(l_TableObject.TableSpaceComboBox.Text);
       }
 
