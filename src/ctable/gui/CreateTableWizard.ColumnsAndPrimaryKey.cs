@@ -63,7 +63,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			if (ColumnCache.Count == 0)
 			{
 				ColumnDefinition.InstanceCount = 0;
-				isDirty2 = true;
+				columnsChanged = true;
 				ShowColumnDetails(null);
 				wizard.NextButtonEnabled = false;
 				wizard.FinishButtonEnabled = false;
@@ -71,7 +71,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			}
 			currentColumn.Position = columnListBox.SelectedListBoxItemIndex;
 			// The key lists are rebuilt on leaving the page, without the removed column.
-			isDirty2 = true;
+			columnsChanged = true;
 			ShowColumnDetails(currentColumn);
 		}
 
@@ -132,7 +132,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 				return;
 			}
 			ValidateColumnNameLength(columnNameTextBox, columnListBox, CNLS.loadString("ERR_COLUMN_NAME_TOO_LONG"), CNLS.loadString("ERR_TITLE_COLUMN_NAME_LONG"));
-			isDirty2 = true;
+			columnsChanged = true;
 		}
 
 		protected void ValidateColumnNameLength(TextBox nameTextBox, IBMVSNetListBox listBox, string message, string title)
@@ -176,7 +176,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 		private void OnNullableChanged(object sender, EventArgs e)
 		{
 			currentColumn.Null = nullableCheckBox.Checked;
-			isDirty2 = true;
+			columnsChanged = true;
 		}
 
 		private void OnCommentChanged(object sender, EventArgs e)
@@ -193,7 +193,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 		private DataType SetColumnType(object sender, DataType type)
 		{
 			currentColumn.Type = type;
-			isDirty2 = true;
+			columnsChanged = true;
 			// The column type is stored as a side effect; the return value is always null.
 			return null;
 		}
@@ -207,7 +207,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 			currentColumn.Type = dataTypeWidget.IBMDB2DataTypeDBTypeObject;
 			currentColumn.ValueOption = ColumnDefinition.IdentityOption.None;
 			currentColumn.TypeValue = null;
-			isDirty2 = true;
+			columnsChanged = true;
 		}
 
 		public override bool IsOkToExit()
@@ -275,7 +275,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 				KeyColumns.Add(column.Position, column);
 			}
 			ForeignKeyWidget.GridTableColumns = sortedList;
-			if (isDirty2)
+			if (columnsChanged)
 			{
 				// A removed column leaves the primary and unique keys.
 				foreach (string name in new ArrayList(keyColumnsListBox.Items))
@@ -340,7 +340,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 				}
 				// Clearing the flag makes later refreshes skip the list rebuild until a name, type
 				// or nullability edit sets it again.
-				isDirty2 = false;
+				columnsChanged = false;
 			}
 			Cursor.Current = current;
 		}

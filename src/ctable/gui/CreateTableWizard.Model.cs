@@ -211,7 +211,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
 				index++;
 			}
 			ShowColumnDetails(currentColumn);
-			isDirty2 = true;
+			columnsChanged = true;
 			primaryKey = null;
 			keyColumnsListBox.Items.Clear();
 			XmlNode primaryKeyNode = base.GetXmlNodeRelative("PRIMARY_KEY");

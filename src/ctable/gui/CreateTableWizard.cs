@@ -100,7 +100,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui {
         private System.Windows.Forms.Button importButton;
         private AdvancedOptionsDialog foreignKeyDialog;
         private DB2SQLParserAnalyzer sqlAnalyzer;
-        private bool isDirty2;
+        private bool columnsChanged;
 
         /// <summary>
         /// Identifier length limit, public and mutable so callers can change it after construction;

@@ -138,7 +138,7 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
                 return;
             ArrayList importedTables = importDialog.ListOfImportedTables;
             LoadImportedColumns(importedTables);
-            isDirty2=true;
+            columnsChanged=true;
         }
 
         /// <summary>
