@@ -78,15 +78,15 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
         /// <summary>
         /// Rebuilds the column list without the given column name.
         /// </summary>
-        public void BuildColumns(string tableName) 
+        public void BuildColumns(string columnName) 
         {
             String target = null;
-            IEnumerator columnNames;
+            IEnumerator keys;
 
             if (this.Columns == null || this.Columns.Count == 0)
                 return;
 
-            if (tableName == null || tableName.Trim().Length == 0)
+            if (columnName == null || columnName.Trim().Length == 0)
                 return;
 
             int i = 0;
@@ -94,18 +94,18 @@ namespace IBM.Data.Tools.db2vwiz.ctable.gui
             // removal.
             SortedList newList = new SortedList();
             SortedList newOrders = new SortedList();
-            columnNames = this.Columns.Keys.GetEnumerator();
-            while (columnNames.MoveNext())
+            keys = this.Columns.Keys.GetEnumerator();
+            while (keys.MoveNext())
             {
                 // Assumes every value is a non-null string, because a null value throws on Equals.
-                target = this.Columns[columnNames.Current] as string;
+                target = this.Columns[keys.Current] as string;
                 // Compares with case-sensitive ordinal equality, and every entry that matches is
-                // removed. Despite the parameter name, the value is matched against column names.
-                if (target.Equals(tableName) == false)  // skip the current tableName
+                // removed.
+                if (target.Equals(columnName) == false)  // skip the removed column
                 {
-                    if (this.ColumnOrders.ContainsKey(columnNames.Current))
+                    if (this.ColumnOrders.ContainsKey(keys.Current))
                     {
-                        newOrders.Add(i, this.ColumnOrders[columnNames.Current]);
+                        newOrders.Add(i, this.ColumnOrders[keys.Current]);
                     }
                     newList.Add(i++, target);
                 }
