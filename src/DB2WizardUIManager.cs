@@ -158,9 +158,8 @@ namespace IBM.Data.Tools.db2vwiz {
 
 		public virtual void Initialize4(string title, Control widget, bool showDB2ProjPage)
 		{
-			// The flag is passed as the hide-page argument despite its name, so true hides the
-			// selection page.
-			InitializeWizard(this.XMLManagerRootTagName, title, widget, ManagerID, InDesignerMode, showDB2ProjPage);
+			// True shows the selection page, so the hide-page argument is its negation.
+			InitializeWizard(this.XMLManagerRootTagName, title, widget, ManagerID, InDesignerMode, !showDB2ProjPage);
 		}
 
 		/// <summary>

@@ -76,8 +76,7 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
         {
             string pNewHeaderStmnt = null;
             string pHeaderStmnt = base.DB2SPHeaderStmnt;
-            // A nonblank header is wrapped in breaker lines and returned at once, so the language
-            // class header below is only written when there is no header.
+            // A nonblank header is wrapped in breaker lines; the language class header follows it.
             if (pHeaderStmnt != null && pHeaderStmnt.Trim().Length > 0)
             {
                 pNewHeaderStmnt += AddStatement("--" + CNLS.loadString("CODE_GEN_BREAKER_LINE"));
@@ -90,7 +89,6 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.nongui
                 }
 
                 pNewHeaderStmnt += AddStatement("--" + CNLS.loadString("CODE_GEN_BREAKER_LINE") + "\r\n");
-                return pNewHeaderStmnt;
             }
 
             // If neither header is set, the result stays null.
