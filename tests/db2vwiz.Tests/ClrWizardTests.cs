@@ -137,7 +137,31 @@ namespace db2vwiz.Tests {
 
 			ClrSpWizardForm edited = new ClrSpWizardForm(WizardRunner.ConnectionXml, true);
 			edited.SetWidgetXml(xml);
+			// The saved DB2 name stays when its parameter is shown first.
+			DialogResult result = new WizardRunner().Run(edited, () => edited.ShowDialog(),
+				() => WizardOf(edited).PerformNext(),
+				delegate {
+					TreeView tree = (TreeView)WizardRunner.Find(edited, "SPIDTree");
+					tree.SelectedNode = tree.Nodes[0].Nodes[0];
+					WizardOf(edited).PerformNext();
+				},
+				() => WizardOf(edited).PerformFinish());
+			Assert.Equal(DialogResult.OK, result);
 			Assert.Equal(Region("APP", "SAY", "IN WORDS CLOB(1000)", "Echo"), edited.GetGeneratedCode());
+		}
+
+		[Fact]
+		public void ASavedModelWhoseProjectIsNotFoundStillReachesTheSummary() {
+			OpenSolution(RejectedMethods);
+			string xml = new ClrSpWizardForm(WizardRunner.ConnectionXml, false).GetMasterModelDocument().OuterXml;
+			ClrSpWizardForm edited = new ClrSpWizardForm(WizardRunner.ConnectionXml, true);
+			WizardRunner runner = new WizardRunner();
+			DialogResult result = runner.Run(edited, delegate { edited.SetWidgetXml(xml); return edited.ShowDialog(); },
+				() => WizardOf(edited).PerformNext(),
+				() => WizardOf(edited).PerformNext(),
+				() => WizardOf(edited).PerformFinish());
+			Assert.Equal(DialogResult.OK, result);
+			Assert.Equal(new[] {CNLS.loadString("CLR_WRONG_PROJECT_SPECIAL")}, runner.Messages);
 		}
 	}
 }

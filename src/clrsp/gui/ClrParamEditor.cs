@@ -589,6 +589,8 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
         // chgInternal so this handler is not raised again.
         string message = OnDB2ParamNameTextChanged(this, Db2NameTextBox.Text);
         SetControlText(Db2NameTextBox, message);
+        // The model takes the name the field now shows.
+        spOvload.SetDb2ParamName(Db2NameTextBox.Text);
       }
       NotifyOfParamChange();
     }
@@ -658,8 +660,6 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
       SaveCLRParamName = paramName;
 
       ClassMemberSource spOverload = (ClassMemberSource)Object;
-      // Runs before the flag is set; with init true it suppresses its own text write.
-      this.ApplyNameLengthLimit(paramName, true);
       // Every field below is filled from the model, so change handlers must not push these values
       // back into it or notify subscribers.
       chgInternal = true;
@@ -670,6 +670,9 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
       ClrModeTextBox.Text = spOverload.GetClrParamMode();
       ClrTypeTextBox.Text = spOverload.GetClrTypeName();
       chgInternal = false;
+      // Runs once the name field shows this parameter's stored name, so only an empty one gets the
+      // default; with init true it suppresses its own text write.
+      this.ApplyNameLengthLimit(paramName, true);
     }
     
     //*******************************************************************

@@ -1093,10 +1093,13 @@ namespace IBM.Data.Tools.db2vwiz.clrsp.gui
 			CLRSumListView.Items.Clear();
 			ibmvsSummaryPageWidget1.PopulateTheListView(IBM.Data.Tools.Utilities.Common.CNLS.loadString("CLR_SOLUTION_FILE"), theClrsp.CurrentSolutionName);
 
-			// This assumes a current project is set. If no CLR project was found, CurrentProject
-			// stays null.
-			EnvDTE.Project p = (EnvDTE.Project)theClrsp.CurrentProject.Object;
-			ibmvsSummaryPageWidget1.PopulateTheListView(IBM.Data.Tools.Utilities.Common.CNLS.loadString("CLR_WIZ_PROJ_FILE_NAME"), p.FullName);
+			// If no CLR project was found, CurrentProject stays null and there is no project file
+			// to show.
+			if(theClrsp.CurrentProject != null)
+			{
+				EnvDTE.Project p = (EnvDTE.Project)theClrsp.CurrentProject.Object;
+				ibmvsSummaryPageWidget1.PopulateTheListView(IBM.Data.Tools.Utilities.Common.CNLS.loadString("CLR_WIZ_PROJ_FILE_NAME"), p.FullName);
+			}
 			ibmvsSummaryPageWidget1.PopulateTheListView(IBM.Data.Tools.Utilities.Common.CNLS.loadString("CLR_UNDERLYING_PROJ_LANGUAGE"), ProjectLanguageTextField.Text);
 
 			for(int i = 0; i < Sprocs.Count; i++)
